@@ -1,0 +1,5 @@
+namespace GADGETXLIB2Lib
+{
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DGXMeterEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+}

@@ -1,0 +1,11 @@
+namespace GADGETXLIB2Lib
+{
+
+    using System.Runtime.InteropServices;
+
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DGXMeterEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")]
+    int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")]
+    int y);
+}

@@ -1,0 +1,491 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Text;
+using System.Windows.Forms;
+
+namespace GALNELIO
+{
+    public partial class frmMoveToPosition : Form
+    {
+        /// <summary>
+        /// Owned components, disposed with the form when disposing is true.
+        /// </summary>
+        private IContainer components;
+
+        /// <summary>
+        /// Supplies the work envelope. While null, the destination keeps the default range of -40
+        /// to 40.
+        /// </summary>
+        public MACHINE_DATA_MODEL Machine;
+        public System.Resources.ResourceManager rm;
+
+        private GroupBox groupBox1;
+        private Label label7;
+        public Label labelReadOutZ;
+        public Label labelReadOutY;
+        public Label labelReadOutX;
+        protected Label labelAxisZ;
+        protected Label labelAxisY;
+        protected Label labelAxisX;
+        private NumericUpDown numericUpDownDestPos;
+        private GroupBox groupBox2;
+        private Button buttonGO;
+        private Button buttonSTOP;
+        private Label label2;
+        private Label label1;
+        private ComboBox comboBoxAXIS;
+        private Button button3;
+        protected Label label3;
+        protected TrackBar trackBarFeedRate;
+        protected Label labelFeedRateValue;
+        protected Label labelFeedRate;
+        public Label labelReadOutC;
+        public Label labelReadOutB;
+        public Label labelReadOutA;
+        public Label label6;
+        public Label label5;
+        public Label label4;
+
+        /// <summary>
+        /// The flag records whether construction finished. If it did not, the partly built form is
+        /// disposed before the exception leaves the constructor.
+        /// </summary>
+        public frmMoveToPosition()
+        {
+            bool flag = false;
+
+            try
+            {
+                rm = new System.Resources.ResourceManager("GALNELIO", System.Reflection.Assembly.GetExecutingAssembly());
+                InitializeComponent();
+                // This pairs with the designer Maximum of 40. It holds until an axis is chosen
+                // while Machine is set.
+                this.numericUpDownDestPos.Minimum = (decimal)(-40);
+                this.comboBoxAXIS.SelectedIndex = 0;
+                this.Machine = null;
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Only stores the model. The limits are applied on the next axis change or when the form
+        /// is shown.
+        /// </summary>
+        public void SetLimits(MACHINE_DATA_MODEL M)
+        {
+            this.Machine = M;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    if (this.components != null)
+                    {
+                        this.components.Dispose();
+                    }
+                }
+                finally
+                {
+                    base.Dispose(disposing);
+                }
+            }
+            else
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        /// <summary>
+        /// The increment decimal is 1 with scale 4, which is 0.0001, so it matches DecimalPlaces =
+        /// 4.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = null;
+            int[] bits;
+            int[] numArray = null;
+            numArray = null;
+            bits = null;
+            resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMoveToPosition));
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.labelReadOutC = new System.Windows.Forms.Label();
+            this.labelReadOutB = new System.Windows.Forms.Label();
+            this.labelReadOutA = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.labelReadOutZ = new System.Windows.Forms.Label();
+            this.labelReadOutY = new System.Windows.Forms.Label();
+            this.labelReadOutX = new System.Windows.Forms.Label();
+            this.labelAxisZ = new System.Windows.Forms.Label();
+            this.labelAxisY = new System.Windows.Forms.Label();
+            this.labelAxisX = new System.Windows.Forms.Label();
+            this.numericUpDownDestPos = new System.Windows.Forms.NumericUpDown();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.comboBoxAXIS = new System.Windows.Forms.ComboBox();
+            this.buttonGO = new System.Windows.Forms.Button();
+            this.buttonSTOP = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
+            this.label3 = new System.Windows.Forms.Label();
+            this.trackBarFeedRate = new System.Windows.Forms.TrackBar();
+            this.labelFeedRateValue = new System.Windows.Forms.Label();
+            this.labelFeedRate = new System.Windows.Forms.Label();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownDestPos)).BeginInit();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarFeedRate)).BeginInit();
+            this.SuspendLayout();
+            //
+            // groupBox1
+            //
+            this.groupBox1.Controls.Add(this.label6);
+            this.groupBox1.Controls.Add(this.label5);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Controls.Add(this.labelReadOutC);
+            this.groupBox1.Controls.Add(this.labelReadOutB);
+            this.groupBox1.Controls.Add(this.labelReadOutA);
+            this.groupBox1.Controls.Add(this.label7);
+            this.groupBox1.Controls.Add(this.labelReadOutZ);
+            this.groupBox1.Controls.Add(this.labelReadOutY);
+            this.groupBox1.Controls.Add(this.labelReadOutX);
+            this.groupBox1.Controls.Add(this.labelAxisZ);
+            this.groupBox1.Controls.Add(this.labelAxisY);
+            this.groupBox1.Controls.Add(this.labelAxisX);
+            resources.ApplyResources(this.groupBox1, "groupBox1");
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.TabStop = false;
+            //
+            // label6
+            //
+            resources.ApplyResources(this.label6, "label6");
+            this.label6.Name = "label6";
+            //
+            // label5
+            //
+            resources.ApplyResources(this.label5, "label5");
+            this.label5.Name = "label5";
+            //
+            // label4
+            //
+            resources.ApplyResources(this.label4, "label4");
+            this.label4.Name = "label4";
+            //
+            // labelReadOutC
+            //
+            resources.ApplyResources(this.labelReadOutC, "labelReadOutC");
+            this.labelReadOutC.BackColor = System.Drawing.SystemColors.Control;
+            this.labelReadOutC.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelReadOutC.ForeColor = System.Drawing.Color.Black;
+            this.labelReadOutC.Name = "labelReadOutC";
+            //
+            // labelReadOutB
+            //
+            resources.ApplyResources(this.labelReadOutB, "labelReadOutB");
+            this.labelReadOutB.BackColor = System.Drawing.SystemColors.Control;
+            this.labelReadOutB.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelReadOutB.ForeColor = System.Drawing.Color.Black;
+            this.labelReadOutB.Name = "labelReadOutB";
+            //
+            // labelReadOutA
+            //
+            resources.ApplyResources(this.labelReadOutA, "labelReadOutA");
+            this.labelReadOutA.BackColor = System.Drawing.SystemColors.Control;
+            this.labelReadOutA.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelReadOutA.ForeColor = System.Drawing.Color.Black;
+            this.labelReadOutA.Name = "labelReadOutA";
+            //
+            // label7
+            //
+            resources.ApplyResources(this.label7, "label7");
+            this.label7.Name = "label7";
+            //
+            // labelReadOutZ
+            //
+            resources.ApplyResources(this.labelReadOutZ, "labelReadOutZ");
+            this.labelReadOutZ.BackColor = System.Drawing.SystemColors.Control;
+            this.labelReadOutZ.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelReadOutZ.ForeColor = System.Drawing.Color.Black;
+            this.labelReadOutZ.Name = "labelReadOutZ";
+            //
+            // labelReadOutY
+            //
+            resources.ApplyResources(this.labelReadOutY, "labelReadOutY");
+            this.labelReadOutY.BackColor = System.Drawing.SystemColors.Control;
+            this.labelReadOutY.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelReadOutY.ForeColor = System.Drawing.Color.Black;
+            this.labelReadOutY.Name = "labelReadOutY";
+            //
+            // labelReadOutX
+            //
+            resources.ApplyResources(this.labelReadOutX, "labelReadOutX");
+            this.labelReadOutX.BackColor = System.Drawing.SystemColors.Control;
+            this.labelReadOutX.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelReadOutX.ForeColor = System.Drawing.Color.Black;
+            this.labelReadOutX.Name = "labelReadOutX";
+            //
+            // labelAxisZ
+            //
+            resources.ApplyResources(this.labelAxisZ, "labelAxisZ");
+            this.labelAxisZ.Name = "labelAxisZ";
+            //
+            // labelAxisY
+            //
+            resources.ApplyResources(this.labelAxisY, "labelAxisY");
+            this.labelAxisY.Name = "labelAxisY";
+            //
+            // labelAxisX
+            //
+            resources.ApplyResources(this.labelAxisX, "labelAxisX");
+            this.labelAxisX.Name = "labelAxisX";
+            //
+            // numericUpDownDestPos
+            //
+            this.numericUpDownDestPos.DecimalPlaces = 4;
+            numArray = new int[4];
+            numArray[0] = 1;
+            numArray[1] = 0;
+            numArray[2] = 0;
+            numArray[3] = 0x40000;
+            System.Decimal num = new System.Decimal(numArray);
+            this.numericUpDownDestPos.Increment = num;
+            resources.ApplyResources(this.numericUpDownDestPos, "numericUpDownDestPos");
+            bits = new int[4];
+            bits[0] = 40;
+            bits[1] = 0;
+            bits[2] = 0;
+            bits[3] = 0;
+            System.Decimal num2 = new System.Decimal(bits);
+            this.numericUpDownDestPos.Maximum = num2;
+            this.numericUpDownDestPos.Name = "numericUpDownDestPos";
+            //
+            // groupBox2
+            //
+            this.groupBox2.Controls.Add(this.label2);
+            this.groupBox2.Controls.Add(this.label1);
+            this.groupBox2.Controls.Add(this.comboBoxAXIS);
+            this.groupBox2.Controls.Add(this.buttonGO);
+            this.groupBox2.Controls.Add(this.buttonSTOP);
+            this.groupBox2.Controls.Add(this.numericUpDownDestPos);
+            resources.ApplyResources(this.groupBox2, "groupBox2");
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.TabStop = false;
+            //
+            // label2
+            //
+            resources.ApplyResources(this.label2, "label2");
+            this.label2.Name = "label2";
+            //
+            // label1
+            //
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.Name = "label1";
+            //
+            // comboBoxAXIS
+            //
+            this.comboBoxAXIS.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            resources.ApplyResources(this.comboBoxAXIS, "comboBoxAXIS");
+            this.comboBoxAXIS.FormattingEnabled = true;
+            this.comboBoxAXIS.Items.AddRange(new object[] {
+            resources.GetString("comboBoxAXIS.Items"),
+            resources.GetString("comboBoxAXIS.Items1"),
+            resources.GetString("comboBoxAXIS.Items2"),
+            resources.GetString("comboBoxAXIS.Items3"),
+            resources.GetString("comboBoxAXIS.Items4"),
+            resources.GetString("comboBoxAXIS.Items5")});
+            this.comboBoxAXIS.Name = "comboBoxAXIS";
+            this.comboBoxAXIS.SelectedIndexChanged += new System.EventHandler(this.comboBoxAXIS_SelectedIndexChanged);
+            //
+            // buttonGO
+            //
+            resources.ApplyResources(this.buttonGO, "buttonGO");
+            this.buttonGO.Name = "buttonGO";
+            this.buttonGO.UseVisualStyleBackColor = true;
+            this.buttonGO.Click += new System.EventHandler(this.buttonGO_Click);
+            //
+            // buttonSTOP
+            //
+            resources.ApplyResources(this.buttonSTOP, "buttonSTOP");
+            this.buttonSTOP.Name = "buttonSTOP";
+            this.buttonSTOP.UseVisualStyleBackColor = true;
+            this.buttonSTOP.MouseDown += new System.Windows.Forms.MouseEventHandler(this.buttonSTOP_MouseDown);
+            //
+            // button3
+            //
+            this.button3.DialogResult = System.Windows.Forms.DialogResult.OK;
+            resources.ApplyResources(this.button3, "button3");
+            this.button3.Name = "button3";
+            this.button3.UseVisualStyleBackColor = true;
+            //
+            // label3
+            //
+            resources.ApplyResources(this.label3, "label3");
+            this.label3.Name = "label3";
+            //
+            // trackBarFeedRate
+            //
+            this.trackBarFeedRate.BackColor = System.Drawing.SystemColors.Control;
+            this.trackBarFeedRate.LargeChange = 10;
+            resources.ApplyResources(this.trackBarFeedRate, "trackBarFeedRate");
+            this.trackBarFeedRate.Maximum = 200;
+            this.trackBarFeedRate.Minimum = 1;
+            this.trackBarFeedRate.Name = "trackBarFeedRate";
+            this.trackBarFeedRate.SmallChange = 5;
+            this.trackBarFeedRate.TickFrequency = 10;
+            this.trackBarFeedRate.TickStyle = System.Windows.Forms.TickStyle.Both;
+            this.trackBarFeedRate.Value = 100;
+            this.trackBarFeedRate.Scroll += new System.EventHandler(this.trackBarFeedRate_Scroll);
+            //
+            // labelFeedRateValue
+            //
+            resources.ApplyResources(this.labelFeedRateValue, "labelFeedRateValue");
+            this.labelFeedRateValue.Name = "labelFeedRateValue";
+            //
+            // labelFeedRate
+            //
+            resources.ApplyResources(this.labelFeedRate, "labelFeedRate");
+            this.labelFeedRate.Name = "labelFeedRate";
+            //
+            // frmMoveToPosition
+            //
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ControlBox = false;
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.trackBarFeedRate);
+            this.Controls.Add(this.labelFeedRateValue);
+            this.Controls.Add(this.labelFeedRate);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.button3);
+            this.Controls.Add(this.groupBox1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmMoveToPosition";
+            this.Shown += new System.EventHandler(this.frmMoveToPosition_Shown);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownDestPos)).EndInit();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarFeedRate)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+
+        /// <summary>
+        /// The feed override must lie in the track bar range of 1 to 200, or setting Value throws.
+        /// Limits are then recomputed for the current axis.
+        /// </summary>
+        private void frmMoveToPosition_Shown(object sender, EventArgs e)
+        {
+            this.trackBarFeedRate.Value = MCTL_CLASS.MCTL.GET_FEED_OVERATE();
+            int num = this.trackBarFeedRate.Value;
+            this.labelFeedRateValue.Text = num.ToString();
+            comboBoxAXIS_SelectedIndexChanged(null, null);
+        }
+
+        /// <summary>
+        /// Limits the destination to the envelope minus the active work offset. For example, X_NEG
+        /// -100, X_POS 300 and offset 50 give -150 to 250.
+        /// </summary>
+        private unsafe void comboBoxAXIS_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            double num6;
+            double num5;
+            double num4;
+            double num3;
+            double num2;
+            double num = 0.0;
+            num5 = num4 = num3 = num2 = num = num6 = 0.0;
+            // Without a machine model the previous limits stay in force.
+            if (this.Machine == null)
+            {
+                return;
+            }
+            // Each coordinate system spans 20 doubles. The six consecutive entries read here are
+            // taken in combo order X, Y, Z, A, B, C.
+            num = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1465));
+            num5 = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1466));
+            num4 = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1467));
+            num3 = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1468));
+            num2 = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1469));
+            num6 = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x146a));
+            // An axis the controller does not have falls back to index 0. Setting SelectedIndex
+            // raises this handler again, and the outer call then also continues with index 0.
+            if (MCTL_CLASS.MCTL.nAxes <= this.comboBoxAXIS.SelectedIndex)
+            {
+                this.comboBoxAXIS.SelectedIndex = 0;
+            }
+            if (this.comboBoxAXIS.SelectedIndex == 0)
+            {
+                decimal num7 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.X_NEG - num));
+                // Minimum is set before Maximum. NumericUpDown moves the other bound and clamps
+                // Value if they cross.
+                this.numericUpDownDestPos.Minimum = num7;
+                num7 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.X_POS - num));
+                this.numericUpDownDestPos.Maximum = num7;
+            }
+            else if (this.comboBoxAXIS.SelectedIndex == 1)
+            {
+                decimal num8 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.Y_NEG - num5));
+                this.numericUpDownDestPos.Minimum = num8;
+                num8 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.Y_POS - num5));
+                this.numericUpDownDestPos.Maximum = num8;
+            }
+            else if (this.comboBoxAXIS.SelectedIndex == 2)
+            {
+                decimal num9 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.Z_NEG - num4));
+                this.numericUpDownDestPos.Minimum = num9;
+                num9 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.Z_POS - num4));
+                this.numericUpDownDestPos.Maximum = num9;
+            }
+            else if (this.comboBoxAXIS.SelectedIndex == 3)
+            {
+                decimal num10 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.A_NEG - num3));
+                this.numericUpDownDestPos.Minimum = num10;
+                num10 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.A_POS - num3));
+                this.numericUpDownDestPos.Maximum = num10;
+            }
+            else if (this.comboBoxAXIS.SelectedIndex == 4)
+            {
+                decimal num11 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.B_NEG - num2));
+                this.numericUpDownDestPos.Minimum = num11;
+                num11 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.B_POS - num2));
+                this.numericUpDownDestPos.Maximum = num11;
+            }
+            else if (this.comboBoxAXIS.SelectedIndex == 5)
+            {
+                decimal num12 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.C_NEG - num6));
+                this.numericUpDownDestPos.Minimum = num12;
+                num12 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.C_POS - num6));
+                this.numericUpDownDestPos.Maximum = num12;
+            }
+        }
+
+        /// <summary>
+        /// The index must be within the combo items, or SelectedIndex throws.
+        /// </summary>
+        public void SetSelectedAxisIndex(int index)
+        {
+            this.comboBoxAXIS.SelectedIndex = index;
+        }
+    }
+}
