@@ -32,7 +32,7 @@ namespace AxGADGETXLIB1Lib
     public delegate void _DGXLightEvents_MouseUpEventHandler(object sender, _DGXLightEvents_MouseUpEvent e);
 
     [DesignTimeVisible(true), System.Windows.Forms.AxHost.ClsidAttribute("{a02271fa-e2df-4ef7-a37a-3f0f7201e721}")]
-    public class AxGXLight : System.Windows.Forms.AxHost
+    public class AxGXLight : AxHost
     {
         /// <summary>
         /// Null until AttachInterfaces succeeds, and left null if it fails. Every wrapper member
@@ -49,7 +49,7 @@ namespace AxGADGETXLIB1Lib
         /// <summary>
         /// Null if CreateSink failed. DetachSink relies on its own catch to cope with that.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
         /// Backing list for ClickEvent. It is null while there are no subscribers.

@@ -14,7 +14,7 @@ namespace AxGADGETXLIB1Lib
     [System.ComponentModel.DesignTimeVisibleAttribute(true)]
     [System.ComponentModel.DefaultEvent("OnChange")]
     [System.Windows.Forms.AxHost.ClsidAttribute("{2a43692d-2b7c-4fd1-b13a-34a3cfd8714a}")]
-    public class AxGXSwitch : System.Windows.Forms.AxHost
+    public class AxGXSwitch : AxHost
     {
         /// <summary>
         /// Typed interface to the hosted control; null until AttachInterfaces succeeds, so every
@@ -24,7 +24,7 @@ namespace AxGADGETXLIB1Lib
 
         private AxGXSwitchEventMulticaster eventMulticaster;
 
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
 
         /// <summary>
         ///  Event emitted when user has clicked on the GadgetXSwitch Gadget
@@ -148,7 +148,7 @@ namespace AxGADGETXLIB1Lib
                 }
                 // The control keeps its font as an OLE font; AxHost converts it to a
                 // System.Drawing.Font on each read.
-                return ((System.Drawing.Font)(System.Windows.Forms.AxHost.GetFontFromIFont(this.ocx.Font)));
+                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.Font)));
             }
             set
             {
@@ -157,7 +157,7 @@ namespace AxGADGETXLIB1Lib
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 // The Font is converted to an OLE font before it is passed to the control.
-                this.ocx.Font = ((stdole.StdFont)(System.Windows.Forms.AxHost.GetIFontFromFont(value)));
+                this.ocx.Font = ((stdole.StdFont)(AxHost.GetIFontFromFont(value)));
             }
         }
 
@@ -279,7 +279,7 @@ namespace AxGADGETXLIB1Lib
                 }
                 // The control stores an OLE color as an unsigned integer; it is converted to a
                 // Color on each read.
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TextColor)));
+                return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(this.ocx.TextColor)));
             }
             set
             {
@@ -288,7 +288,7 @@ namespace AxGADGETXLIB1Lib
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 // The Color is converted to an OLE color value before it is stored in the control.
-                this.ocx.TextColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+                this.ocx.TextColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -584,7 +584,7 @@ namespace AxGADGETXLIB1Lib
                 this.eventMulticaster = new AxGXSwitchEventMulticaster(this);
                 // The cookie links the multicaster to the control's connection point for
                 // _DGXSwitchEvents; DetachSink needs it to disconnect.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(GADGETXLIB1Lib._DGXSwitchEvents));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(GADGETXLIB1Lib._DGXSwitchEvents));
             }
             catch (System.Exception )
             {

@@ -13,6 +13,42 @@ namespace GADGETXLIB1Lib
     [Guid("09DA2B76-B4E7-4C6A-A3D4-39FDADF71C75"), ComSourceInterfaces("GADGETXLIB1Lib._DGXButtonEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ComImport]
     public class GXButtonClass : _DGXButton, GXButton, _DGXButtonEvents_Event
     {
+        [DispId(1)]
+        public virtual extern int GadgetID { get; set; }
+        [DispId(2)]
+        public virtual extern bool ButtonDown { get; set; }
+        [DispId(3)]
+        public virtual extern int Style { get; set; }
+        [DispId(4)]
+        public virtual extern string Text1 { get; set; }
+        [DispId(5)]
+        public virtual extern string Text2 { get; set; }
+        [DispId(6)]
+        public virtual extern string Text3 { get; set; }
+        [DispId(7)]
+        public virtual extern uint TextColor { get; set; }
+        [DispId(8)]
+        public virtual extern stdole.StdFont Font { get; set; }
+        [DispId(9)]
+        public virtual extern bool Stretch { get; set; }
+        [DispId(10)]
+        public virtual extern enumButtonAction ButtonAction { get; set; }
+        [DispId(11)]
+        public virtual extern bool Value { get; set; }
+        [DispId(12)]
+        public virtual extern int TextLines { get; set; }
+        [DispId(13)]
+        public virtual extern int ControlType { get; set; }
+        [DispId(14)]
+        public virtual extern int ControlHeight { get; set; }
+        [DispId(15)]
+        public virtual extern int ControlWidth { get; set; }
+        [DispId(16)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(17)]
+        public virtual extern bool DisabledWarning { get; set; }
+        [DispId(18)]
+        public virtual extern string DisabledText { get; set; }
         /// <summary>
         /// SetToDefaultSize has dispatch id 0x13 here, but the other controls use 0x17, 0x16, 14
         /// and 20. Each id must match its own control's type library, so don't copy ids between
@@ -34,6 +70,42 @@ namespace GADGETXLIB1Lib
     [Guid("AFB663C0-3B86-48CF-839A-D8536F01D133"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DGXButton
     {
+        [DispId(1)]
+        int GadgetID { get; set; }
+        [DispId(2)]
+        bool ButtonDown { get; set; }
+        [DispId(3)]
+        int Style { get; set; }
+        [DispId(4)]
+        string Text1 { get; set; }
+        [DispId(5)]
+        string Text2 { get; set; }
+        [DispId(6)]
+        string Text3 { get; set; }
+        [DispId(7)]
+        uint TextColor { get; set; }
+        [DispId(8)]
+        stdole.StdFont Font { get; set; }
+        [DispId(9)]
+        bool Stretch { get; set; }
+        [DispId(10)]
+        enumButtonAction ButtonAction { get; set; }
+        [DispId(11)]
+        bool Value { get; set; }
+        [DispId(12)]
+        int TextLines { get; set; }
+        [DispId(13)]
+        int ControlType { get; set; }
+        [DispId(14)]
+        int ControlHeight { get; set; }
+        [DispId(15)]
+        int ControlWidth { get; set; }
+        [DispId(16)]
+        bool Enabled { get; set; }
+        [DispId(17)]
+        bool DisabledWarning { get; set; }
+        [DispId(18)]
+        string DisabledText { get; set; }
         [TypeLibFunc(0x40), DispId(0x13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetToDefaultSize();
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -43,6 +115,8 @@ namespace GADGETXLIB1Lib
     [ComSourceInterfaces("GADGETXLIB1Lib._DGXIllumButtonEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("B11B854E-4196-4212-A624-3B75A91EEF30"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
     public class GXIllumButtonClass : _DGXIllumButton, GXIllumButton, _DGXIllumButtonEvents_Event
     {
+        [DispId(19)]
+        public virtual extern bool LampOn { get; set; }
         [DispId(0x17), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetToDefaultSize();
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -52,6 +126,48 @@ namespace GADGETXLIB1Lib
     [ComImport, ComSourceInterfaces("GADGETXLIB1Lib._DGXLightEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("A02271FA-E2DF-4EF7-A37A-3F0F7201E721"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
     public class GXLightClass : _DGXLight, GXLight, _DGXLightEvents_Event
     {
+        [DispId(1)]
+        public virtual extern enumLampColor OnColor { get; set; }
+        [DispId(2)]
+        public virtual extern enumLampColor OffColor { get; set; }
+        [DispId(3)]
+        public virtual extern int GadgetID { get; set; }
+        [DispId(4)]
+        public virtual extern bool Blink { get; set; }
+        [DispId(5)]
+        public virtual extern bool LampOn { get; set; }
+        [DispId(6)]
+        public virtual extern enumBlinkSpeed BlinkSpeed { get; set; }
+        [DispId(7)]
+        public virtual extern string Text1 { get; set; }
+        [DispId(8)]
+        public virtual extern string Text2 { get; set; }
+        [DispId(9)]
+        public virtual extern string Text3 { get; set; }
+        [DispId(10)]
+        public virtual extern string Text4 { get; set; }
+        [DispId(11)]
+        public virtual extern string Text5 { get; set; }
+        [DispId(12)]
+        public virtual extern bool Stretch { get; set; }
+        [DispId(13)]
+        public virtual extern stdole.StdFont Font { get; set; }
+        [DispId(14)]
+        public virtual extern uint TextColor { get; set; }
+        [DispId(15)]
+        public virtual extern int TextLines { get; set; }
+        [DispId(16)]
+        public virtual extern int ControlType { get; set; }
+        [DispId(17)]
+        public virtual extern int ControlHeight { get; set; }
+        [DispId(18)]
+        public virtual extern int ControlWidth { get; set; }
+        [DispId(19)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(20)]
+        public virtual extern bool DisabledWarning { get; set; }
+        [DispId(21)]
+        public virtual extern string DisabledText { get; set; }
         /// <summary>
         /// The light's SetToDefaultSize uses dispatch id 0x16. The call binds by this number, so a
         /// wrong id calls a different member or fails at run time.
@@ -104,6 +220,42 @@ namespace GADGETXLIB1Lib
     [Guid("2A43692D-2B7C-4FD1-B13A-34A3CFD8714A"), ComSourceInterfaces("GADGETXLIB1Lib._DGXSwitchEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class GXSwitchClass : _DGXSwitch, GXSwitch, _DGXSwitchEvents_Event
     {
+        [DispId(1)]
+        public virtual extern int GadgetID { get; set; }
+        [DispId(2)]
+        public virtual extern bool SwitchOn { get; set; }
+        [DispId(3)]
+        public virtual extern stdole.StdFont Font { get; set; }
+        [DispId(4)]
+        public virtual extern string Text1 { get; set; }
+        [DispId(5)]
+        public virtual extern string Text2 { get; set; }
+        [DispId(6)]
+        public virtual extern string Text3 { get; set; }
+        [DispId(7)]
+        public virtual extern int TextLines { get; set; }
+        [DispId(8)]
+        public virtual extern uint TextColor { get; set; }
+        [DispId(9)]
+        public virtual extern int Style { get; set; }
+        [DispId(10)]
+        public virtual extern bool Stretch { get; set; }
+        [DispId(11)]
+        public virtual extern int ControlType { get; set; }
+        [DispId(12)]
+        public virtual extern int ControlWidth { get; set; }
+        [DispId(13)]
+        public virtual extern int ControlHeight { get; set; }
+        [DispId(14)]
+        public virtual extern enumSwitchAction SwitchAction { get; set; }
+        [DispId(15)]
+        public virtual extern string Text4 { get; set; }
+        [DispId(16)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(17)]
+        public virtual extern bool DisabledWarning { get; set; }
+        [DispId(18)]
+        public virtual extern string DisabledText { get; set; }
         [TypeLibFunc(0x40), DispId(0x13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetToDefaultSize();
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

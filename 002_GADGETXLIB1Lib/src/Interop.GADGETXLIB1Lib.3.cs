@@ -157,6 +157,13 @@ namespace GADGETXLIB1Lib {
     public interface _DGXIllumButton {
         
         /// <summary>
+        /// Only LampOn is declared, the one property the callers use. They do not give its dispatch
+        /// id; 19 is assumed, and must be checked against the control's type library.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        bool LampOn { get; set; }
+        
+        /// <summary>
         /// TypeLibFunc 64 marks this method hidden in the type library. It is still callable
         /// through DispId 23; it is just not listed by browsers. The same method has a different
         /// DispId on each control interface, so do not share one id across them.
@@ -242,6 +249,69 @@ namespace GADGETXLIB1Lib {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
     public interface _DGXLight {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        enumLampColor OnColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        enumLampColor OffColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        int GadgetID { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        bool Blink { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        bool LampOn { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        enumBlinkSpeed BlinkSpeed { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        string Text1 { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        string Text2 { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        string Text3 { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        string Text4 { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        string Text5 { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        bool Stretch { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        stdole.StdFont Font { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        uint TextColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        int TextLines { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        int ControlType { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        int ControlHeight { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        int ControlWidth { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        bool Enabled { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        bool DisabledWarning { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        string DisabledText { get; set; }
         
         /// <summary>
         /// This is hidden (TypeLibFunc 64) and bound by DispId 22 on this interface only.
@@ -425,6 +495,60 @@ namespace GADGETXLIB1Lib {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
     public interface _DGXSwitch {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        int GadgetID { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        bool SwitchOn { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        stdole.StdFont Font { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        string Text1 { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        string Text2 { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        string Text3 { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        int TextLines { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        uint TextColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        int Style { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        bool Stretch { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        int ControlType { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        int ControlWidth { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        int ControlHeight { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        enumSwitchAction SwitchAction { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        string Text4 { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        bool Enabled { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        bool DisabledWarning { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        string DisabledText { get; set; }
         
         /// <summary>
         /// This is hidden (TypeLibFunc 64) and bound by DispId 19 on this interface only.

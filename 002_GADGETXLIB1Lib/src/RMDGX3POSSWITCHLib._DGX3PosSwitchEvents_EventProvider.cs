@@ -596,7 +596,7 @@ namespace GADGETXLIB1Lib {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(_DGX3PosSwitchEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Finalization is suppressed after the explicit call, so the runtime does not run the
             // same cleanup again when the object is collected.
             System.GC.SuppressFinalize(this);

@@ -531,7 +531,7 @@ namespace GADGETXLIB2Lib {
         public void Dispose() {
             // Finalize runs here directly, and SuppressFinalize then keeps the garbage collector
             // from calling it again for this object.
-            Finalize();
+            typeof(_DGXSliderEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -423,5 +423,9 @@ namespace GALNELIO
                 base.Dispose(false);
             }
         }
+
+        private void SaveSettingsToFile()
+        {
+        }
     }
 }

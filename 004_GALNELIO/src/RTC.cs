@@ -748,5 +748,13 @@ namespace GALNELIO
         {
             this.groupBoxRTC.Enabled = this.radioButtonTCRotary.Checked;
         }
+
+        private void comboBoxInputsType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxNoOfCodeInputs_TextChanged(object sender, EventArgs e)
+        {
+        }
     }
 }

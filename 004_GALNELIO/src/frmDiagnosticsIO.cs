@@ -52,8 +52,8 @@ namespace GALNELIO
 
             // Each module is built from a DLL at a fixed absolute path. Construction runs when the
             // form is created, before it is shown.
-            IO_Module_SK = new MODULE_IO("C:\\MCTL\\IO_Logosol1.dll");
-            IO_Module_01 = new MODULE_IO("C:\\MCTL\\IO_Logosol2.dll");
+            IO_Module_SK = new MODULE_IO(Program.MctlRoot + "\\IO_Logosol1.dll");
+            IO_Module_01 = new MODULE_IO(Program.MctlRoot + "\\IO_Logosol2.dll");
 
             // The index and the list selection are set together, because choosing an item in code
             // does not raise listBox1's Click event. Without this line SELECTED_DEVICE would not
@@ -762,6 +762,86 @@ namespace GALNELIO
                     else axGXLightIOSCFail.LampOn = false;
                     break;
             }
+        }
+
+        private void btnIOSetup_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnIOReset_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnIODiag_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnIOInit_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput00_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput01_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput02_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput03_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput04_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput05_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput06_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput07_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput08_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput09_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput10_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput11_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput12_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput13_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput14_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBoxIOInput15_Click(object sender, EventArgs e)
+        {
         }
     }
 }

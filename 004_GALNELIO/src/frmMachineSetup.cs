@@ -693,5 +693,9 @@ namespace GALNELIO
         }
 
         #endregion
+
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+        }
     }
 }

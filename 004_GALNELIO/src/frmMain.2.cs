@@ -21,7 +21,7 @@ namespace GALNELIO
             myPath = Environment.CurrentDirectory;
             // The setup file is opened by a relative name, so it is looked up in this folder. The
             // folder stays as the working directory after this method returns.
-            Environment.CurrentDirectory = @"C:\MCTL\PARMS\";
+            Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
             // The reader opens the file when it is first read, not when it is built. A missing or
             // locked file therefore shows up as an exception in the try block below.
             RTC_File = new XmlTextReader("RTC.SETUP");
@@ -618,7 +618,7 @@ namespace GALNELIO
             string myPath = Environment.CurrentDirectory;
             // The same folder as the load is set, so the relative name below lands next to the
             // file that is read.
-            Environment.CurrentDirectory = @"C:\MCTL\PARMS\";
+            Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
             try
             {
                 writer = null;

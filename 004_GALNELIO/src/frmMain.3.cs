@@ -718,8 +718,8 @@ namespace GALNELIO
 				if (!FileName.Contains(":"))
 				{
 					// A bare name with no drive colon is taken from C:\MCTL.
-					openFileDialog1.InitialDirectory = @"C:\MCTL";
-					openFileDialog1.FileName = @"C:\MCTL\" + FileName;
+					openFileDialog1.InitialDirectory = Program.MctlRoot;
+					openFileDialog1.FileName = Program.MctlRoot + @"\" + FileName;
 				}
 				else
 					openFileDialog1.FileName = FileName;	// assume full path
@@ -1115,10 +1115,10 @@ namespace GALNELIO
 				return;
 			
 			// The ini under PARMS takes priority over the one in C:\MCTL.
-			if (System.IO.File.Exists("C:\\MCTL\\PARMS\\Mctl_Selbetro1.ini"))
-				RetVal = MCTL_CLASS.MCTL.INIT("C:\\MCTL\\PARMS\\Mctl_Selbetro1.ini");
+			if (System.IO.File.Exists(Program.MctlRoot + "\\PARMS\\Mctl_Selbetro1.ini"))
+				RetVal = MCTL_CLASS.MCTL.INIT(Program.MctlRoot + "\\PARMS\\Mctl_Selbetro1.ini");
 			else
-				RetVal = MCTL_CLASS.MCTL.INIT("C:\\MCTL\\Mctl_Selbetro1.ini");	
+				RetVal = MCTL_CLASS.MCTL.INIT(Program.MctlRoot + "\\Mctl_Selbetro1.ini");	
 
 			// reallocate matrix
 			SetupNAxesParameters(0);

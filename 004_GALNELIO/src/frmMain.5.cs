@@ -39,7 +39,7 @@ namespace GALNELIO
 			string  currentDir  = Environment.CurrentDirectory;
 			// The file name opened below is relative, so it resolves against this folder. The
 			// caller's directory is saved above and put back at the end of the method.
-			Environment.CurrentDirectory = "C:\\MCTL\\PARMS\\";
+			Environment.CurrentDirectory = Program.MctlRoot + "\\PARMS\\";
 			bool errorOccurred  = false;
 			XmlTextReader textReader = null;
 			try

@@ -3,8 +3,6 @@ namespace GALNELIO {
     using System.Text.RegularExpressions;
     using System.Runtime.InteropServices;
     using GADGETXLIB1Lib;
-    using KBDLib;
-    using MSScriptControl;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -70,7 +68,7 @@ namespace GALNELIO {
             string exePath = System.Environment.CurrentDirectory;
             // Relative file names below resolve against this process-wide directory, so it must be
             // set before the reader opens the file and put back at the end of the method.
-            System.Environment.CurrentDirectory = @"C:\MCTL\PARMS\";
+            System.Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
 
             ToolLifeMonitorON = true; // tools' life time funcionality turned ON
             xmlStream = null;
@@ -452,7 +450,7 @@ namespace GALNELIO {
 
             string exePath = System.Environment.CurrentDirectory;
             // Same process-wide directory switch as the reader, restored at the end.
-            System.Environment.CurrentDirectory = @"C:\MCTL\PARMS\";
+            System.Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
             xmlW = null;
             try
             {
@@ -605,7 +603,7 @@ namespace GALNELIO {
         private void TOOL_TABLE_UPDATE_VALUES_FROM_GUI()
         {
            string exePath = System.Environment.CurrentDirectory;
-            System.Environment.CurrentDirectory = @"C:\MCTL\PARMS\";
+            System.Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
             XmlWriter xmlW = null;
             int pos;
             string temp = null;

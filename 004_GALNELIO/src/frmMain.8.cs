@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Resources;
 using System.Runtime.InteropServices;
 using System.Runtime;
-using Dynami;
+
 using System.Threading;
 using System.Text;
 
@@ -20,16 +20,13 @@ namespace GALNELIO
 		public int AccessLevelAdmin;
 		public int AccessLevelOperator;
 		public bool ProgramIsRunning;
-		public static MODULE_MOTION MCTL;
 
 		public static frmLogin LoginForm;
 		public static frmMotionControl MotionControlPanel;
 		public static frmMoveToPosition MoveToPositionPanel;
 		public static frmMachineSetup MachineSettings;
 
-		public int ActiveTool;
 
-		public bool bDoJogFast;
 
 		protected Button buttonJogCPos;
 		protected Button buttonJogCNeg;
@@ -54,14 +51,7 @@ namespace GALNELIO
 		protected Button buttonOffset_Z_SetFromJogTab;
 		protected Label labelFeedBuffer;
 		protected Label labelFeedRateValue;
-		protected NumericUpDown numericUpDownJogStepCustom;
 		protected ProgressBar progressBarFeedBuffer;
-		protected RadioButton radioButtonArrowsContinuous;
-		protected RadioButton radioButtonArrowsStepCustom;
-		protected RadioButton radioButtonArrowsStepX100;
-		protected RadioButton radioButtonArrowsStepX10;
-		protected RadioButton radioButtonArrowsStepX1;
-		protected TabControl tabControlMain;
 		protected TabPage tabToolsTable;
 		protected TabPage tabWorkOffsets;
 		protected System.Windows.Forms.Timer timerStatusUpdate;

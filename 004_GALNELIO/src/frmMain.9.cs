@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using GADGETXLIB1Lib;
 using GADGETXLIB2Lib;
-using KBDLib;
 
 namespace GALNELIO
 {

@@ -217,7 +217,7 @@ namespace GALNELIO
             str = Environment.CurrentDirectory;
             // This changes the working directory for the whole process, so other relative paths
             // opened meanwhile also resolve here. The original value is put back after the write.
-            Environment.CurrentDirectory = "C:\\MCTL\\PARMS\\";
+            Environment.CurrentDirectory = Program.MctlRoot + "\\PARMS\\";
             serializer = new XmlSerializer(typeof(GlobalVars));
             // StreamWriter overwrites any existing GLOBALSP.SETUP.
             writer = new StreamWriter(path);
@@ -236,7 +236,7 @@ namespace GALNELIO
             StreamWriter writer = null;
             path = "GLOBALSQ.SETUP";
             str = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = "C:\\MCTL\\PARMS\\";
+            Environment.CurrentDirectory = Program.MctlRoot + "\\PARMS\\";
             serializer = new XmlSerializer(typeof(GlobalVars));
             writer = new StreamWriter(path);
             serializer.Serialize(writer, this.dGlobalVarsQ);

@@ -322,7 +322,7 @@ namespace GALNELIO
 
             FileName = "BATCHJOBS.SETUP";
             OriginalPath = System.Environment.CurrentDirectory;
-            DefaultPath = @"C:\MCTL\PARMS";
+            DefaultPath = Program.MctlRoot + @"\PARMS";
             System.Environment.CurrentDirectory = DefaultPath;
 
             x = new System.Xml.Serialization.XmlSerializer(typeof(BATCH_JOB));
@@ -347,7 +347,7 @@ namespace GALNELIO
 
             FileName = "STATS.TXT";
             OriginalPath = System.Environment.CurrentDirectory;
-            DefaultPath = @"C:\MCTL";
+            DefaultPath = Program.MctlRoot;
             System.Environment.CurrentDirectory = DefaultPath;
 
             x = new System.Xml.Serialization.XmlSerializer(typeof(STATISTICS));
@@ -684,7 +684,7 @@ namespace GALNELIO
             string DefaultPath = null;
 
             FileName = "Debug.log";
-            FilePath = @"C:\MCTL\logs\";
+            FilePath = Program.MctlRoot + @"\logs\";
 
             if (!System.IO.Directory.Exists(FilePath))
             {
@@ -722,7 +722,7 @@ namespace GALNELIO
 
             OUT = null;
             FileName = "FileErr.log";
-            FilePath = @"C:\MCTL\logs\";
+            FilePath = Program.MctlRoot + @"\logs\";
 
             if (!System.IO.Directory.Exists(FilePath))
             {
@@ -940,8 +940,8 @@ namespace GALNELIO
 
         #region Dispose stuff
         /// <summary>
-        /// The disposing path calls bgf before the base class; finally ensures the base dispose
-        /// runs even if bgf throws.
+        /// The disposing path calls ReleaseComponents before the base class; finally ensures the base dispose
+        /// runs even if ReleaseComponents throws.
         /// </summary>
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -949,7 +949,7 @@ namespace GALNELIO
             {
                 try
                 {
-                    bgf();
+                    ReleaseComponents();
                 }
                 finally
                 {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Resources;
-using MCTL_CLASS;
+using static MCTL_CLASS;
 
 
 namespace GALNELIO
@@ -1316,13 +1316,13 @@ namespace GALNELIO
 
 			// INIT is given the ini file from C:\MCTL\PARMS when that file exists. Otherwise it
 			// gets the copy in C:\MCTL, and that copy's existence is not checked.
-			if(File.Exists("C:\\MCTL\\PARMS\\Mctl_Logosol1.ini"))
+			if(File.Exists(Program.MctlRoot + "\\PARMS\\Mctl_Logosol1.ini"))
 			{
-				status=MCTL.INIT("C:\\MCTL\\PARMS\\Mctl_Logosol1.ini");
+				status=MCTL.INIT(Program.MctlRoot + "\\PARMS\\Mctl_Logosol1.ini");
 			}
 			else
 			{
-				status=MCTL.INIT("C:\\MCTL\\Mctl_Logosol1.ini");
+				status=MCTL.INIT(Program.MctlRoot + "\\Mctl_Logosol1.ini");
 			}
 
 			// A status other than zero hands control to MOTION_FAIL_CHECK_POWER. That method may
@@ -1430,7 +1430,7 @@ namespace GALNELIO
 			timerStatusUpdate.Enabled=false;
 		}
 
-		private unsafe void MOTION_FAIL_CHECK_POWER(int status)
+		public unsafe void MOTION_FAIL_CHECK_POWER(int status)
 		{
 			int initstatus;
 
@@ -1451,14 +1451,14 @@ namespace GALNELIO
 				// The ini path is chosen the same way as in btnMctlInit_Click: the PARMS subfolder
 				// is preferred and the MCTL root is the fallback. If either copy changes, the
 				// other must change with it.
-				if(File.Exists("C:\\MCTL\\PARMS\\Mctl_Logosol1.ini"))
+				if(File.Exists(Program.MctlRoot + "\\PARMS\\Mctl_Logosol1.ini"))
 				{
-					initstatus=MCTL.INIT("C:\\MCTL\\PARMS\\Mctl_Logosol1.ini");
+					initstatus=MCTL.INIT(Program.MctlRoot + "\\PARMS\\Mctl_Logosol1.ini");
 		
 				}
 				else
 				{
-					initstatus=MCTL.INIT("C:\\MCTL\\Mctl_Logosol1.ini");
+					initstatus=MCTL.INIT(Program.MctlRoot + "\\Mctl_Logosol1.ini");
 				}
 
 
@@ -1494,7 +1494,7 @@ namespace GALNELIO
 
 		}
 
-		private void MOTION_PROCESS_ERROR(int ErrorCode)
+		public void MOTION_PROCESS_ERROR(int ErrorCode)
 		{
 			// Each array index is the controller error code, and the numeric comments mark the
 			// defined entries. The entries from index 101 onward cannot be reached, because the

@@ -487,5 +487,17 @@ namespace GALNELIO
         {
             this.comboBoxAXIS.SelectedIndex = index;
         }
+
+        private void buttonGO_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonSTOP_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void trackBarFeedRate_Scroll(object sender, EventArgs e)
+        {
+        }
     }
 }

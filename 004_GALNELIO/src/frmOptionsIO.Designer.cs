@@ -1431,13 +1431,13 @@ namespace GALNELIO
             // 
             this.openFileDialogDLL.FileName = "IO_Logosol1.dll";
             resources.ApplyResources(this.openFileDialogDLL, "openFileDialogDLL");
-            this.openFileDialogDLL.InitialDirectory = "C:\\MCTL";
+            this.openFileDialogDLL.InitialDirectory = Program.MctlRoot;
             // 
             // openFileDialogINI
             // 
             this.openFileDialogINI.FileName = "IO_Logosol1.ini";
             resources.ApplyResources(this.openFileDialogINI, "openFileDialogINI");
-            this.openFileDialogINI.InitialDirectory = "C:\\MCTL";
+            this.openFileDialogINI.InitialDirectory = Program.MctlRoot;
             // 
             // frmOptionsIO
             // 

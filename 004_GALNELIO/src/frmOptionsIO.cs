@@ -194,7 +194,7 @@ namespace GALNELIO
 			// directory, so it switches that directory to the parameter folder. For device 3 the
 			// file is C:\MCTL\PARMS\DEVICE_IO_3.SETUP. Any other code in the process that uses
 			// relative paths during this call also resolves against this folder.
-			Environment.CurrentDirectory = @"C:\MCTL\PARMS\";
+			Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
 
 			serializer = new XmlSerializer(typeof(IO_STRUCT));
 			streamWriter = new StreamWriter(sFic);
@@ -1058,5 +1058,8 @@ namespace GALNELIO
             GUI_DEVICE_SET(listBox1.SelectedIndex);
         }
 
+        private void XML_DESERIALIZE(int device)
+        {
+        }
     }
 }

@@ -1,0 +1,69 @@
+namespace AxGADGETXLIB1Lib
+{
+    using System;
+    using System.Drawing.Design;
+    using System.Windows.Forms;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Security.Permissions;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// No class interface is generated, so COM sees this object only through the event interface it
+    /// implements.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxGXLightEventMulticaster : GADGETXLIB1Lib._DGXLightEvents
+    {
+        private AxGXLight parent;
+
+        public AxGXLightEventMulticaster(AxGXLight parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void Click()
+        {
+            System.EventArgs e = new System.EventArgs();
+            parent.RaiseOnClickEvent(parent, e);
+        }
+
+        public virtual void KeyDown(ref short keyCode, short shift)
+        {
+            _DGXLightEvents_KeyDownEvent e = new _DGXLightEvents_KeyDownEvent(keyCode, shift);
+            parent.RaiseOnKeyDownEvent(parent, e);
+            keyCode = e.keyCode;
+        }
+
+        public virtual void KeyPress(ref short keyAscii)
+        {
+            _DGXLightEvents_KeyPressEvent e = new _DGXLightEvents_KeyPressEvent(keyAscii);
+            parent.RaiseOnKeyPressEvent(parent, e);
+            keyAscii = e.keyAscii;
+        }
+
+        public virtual void KeyUp(ref short keyCode, short shift)
+        {
+            _DGXLightEvents_KeyUpEvent e = new _DGXLightEvents_KeyUpEvent(keyCode, shift);
+            parent.RaiseOnKeyUpEvent(parent, e);
+            keyCode = e.keyCode;
+        }
+
+        public virtual void MouseDown(short button, short shift, int x, int y)
+        {
+            _DGXLightEvents_MouseDownEvent e = new _DGXLightEvents_MouseDownEvent(button, shift, x, y);
+            parent.RaiseOnMouseDownEvent(parent, e);
+        }
+
+        public virtual void MouseMove(short button, short shift, int x, int y)
+        {
+            _DGXLightEvents_MouseMoveEvent e = new _DGXLightEvents_MouseMoveEvent(button, shift, x, y);
+            parent.RaiseOnMouseMoveEvent(parent, e);
+        }
+
+        public virtual void MouseUp(short button, short shift, int x, int y)
+        {
+            _DGXLightEvents_MouseUpEvent e = new _DGXLightEvents_MouseUpEvent(button, shift, x, y);
+            parent.RaiseOnMouseUpEvent(parent, e);
+        }
+    }
+}
