@@ -19,10 +19,10 @@ public static unsafe class Module1
 		NCE_FILE_ENDED = 80
 	}
 
-	static double* pars = LowMemory.Alloc(5400 * sizeof(double)) == null ? null : null;
+	static double* pars = (double*)LowMemory.Alloc(5400 * sizeof(double));
 	static int interpretMode;
 
-	public static double* rs274get_pars_ptr() { if (pars == null) pars = (double*)LowMemory.Alloc(5400 * sizeof(double)); return pars; }
+	public static double* rs274get_pars_ptr() { return pars; }
 	public static int rs274ngc_init() { return 0; }
 	public static int rs274ngc_read(sbyte* line) { return 0; }
 	public static int rs274ngc_read(int mdi) { return (int)RetCode.RS274NGC_ENDFILE; }
