@@ -7,7 +7,7 @@
 //   PtrGlobAxisPosStruct   tagAXISPOS, axis positions in counts: +0 X, +4 Y, +8 Z, +12 A, +16 B, +20 C.
 //   PtrGlobalStatusStruct  +0 axes in motion (bit per axis), +4/+8 hardware limit neg/pos (bit per axis),
 //                          +12/+16 software limit neg/pos (bit per axis), +24 in motion, +28 stop mode, +32 teach mode,
-//                          +36 test mode, +40 current off, +44 in path motion, +52 need homing, +56 break error,
+//                          +36 test mode, +40 current off (the simulated power is always on), +44 in path motion, +52 need homing, +56 break error,
 //                          +60 hardware limit, +64 software limit, +72 after run error, +76 power fail, +80 SC fail,
 //                          +84 busy, +88 initialized, +92 disabled, +96 hardware fail, +100 comm fail,
 //                          +104 drill cycle active, +108 controller error, +112 path started.
@@ -141,6 +141,7 @@ public static unsafe class MCTL_CLASS
 		{
 			lock (sync)
 			{
+				if (!MCTL_DLL_STATUS) initialized = false;
 				long now = DateTime.UtcNow.Ticks;
 				double dt = (now - lastTicks) / (double)TimeSpan.TicksPerSecond;
 				lastTicks = now;
@@ -165,7 +166,6 @@ public static unsafe class MCTL_CLASS
 				*I(s, 12) = swNeg;
 				*I(s, 16) = swPos;
 				*I(s, 24) = moving != 0 ? 1 : 0;
-				*I(s, 40) = initialized ? 0 : 1;
 				*I(s, 52) = needHoming ? 1 : 0;
 				*I(s, 64) = (swNeg | swPos) != 0 ? 1 : 0;
 				*I(s, 84) = moving != 0 ? 1 : 0;
@@ -206,6 +206,12 @@ public static unsafe class MCTL_CLASS
 			}
 		}
 
+		// Rapid rate of interpreted moves in user units per minute.
+		internal static double RapidRate()
+		{
+			return velFast / MCTL_UNITS_FACTOR_X * 60.0;
+		}
+
 		static double[] Targets()
 		{
 			lock (sync) return (double[])target.Clone();
@@ -229,7 +235,7 @@ public static unsafe class MCTL_CLASS
 				for (int i = 0; i < 6; i++)
 				{
 					double c = Math.Round(to[i] * Factor(i));
-					if (initialized && (c > limPos[i] || c < limNeg[i]))
+					if (!initialized || c > limPos[i] || c < limNeg[i])
 					{
 						MCTL_MOTION_RESULT = 0;
 						MCTL_MOTION_ERROR = true;
@@ -247,6 +253,7 @@ public static unsafe class MCTL_CLASS
 		public static int DLL_LOAD(string dll)
 		{
 			MCTL_DLL_STATUS = true;
+			MctlDLL_Buffer_Mode_Init();
 			return (int)MctlDLLReturnValues.MCTL_DLL_NO_ERROR;
 		}
 
@@ -290,8 +297,8 @@ public static unsafe class MCTL_CLASS
 			jogLin = velWork; jogFastLin = velFast;
 			initialized = true;
 			needHoming = true;
-			MctlDLL_Buffer_Mode_Init();
 			G_Get_Velocity();
+			Advance();
 			return (int)MctlDLLReturnValues.MCTL_DLL_NO_ERROR;
 		}
 
@@ -344,12 +351,15 @@ public static unsafe class MCTL_CLASS
 		// Jog velocities: normal linear/rotary, fast linear/rotary.
 		public static int G_Set_Velocity_Jog(int linear, int rotary, int linearFast, int rotaryFast)
 		{
+			if (linear <= 0 || linearFast <= 0) return ERR_INVALID_VELOCITY;
 			jogLin = linear; jogRot = rotary; jogFastLin = linearFast; jogFastRot = rotaryFast;
 			return 0;
 		}
 
+		// Fast jog velocities linear/rotary, held under the second pair.
 		public static int G_Set_Velocity_JogFast(int linear, int rotary, int linearMax, int rotaryMax)
 		{
+			if (linear <= 0 || linearMax <= 0) return ERR_INVALID_VELOCITY;
 			jogFastLin = Math.Min(linear, linearMax); jogFastRot = Math.Min(rotary, rotaryMax);
 			return 0;
 		}
@@ -357,6 +367,7 @@ public static unsafe class MCTL_CLASS
 		// Work and fast velocities of moves: linear/rotary.
 		public static int G_Set_Velocity_All(int linear, int rotary, int linearFast, int rotaryFast)
 		{
+			if (linear <= 0 || linearFast <= 0) return ERR_INVALID_VELOCITY;
 			velWork = linear; velFast = linearFast; fastRot = rotaryFast;
 			return 0;
 		}
@@ -388,7 +399,8 @@ public static unsafe class MCTL_CLASS
 			if (stop)
 			{
 				Advance();
-				lock (sync) to = (double[])pos.Clone();
+				lock (sync) Array.Copy(pos, target, 6);
+				return 0;
 			}
 			if (fast) Command(to, jogFastLin, jogFastRot);
 			else Command(to, jogLin, jogRot);

@@ -1,7 +1,8 @@
 // Stand-in for the IO module device of the outside motion/interpreter DLL, which cannot be had.
-// It keeps the input and output bits (16 each, low byte of each word) and a status block the program reads:
-// PtrIOStatusStruct +0 inputs, +4 outputs (16-bit words), +12 power fail, +16 SC fail, +20 hardware fail,
-// +24 control fail, +28 busy, +32 disabled, +36 initialized, +40 comm fail (Int32 each).
+// The module keeps its input and output bits in GlobalIO_Inputs_0/1 and GlobalIO_Outputs_0/1 (bits 0-7 of each):
+// outputs set by the program stay set, inputs can be set by a caller. UPDATE_STATUS refreshes the status block:
+// PtrIOStatusStruct +0 inputs (Inputs_0 | Inputs_1 << 8), +4 outputs (same), +12 power fail, +16 SC fail,
+// +20 hardware fail, +24 control fail, +28 busy, +32 disabled, +36 initialized, +40 comm fail (Int32 each).
 using System;
 
 public unsafe class MODULE_IO
@@ -11,9 +12,13 @@ public unsafe class MODULE_IO
 
 	public MODULE_IO(string dll)
 	{
+		// The module is open from here on.
+		*(int*)(PtrIOStatusStruct + 36) = 1;
 	}
 
 	public void UPDATE_STATUS()
 	{
+		*(int*)(PtrIOStatusStruct + 0) = (GlobalIO_Inputs_0 & 0xFF) | (GlobalIO_Inputs_1 & 0xFF) << 8;
+		*(int*)(PtrIOStatusStruct + 4) = (GlobalIO_Outputs_0 & 0xFF) | (GlobalIO_Outputs_1 & 0xFF) << 8;
 	}
 }
