@@ -1,6 +1,9 @@
 using System;
 using System.Configuration;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+
+[assembly: InternalsVisibleTo("Tests")]
 
 namespace GALNELIO
 {

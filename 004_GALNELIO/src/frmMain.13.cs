@@ -43,5 +43,25 @@ namespace GALNELIO
 		{
 			TAB_SELECT_EVENTS();
 		}
+
+		private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			new frmOptionsIO().ShowDialog(this);
+		}
+
+		private void diagnosticsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			new frmDiagnosticsIO().ShowDialog(this);
+		}
+
+		private void toolChangerToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			new RTC().ShowDialog(this);
+		}
+
+		private void mailToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			new MailSetup().ShowDialog(this);
+		}
 	}
 }

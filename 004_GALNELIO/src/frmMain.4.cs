@@ -86,7 +86,10 @@ namespace GALNELIO
             int offsetIndex;
             double* RS274 = null;
             RS274 = Module1.rs274get_pars_ptr();
-
+            // Filling the grids raises CellValueChanged under Mono; GUI_Loaded keeps that from
+            // being copied back while the rows are rebuilt.
+            bool loaded = GUI_Loaded;
+            GUI_Loaded = false;
 
             double activeG;
             // Parameter 5220 holds the active coordinate system as 1-based number; adding 53 gives
@@ -131,6 +134,7 @@ namespace GALNELIO
             row2[4] = RS274[offsetIndex + 4].ToString("0.0000");
             row2[5] = RS274[offsetIndex + 5].ToString("0.0000");
             dataGridViewG92.Rows.Add(row2);
+            GUI_Loaded = loaded;
 
             dataGridViewWorkOffsets.Focus();
         }
