@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -17,6 +19,29 @@ static class MainWindow
         Program.MctlRoot = root;
         // Not shown: frmMain_Shown would ask whether to initialise motion.
         return new frmMain();
+    }
+
+    /// <summary>
+    /// Runs action and answers every modal dialog or message box it opens with answer; returns
+    /// each one's caption and message, "caption: message".
+    /// </summary>
+    public static List<string> Answer(DialogResult answer, Action action)
+    {
+        List<string> seen = new List<string>();
+        Timer timer = new Timer { Interval = 50 };
+        timer.Tick += delegate
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+            {
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                seen.Add(f.Text + ": " + (text == null ? "" : text.GetValue(f)));
+                f.DialogResult = answer;
+            }
+        };
+        timer.Start();
+        try { action(); }
+        finally { timer.Dispose(); }
+        return seen;
     }
 
     public static object Call(object target, string method, params object[] args)
