@@ -288,11 +288,11 @@ namespace GALNELIO
 					}
 				}
 
-				if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 4)) < 1234567890)
+				if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 4)) < 1234567890)
 				{
-					if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y < this.ProgramLimits.Y_NEG)
+					if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y < this.ProgramLimits.Y_NEG)
 					{
-						this.ProgramLimits.Y_NEG = (*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y;
+						this.ProgramLimits.Y_NEG = (*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y;
 
 						if (SoftwareLimits != null && (this.ProgramLimits.Y_NEG < this.SoftwareLimits.Y_NEG))
 						{
@@ -308,9 +308,9 @@ namespace GALNELIO
 							this.bitMachineLimits |= 0x00000004;
 						}
 					}
-					if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y > this.ProgramLimits.Y_POS)
+					if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y > this.ProgramLimits.Y_POS)
 					{
-						this.ProgramLimits.Y_POS = (*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y;
+						this.ProgramLimits.Y_POS = (*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y;
 
 						if (SoftwareLimits != null && (this.ProgramLimits.Y_POS > this.SoftwareLimits.Y_POS))
 						{
@@ -332,11 +332,11 @@ namespace GALNELIO
 				// checked. Otherwise, axes beyond the controller's count are skipped.
 				if (MCTL_CLASS.MCTL.nAxes > 0 && MCTL_CLASS.MCTL.nAxes <= 2) return;
 
-				if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 8)) < 1234567890)
+				if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 8)) < 1234567890)
 				{
-					if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z < this.ProgramLimits.Z_NEG)
+					if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z < this.ProgramLimits.Z_NEG)
 					{
-						this.ProgramLimits.Z_NEG = (*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z;
+						this.ProgramLimits.Z_NEG = (*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z;
 
 						if (SoftwareLimits != null && (this.ProgramLimits.Z_NEG < this.SoftwareLimits.Z_NEG))
 						{
@@ -352,9 +352,9 @@ namespace GALNELIO
 							this.bitMachineLimits |= 0x00000010;
 						}
 					}
-					if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z > this.ProgramLimits.Z_POS)
+					if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z > this.ProgramLimits.Z_POS)
 					{
-						this.ProgramLimits.Z_POS = (*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z;
+						this.ProgramLimits.Z_POS = (*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z;
 
 						if (SoftwareLimits != null && (this.ProgramLimits.Z_POS > this.SoftwareLimits.Z_POS))
 						{
@@ -374,11 +374,11 @@ namespace GALNELIO
 
 				if (MCTL_CLASS.MCTL.nAxes > 0 && MCTL_CLASS.MCTL.nAxes <= 3) return;
 
-				if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 12)) < 1234567890)
+				if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 12)) < 1234567890)
 				{
-					if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A < this.ProgramLimits.A_NEG)
+					if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A < this.ProgramLimits.A_NEG)
 					{
-						this.ProgramLimits.A_NEG = (*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A;
+						this.ProgramLimits.A_NEG = (*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A;
 
 						if (SoftwareLimits != null && (this.ProgramLimits.A_NEG < this.SoftwareLimits.A_NEG))
 						{
@@ -394,9 +394,9 @@ namespace GALNELIO
 							this.bitMachineLimits |= 0x00000040;
 						}
 					}
-					if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A > this.ProgramLimits.A_POS)
+					if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A > this.ProgramLimits.A_POS)
 					{
-						this.ProgramLimits.A_POS = (*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A;
+						this.ProgramLimits.A_POS = (*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A;
 
 						if (SoftwareLimits != null && (this.ProgramLimits.A_POS > this.SoftwareLimits.A_POS))
 						{
@@ -416,11 +416,11 @@ namespace GALNELIO
 
 				if (MCTL_CLASS.MCTL.nAxes > 0 && MCTL_CLASS.MCTL.nAxes <= 4) return;
 
-				if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 16)) < 1234567890)
+				if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 16)) < 1234567890)
 				{
-					if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B < this.ProgramLimits.B_NEG)
+					if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B < this.ProgramLimits.B_NEG)
 					{
-						this.ProgramLimits.B_NEG = (*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B;
+						this.ProgramLimits.B_NEG = (*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B;
 
 						if (SoftwareLimits != null && (this.ProgramLimits.B_NEG < this.SoftwareLimits.B_NEG))
 						{
@@ -436,9 +436,9 @@ namespace GALNELIO
 							this.bitMachineLimits |= 0x00000100;
 						}
 					}
-					if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B > this.ProgramLimits.B_POS)
+					if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B > this.ProgramLimits.B_POS)
 					{
-						this.ProgramLimits.B_POS = (*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B;
+						this.ProgramLimits.B_POS = (*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B;
 
 						if (SoftwareLimits != null && (this.ProgramLimits.B_POS > this.SoftwareLimits.B_POS))
 						{
@@ -458,11 +458,11 @@ namespace GALNELIO
 
 				if (MCTL_CLASS.MCTL.nAxes > 0 && MCTL_CLASS.MCTL.nAxes <= 5) return;
 
-				if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 20)) < 1234567890)
+				if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 20)) < 1234567890)
 				{
-					if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C < this.ProgramLimits.C_NEG)
+					if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C < this.ProgramLimits.C_NEG)
 					{
-						this.ProgramLimits.C_NEG = (*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C;
+						this.ProgramLimits.C_NEG = (*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C;
 
 						if (SoftwareLimits != null && (this.ProgramLimits.C_NEG < this.SoftwareLimits.C_NEG))
 						{
@@ -478,9 +478,9 @@ namespace GALNELIO
 							this.bitMachineLimits |= 0x00000400;
 						}
 					}
-					if ((*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C > this.ProgramLimits.C_POS)
+					if ((*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C > this.ProgramLimits.C_POS)
 					{
-						this.ProgramLimits.C_POS = (*(int*)(MCTL_CLASS.PtrTempAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C;
+						this.ProgramLimits.C_POS = (*(int*)((byte*)MCTL_CLASS.PtrTempAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C;
 
 						if (SoftwareLimits != null && (this.ProgramLimits.C_POS > this.SoftwareLimits.C_POS))
 						{
