@@ -46,7 +46,10 @@ namespace GALNELIO
 
 		private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			new frmOptionsIO().ShowDialog(this);
+			frmOptionsIO OptionsIO = new frmOptionsIO();
+			// The dialog's OK only closes it; the mapping is written here.
+			if (OptionsIO.ShowDialog(this) == DialogResult.OK)
+				OptionsIO.XML_SAVE();
 		}
 
 		private void diagnosticsToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1058,8 +1058,25 @@ namespace GALNELIO
             GUI_DEVICE_SET(listBox1.SelectedIndex);
         }
 
-        private void XML_DESERIALIZE(int device)
-        {
-        }
+		/// <summary>
+		/// Reads one module's IO_STRUCT back from DEVICE_IO_&lt;device&gt;.SETUP into its DEVICES
+		/// slot, the inverse of XML_SERIALIZER, through the same parameter folder.
+		/// </summary>
+		private void XML_DESERIALIZE(int device)
+		{
+			StreamReader streamReader = null;
+			XmlSerializer serializer = null;
+			string directorioActual = null;
+			string sFic = null;
+			sFic = "DEVICE_IO_" + device + ".SETUP";
+			directorioActual = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
+
+			serializer = new XmlSerializer(typeof(IO_STRUCT));
+			streamReader = new StreamReader(sFic);
+			DEVICES[device] = (IO_STRUCT)serializer.Deserialize(streamReader);
+			streamReader.Close();
+			Environment.CurrentDirectory = directorioActual;
+		}
     }
 }
