@@ -54,6 +54,7 @@ namespace GALNELIO
             // form is created, before it is shown.
             IO_Module_SK = new MODULE_IO(Program.MctlRoot + "\\IO_Logosol1.dll");
             IO_Module_01 = new MODULE_IO(Program.MctlRoot + "\\IO_Logosol2.dll");
+            IO_Module_02 = new MODULE_IO(Program.MctlRoot + "\\IO_Logosol3.dll");
 
             // The index and the list selection are set together, because choosing an item in code
             // does not raise listBox1's Click event. Without this line SELECTED_DEVICE would not
@@ -115,9 +116,9 @@ namespace GALNELIO
         }
 
         /// <summary>
-        /// Sets the window title from the rm resources for the clicked entry, and for entries 0 and
-        /// 1 also switches the polled module. A click that lands on no item gives SelectedIndex -1,
-        /// which matches no case and changes nothing.
+        /// Sets the window title from the rm resources for the clicked entry and switches the polled
+        /// module to it; entries 3 and 4 have no module, so nothing is polled for them. A click that
+        /// lands on no item gives SelectedIndex -1, which matches no case and changes nothing.
         /// </summary>
         void listBox1_Click(object sender, EventArgs e)
         {
@@ -138,14 +139,17 @@ namespace GALNELIO
                 case 2:
                     //Logosol DCN board 2
                     Text = rm.GetString("Txt_IO_Diagnostics___Logosol_LDCN_IO_Module_2");
+                    SELECTED_DEVICE = 2;
                     break;
                 case 3:
                     // USB board
                     Text = rm.GetString("Txt_IO_Diagnostics___USB_IO_Module");
+                    SELECTED_DEVICE = 3;
                     break;
                 case 4:
                     // LPT board
                     Text = rm.GetString("Txt_IO_Diagnostics___LPT_IO_Module");
+                    SELECTED_DEVICE = 4;
                     break;
             }
         }
@@ -764,84 +768,147 @@ namespace GALNELIO
             }
         }
 
+        /// <summary>
+        /// The polled module, or null for the entries that have none.
+        /// </summary>
+        private MODULE_IO SELECTED_MODULE()
+        {
+            switch (SELECTED_DEVICE)
+            {
+                case 0:
+                    return IO_Module_SK;
+                case 1:
+                    return IO_Module_01;
+                case 2:
+                    return IO_Module_02;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Switches one output of the polled module: outputs 00 to 07 are bits 0 to 7 of
+        /// GlobalIO_Outputs_0, 08 to 15 bits 0 to 7 of GlobalIO_Outputs_1. The lamp follows on the
+        /// next tick.
+        /// </summary>
+        private void OUTPUT_TOGGLE(int output)
+        {
+            MODULE_IO module = SELECTED_MODULE();
+            if (module == null) return;
+            if (output < 8)
+                module.GlobalIO_Outputs_0 ^= 1 << output;
+            else module.GlobalIO_Outputs_1 ^= 1 << (output - 8);
+        }
+
+        /// <summary>
+        /// Opens the IO mapping; OK writes it, as the menu does.
+        /// </summary>
         private void btnIOSetup_Click(object sender, EventArgs e)
         {
+            frmOptionsIO OptionsIO = new frmOptionsIO();
+            if (OptionsIO.ShowDialog(this) == DialogResult.OK)
+                OptionsIO.XML_SAVE();
         }
 
         private void btnIOReset_Click(object sender, EventArgs e)
         {
+            MODULE_IO module = SELECTED_MODULE();
+            if (module != null) module.RESET();
         }
 
+        /// <summary>
+        /// Reads the polled module and refreshes the lamps at once, without waiting for the timer.
+        /// </summary>
         private void btnIODiag_Click(object sender, EventArgs e)
         {
+            timerDiagnosticsIO_Tick(sender, e);
         }
 
         private void btnIOInit_Click(object sender, EventArgs e)
         {
+            MODULE_IO module = SELECTED_MODULE();
+            if (module != null) module.INIT();
         }
+
+        // The designer wires these to the output picture boxes: a click switches that output.
 
         private void pictureBoxIOInput00_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(0);
         }
 
         private void pictureBoxIOInput01_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(1);
         }
 
         private void pictureBoxIOInput02_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(2);
         }
 
         private void pictureBoxIOInput03_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(3);
         }
 
         private void pictureBoxIOInput04_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(4);
         }
 
         private void pictureBoxIOInput05_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(5);
         }
 
         private void pictureBoxIOInput06_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(6);
         }
 
         private void pictureBoxIOInput07_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(7);
         }
 
         private void pictureBoxIOInput08_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(8);
         }
 
         private void pictureBoxIOInput09_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(9);
         }
 
         private void pictureBoxIOInput10_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(10);
         }
 
         private void pictureBoxIOInput11_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(11);
         }
 
         private void pictureBoxIOInput12_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(12);
         }
 
         private void pictureBoxIOInput13_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(13);
         }
 
         private void pictureBoxIOInput14_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(14);
         }
 
         private void pictureBoxIOInput15_Click(object sender, EventArgs e)
         {
+            OUTPUT_TOGGLE(15);
         }
     }
 }

@@ -3,6 +3,7 @@
 // outputs set by the program stay set, inputs can be set by a caller. UPDATE_STATUS refreshes the status block:
 // PtrIOStatusStruct +0 inputs (Inputs_0 | Inputs_1 << 8), +4 outputs (same), +12 power fail, +16 SC fail,
 // +20 hardware fail, +24 control fail, +28 busy, +32 disabled, +36 initialized, +40 comm fail (Int32 each).
+// RESET switches every output off and leaves the module uninitialized until INIT.
 using System;
 
 public unsafe class MODULE_IO
@@ -14,6 +15,18 @@ public unsafe class MODULE_IO
 	{
 		// The module is open from here on.
 		*(int*)(PtrIOStatusStruct + 36) = 1;
+	}
+
+	public void INIT()
+	{
+		*(int*)(PtrIOStatusStruct + 36) = 1;
+	}
+
+	public void RESET()
+	{
+		GlobalIO_Outputs_0 = 0;
+		GlobalIO_Outputs_1 = 0;
+		*(int*)(PtrIOStatusStruct + 36) = 0;
 	}
 
 	public void UPDATE_STATUS()
