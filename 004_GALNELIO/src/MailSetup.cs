@@ -3,10 +3,12 @@ namespace GALNELIO
     using System;
     using System.ComponentModel;
     using System.Drawing;
+    using System.IO;
     using System.Reflection;
     using System.Resources;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
+    using System.Xml.Serialization;
 
     public partial class MailSetup : Form
     {
@@ -364,6 +366,7 @@ namespace GALNELIO
             clmnEvent.Items.Add(EventStrings[3]);
             clmnEvent.Items.Add(EventStrings[4]);
             clmnEvent.Items.Add(EventStrings[5]);
+            LoadSettingsFromFile();
         }
 
         private void buttonTest_Click(object sender, EventArgs e)
@@ -424,8 +427,67 @@ namespace GALNELIO
             }
         }
 
+        /// <summary>
+        /// Copies the form into MailSettings, which SEND_EMAIL reads, and writes it to
+        /// PARMS\MAIL.SETUP.
+        /// </summary>
         private void SaveSettingsToFile()
         {
+            MailSettings.ENABLED = checkBoxEnable.Checked;
+            MailSettings.SMTP = textBoxSMTP.Text;
+            MailSettings.PORT = textBoxPort.Text;
+            MailSettings.SSL = checkBoxSSL.Checked;
+            MailSettings.TIMEOUT = textBoxTimeout.Text;
+            MailSettings.FROM = textBoxFrom.Text;
+            MailSettings.FROM_NAME = textBoxFromName.Text;
+            MailSettings.SAVE_PASSWORD = radioButtonPasswordHere.Checked;
+            MailSettings.PASSWORD = textBoxPassword.Text;
+            MailSettings.EVENTS = new MAIL_EVENT[dataGridView1.RowCount];
+            for (int i = 0; i < dataGridView1.RowCount; i++)
+            {
+                // Cells follow the column order: event, check, To, CC, subject, body.
+                DataGridViewCellCollection cells = dataGridView1.Rows[i].Cells;
+                MailSettings.EVENTS[i] = new MAIL_EVENT();
+                MailSettings.EVENTS[i].EVENT = Convert.ToString(cells[0].Value);
+                MailSettings.EVENTS[i].ACTIVE = Convert.ToBoolean(cells[1].Value);
+                MailSettings.EVENTS[i].TO = Convert.ToString(cells[2].Value);
+                MailSettings.EVENTS[i].CC = Convert.ToString(cells[3].Value);
+                MailSettings.EVENTS[i].SUBJECT = Convert.ToString(cells[4].Value);
+                MailSettings.EVENTS[i].BODY = Convert.ToString(cells[5].Value);
+            }
+            // The password is used to send either way, but written only when it is to be saved.
+            string password = MailSettings.PASSWORD;
+            if (!MailSettings.SAVE_PASSWORD) MailSettings.PASSWORD = "";
+            StreamWriter writer = new StreamWriter(Program.MctlRoot + @"\PARMS\MAIL.SETUP");
+            new XmlSerializer(typeof(EMAILS)).Serialize(writer, MailSettings);
+            writer.Close();
+            MailSettings.PASSWORD = password;
+        }
+
+        /// <summary>
+        /// Puts PARMS\MAIL.SETUP, once SaveSettingsToFile has written it, into MailSettings and
+        /// onto the form.
+        /// </summary>
+        private void LoadSettingsFromFile()
+        {
+            string path = Program.MctlRoot + @"\PARMS\MAIL.SETUP";
+            if (!File.Exists(path)) return;
+            StreamReader reader = new StreamReader(path);
+            MailSettings = (EMAILS)new XmlSerializer(typeof(EMAILS)).Deserialize(reader);
+            reader.Close();
+            checkBoxEnable.Checked = MailSettings.ENABLED;
+            textBoxSMTP.Text = MailSettings.SMTP;
+            textBoxPort.Text = MailSettings.PORT;
+            checkBoxSSL.Checked = MailSettings.SSL;
+            textBoxTimeout.Text = MailSettings.TIMEOUT;
+            textBoxFrom.Text = MailSettings.FROM;
+            textBoxFromName.Text = MailSettings.FROM_NAME;
+            radioButtonPasswordHere.Checked = MailSettings.SAVE_PASSWORD;
+            radioButtonPasswordNotHere.Checked = !MailSettings.SAVE_PASSWORD;
+            textBoxPassword.Text = MailSettings.PASSWORD;
+            textBoxPassword2.Text = MailSettings.PASSWORD;
+            foreach (MAIL_EVENT ev in MailSettings.EVENTS)
+                dataGridView1.Rows.Add(ev.EVENT, ev.ACTIVE, ev.TO, ev.CC, ev.SUBJECT, ev.BODY);
         }
     }
 }
