@@ -226,24 +226,28 @@ public static unsafe class MCTL_CLASS
 			return p;
 		}
 
-		// An interpreted move in run mode (user units): done at once, refused past the software limits.
-		internal static bool MoveInstant(double[] to)
+		// An interpreted move in run mode (user units), at rate user units per minute (under the feed override); returns
+		// when the axes are there or stopped. Refused past the software limits.
+		internal static bool Move(double[] to, double rate)
 		{
 			Advance();
+			double[] c = new double[6];
 			lock (sync)
 			{
 				for (int i = 0; i < 6; i++)
 				{
-					double c = Math.Round(to[i] * Factor(i));
-					if (!initialized || c > limPos[i] || c < limNeg[i])
+					c[i] = Math.Round(to[i] * Factor(i));
+					if (!initialized || c[i] > limPos[i] || c[i] < limNeg[i])
 					{
 						MCTL_MOTION_RESULT = 0;
 						MCTL_MOTION_ERROR = true;
 						return false;
 					}
 				}
-				for (int i = 0; i < 6; i++) pos[i] = target[i] = Math.Round(to[i] * Factor(i));
 			}
+			int speed = (int)(rate / 60.0 * MCTL_UNITS_FACTOR_X);
+			Command(c, speed, speed);
+			WAIT_UNTIL_MOVE_DONE();
 			MCTL_MOTION_RESULT = (int)enMCTL_MotorStatusCode.MCTL_TRUE;
 			MCTL_MOTION_ERROR = false;
 			Advance();

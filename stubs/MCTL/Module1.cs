@@ -2,8 +2,9 @@
 // rs274ngc_read parses one line (G0 G1 G2 G3 G4 G17-G19 G20 G21 G40 G43 G49 G54-G59.3 G80 G90 G91 G92 G92.1 G94,
 // M0-M9 M30, F S T H P R I J K, X Y Z A B C, N, parenthesised comments, '/' and '%' lines) and rs274ngc_execute
 // carries it out: in check mode (interpret mode 0, the default) moves only update the interpreter's position, in run
-// mode (CANON_SET_INTERPRET_TO_RUN, mode 1) they move the simulated machine. Both write the move's end point in
-// machine counts to MCTL_CLASS.PtrTempAxisPosStruct and set feedrate/traverserate and the tools-used bits.
+// mode (CANON_SET_INTERPRET_TO_RUN, mode 1) they move the simulated machine at the rapid or feed rate and return
+// when it is there. Both write the move's end point in machine counts to MCTL_CLASS.PtrTempAxisPosStruct and set
+// feedrate/traverserate and the tools-used bits.
 // Parameters (rs274get_pars_ptr): 5211-5216 G92 offsets, 5220 coordinate system (1 = G54 .. 9 = G59.3),
 // 5221-5226 + 20 * i work offsets of G54 + i, in user units. rs274ngc_init reads PARAMETER_FILE, lines "index value".
 // rs274ngc_read(0) reads the next line of PROGRAM_FILE.
@@ -331,7 +332,7 @@ public static unsafe class Module1
 			}
 			if (run)
 			{
-				MCTL_CLASS.MCTL.MoveInstant(to);
+				MCTL_CLASS.MCTL.Move(to, motion == 0 ? MCTL_CLASS.traverserate : MCTL_CLASS.feedrate);
 				cur = MCTL_CLASS.MCTL.Position();
 			}
 			else
