@@ -55,7 +55,7 @@ namespace GALNELIO
 
     /// <summary>
     /// One file of a batch job, as listed in the batch jobs form and BATCHJOBS.SETUP.
-    /// Status: 1 not checked, 2 checked without errors.
+    /// Status: 1 not checked, 2 checked without errors, 3 run to its end.
     /// </summary>
     public class BATCH_FILE
     {

@@ -98,7 +98,9 @@ namespace GALNELIO
 			dGlobalVarsP = new GlobalVars();
 			dGlobalVarsQ = new GlobalVars();
 			Stats = new STATISTICS();
+			STATISTICS_READ();
 			CurrentBatch = new BATCH_JOB();
+			BATCH_JOBS_READ();
 			LoginForm = new frmLogin();
 			WorkOffsetsPanel = new frmWorkOffsets();
 			SpindleSettings = new frmSpindleSettings();

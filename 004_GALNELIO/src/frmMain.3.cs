@@ -94,6 +94,7 @@ namespace GALNELIO
 					// selection exists away from the very first character.
 					if (tabControlMain.SelectedIndex == 1 && this.richTextBox1.SelectionStart != 0 && this.richTextBox1.SelectionLength != 0)
 					{
+						GCODE_LINES_FILL(this.richTextBox1.Lines);
 						L = 0;
 						H = iRichTextBox1_Lines;	// interval indexes
 						// Binary search over GCodeLines by FirstChar, the character offset where
@@ -715,9 +716,9 @@ namespace GALNELIO
 			else
 			{
 				// zamena putanje za odredjene file-ove
-				if (!FileName.Contains(":"))
+				if (!FileName.Contains(":") && !Path.IsPathRooted(FileName))
 				{
-					// A bare name with no drive colon is taken from C:\MCTL.
+					// A bare name, with no drive colon nor root, is taken from C:\MCTL.
 					openFileDialog1.InitialDirectory = Program.MctlRoot;
 					openFileDialog1.FileName = Program.MctlRoot + @"\" + FileName;
 				}

@@ -713,8 +713,25 @@ namespace GALNELIO
         }
 
 
+        /// <summary>
+        /// Marks, by selecting it in the editor, the program line staticCycleStep: the line running,
+        /// or the next one after a stop. Past the last line the program has ended and the caret goes
+        /// back to its start. The tool's time is booked and the batch's line updated on the way.
+        /// </summary>
         private void CURRENT_GCODE_LINE_UPDATE()
         {
+            // Other moves raise ProgramIsRunning too; only a cycle has a line.
+            if (CYCLE_STATE != 1) return;
+            TOOL_LIFE_MONITOR(false);
+            TOOL_LIFE_MONITOR(true);
+            // An MDI line is not in the editor, nor is a huge file.
+            if (bRunMDILine || fileIsHuge) return;
+            int step = staticCycleStep;
+            if (step < GCodeLines.Length)
+                richTextBox1.Select(GCodeLines[step].FirstChar, GCodeLines[step].Length);
+            else
+                richTextBox1.Select(0, 0);
+            richTextBox1.ScrollToCaret();
         }
     }
 }

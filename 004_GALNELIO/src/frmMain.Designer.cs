@@ -1213,6 +1213,7 @@ namespace GALNELIO
             this.axGXIllumButtonCycleStop.Name = "axGXIllumButtonCycleStop";
             this.axGXIllumButtonCycleStop.Size = new System.Drawing.Size(60, 60);
             this.axGXIllumButtonCycleStop.TabIndex = 2;
+            this.axGXIllumButtonCycleStop.ClickEvent += new System.EventHandler(this.axGXIllumButtonCycleStop_ClickEvent);
             // 
             // labelCycleStop
             // 
@@ -2760,6 +2761,7 @@ namespace GALNELIO
             this.buttonWorkerCancel.Size = new System.Drawing.Size(86, 28);
             this.buttonWorkerCancel.TabIndex = 3;
             this.buttonWorkerCancel.Text = "Cancel";
+            this.buttonWorkerCancel.Click += new System.EventHandler(this.buttonWorkerCancel_Click);
             // 
             // buttonWorkerFeedHoldDisable
             // 
@@ -2767,7 +2769,7 @@ namespace GALNELIO
             this.buttonWorkerFeedHoldDisable.Name = "buttonWorkerFeedHoldDisable";
             this.buttonWorkerFeedHoldDisable.Size = new System.Drawing.Size(176, 28);
             this.buttonWorkerFeedHoldDisable.TabIndex = 4;
-            this.buttonWorkerFeedHoldDisable.Text = "Search IO devices";
+            this.buttonWorkerFeedHoldDisable.Text = "Release feed hold";
             this.buttonWorkerFeedHoldDisable.Click += new System.EventHandler(this.buttonWorkerFeedHoldDisable_Click);
             // 
             // labelFeedBufferSize
