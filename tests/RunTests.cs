@@ -1,0 +1,182 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using GALNELIO;
+using Xunit;
+
+public class RunTests : IDisposable
+{
+    // The simulated machine outlives the window: each test leaves it at zero for the next.
+    public void Dispose()
+    {
+        MCTL_CLASS.MCTL.MOVE_TO_HOME_POSITION();
+    }
+
+    [Fact]
+    public void ProgramRunsToItsEndInLineModesWithFeedHold()
+    {
+        using (var form = Machine())
+        {
+            Open(form, "G0 X1 Y2", "G1 F1200 X3", "X4 Y-1", "M30");
+            Start(form);
+            Wait(form);
+            Assert.Equal(new[] { "+04.0000", "-01.0000" }, Readouts(form));
+
+            // Single-line mode: one line per cycle start, the next line marked.
+            MainWindow.Get<ToolStripMenuItem>(form, "singleLineModeToolStripMenuItem").PerformClick();
+            Start(form);
+            Wait(form);
+            Assert.Equal(new[] { "+01.0000", "+02.0000" }, Readouts(form));
+            Assert.Equal("G1 F1200 X3", MainWindow.Get<RichTextBox>(form, "richTextBox1").SelectedText);
+            MainWindow.Answer(DialogResult.OK, () => Start(form));
+            Wait(form);
+            Assert.Equal(new[] { "+03.0000", "+02.0000" }, Readouts(form));
+
+            // Feed hold: the cycle waits before the next line; next step runs one line; released, it ends.
+            MainWindow.Get<ToolStripMenuItem>(form, "multiLineModeToolStripMenuItem").PerformClick();
+            MainWindow.Call(form, "axGXIllumButtonCycleStop_ClickEvent", null, EventArgs.Empty);
+            MainWindow.Get<TabControl>(form, "tabControlMain").SelectedIndex = 0;
+            MainWindow.Call(form, "buttonWorkerPause_Click", null, EventArgs.Empty);
+            Start(form);
+            System.Threading.Thread.Sleep(300);
+            Assert.Equal(new[] { "+03.0000", "+02.0000" }, Readouts(form));
+            MainWindow.Call(form, "buttonWorkerNextStep_Click", null, EventArgs.Empty);
+            Until(() => frmMain.staticCycleStep == 1);
+            Assert.Equal(new[] { "+01.0000", "+02.0000" }, Readouts(form));
+            Assert.True(form.ProgramIsRunning);
+            MainWindow.Call(form, "buttonWorkerFeedHoldDisable_Click", null, EventArgs.Empty);
+            Wait(form);
+            Assert.Equal(new[] { "+04.0000", "-01.0000" }, Readouts(form));
+        }
+    }
+
+    [Fact]
+    public void MdiLineMovesTheMachine()
+    {
+        using (var form = Machine())
+        {
+            form.bUse_G49_in_MDI = true;
+            MainWindow.Get<TextBox>(form, "textBoxMDI").Text = "G0 X5 Y-2";
+            Start(form);
+            Wait(form);
+            Assert.Equal("G49 G0 X5 Y-2", form.MDILine);
+            Assert.Equal(new[] { "+05.0000", "-02.0000" }, Readouts(form));
+        }
+    }
+
+    [Fact]
+    public void BatchOfTwoFilesRunsBothAndResumesAfterAStop()
+    {
+        using (var form = Machine())
+        {
+            Open(form, "G0 X1 Y1");
+            MainWindow.Call(form, "addToBatchJobListToolStripMenuItem_Click", null, EventArgs.Empty);
+            Open(form, "G0 X2 Y3", "G1 F600 X12", "G0 X7");
+            MainWindow.Call(form, "addToBatchJobListToolStripMenuItem_Click", null, EventArgs.Empty);
+
+            // Stopped in the second file's long move, the batch is interrupted there.
+            Assert.Equal(new[] { "Batch Job: The batch job includes 2 files. Start the job?" },
+                MainWindow.Answer(DialogResult.Yes, () => MainWindow.Call(form, "startBatchJobToolStripMenuItem_Click", null, EventArgs.Empty)));
+            Until(() => frmMain.CurrentBatch.FileStarted == 1 && frmMain.staticCycleStep == 1);
+            System.Threading.Thread.Sleep(200);
+            MainWindow.Call(form, "axGXIllumButtonCycleStop_ClickEvent", null, EventArgs.Empty);
+            Until(() => !frmMain.CurrentBatchIsRunning && !form.ProgramIsRunning);
+            Assert.True(frmMain.CurrentBatch.Interrupted);
+            Assert.Equal("3", frmMain.BatchJobs.dataGridView1.Rows[0].Cells[2].Value.ToString());
+            Assert.Equal("1", frmMain.BatchJobs.dataGridView1.Rows[1].Cells[3].Value.ToString());
+
+            Assert.Equal(new[] { "Batch Job: The batch job was interrupted. Resume the job?" },
+                MainWindow.Answer(DialogResult.Yes, () => MainWindow.Call(form, "startBatchJobToolStripMenuItem_Click", null, EventArgs.Empty)));
+            Until(() => frmMain.CurrentBatch.Completed);
+            Assert.Equal(new[] { "+07.0000", "+03.0000" }, Readouts(form));
+            Assert.Equal("3", frmMain.BatchJobs.dataGridView1.Rows[1].Cells[2].Value.ToString());
+            frmMain.BatchJobs.Dispose();
+
+            // BATCHJOBS.SETUP is read back at start.
+            using (var again = new frmMain())
+                Assert.True(frmMain.CurrentBatch.nFiles == 2 && frmMain.CurrentBatch.Completed);
+        }
+    }
+
+    [Fact]
+    public void RunsAreCountedLoggedAndBookedToTheTool()
+    {
+        using (var form = Machine())
+        {
+            string logs = Path.Combine(Program.MctlRoot, "logs");
+            File.WriteAllText(Path.Combine(logs, "Debug.log"), "");
+            frmMain.SpindleDirState = 3;
+            try
+            {
+                Open(form, "G91 G1 F600 X5");
+                Start(form);
+                Wait(form);
+            }
+            finally { frmMain.SpindleDirState = 0; }
+            Assert.Contains(": completed", File.ReadAllText(Path.Combine(logs, "Debug.log")));
+            Assert.InRange(form.tools[0].Used, 0.007, 0.02);
+
+            // An unchecked program is refused.
+            form.fileNoErrors = false;
+            Assert.Equal(new[] { "G-Code needs to be checked for errors: Please go to the G-Code tab and check for errors." },
+                MainWindow.Answer(DialogResult.OK, () => Start(form)));
+            Assert.False(form.ProgramIsRunning);
+
+            // A move past the software limits stops the run at its line with the code's message.
+            Open(form, "G0 X1", "G0 X400", "G0 X2");
+            Assert.Equal(new[] { "Motion Controller Error: The machine could not make the move of the program at line 2" },
+                MainWindow.Answer(DialogResult.OK, () => { Start(form); Wait(form); }));
+            Assert.Equal("+01.0000", Readouts(form)[0]);
+            Assert.Equal("G0 X400", MainWindow.Get<RichTextBox>(form, "richTextBox1").SelectedText);
+            Assert.Contains(": error 1 at line 2", File.ReadAllText(Path.Combine(logs, "FileErr.log")));
+
+            // The counters are saved and read back at start.
+            using (var again = new frmMain())
+                Assert.True(again.Stats.ProgramsCompleted == 1 && again.Stats.ProgramsFailed == 1);
+        }
+    }
+
+    static frmMain Machine()
+    {
+        var form = MainWindow.Create();
+        MainWindow.Call(form, "INITIALIZE_MOTION_MODULES");
+        return form;
+    }
+
+    // Opens the program in the editor, in the state a check without errors leaves.
+    static void Open(frmMain form, params string[] lines)
+    {
+        string file = Path.Combine(Program.MctlRoot, "part" + Guid.NewGuid().ToString("N") + ".ngc");
+        File.WriteAllLines(file, lines);
+        Assert.True((bool)MainWindow.Call(form, "OPEN_FILE", file));
+        form.fileNoErrors = true;
+    }
+
+    static void Start(frmMain form)
+    {
+        MainWindow.Call(form, "axGXIllumButtonCycleRun_ClickEvent", null, EventArgs.Empty);
+    }
+
+    static void Wait(frmMain form)
+    {
+        Until(() => !form.ProgramIsRunning);
+    }
+
+    static void Until(Func<bool> done)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (!done())
+        {
+            Assert.True(watch.ElapsedMilliseconds < 20000, "timed out");
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(10);
+        }
+    }
+
+    static string[] Readouts(frmMain form)
+    {
+        MainWindow.Call(form, "timerStatusUpdate_Tick", null, null);
+        return new[] { MainWindow.Get<Label>(form, "labelPosPartX").Text, MainWindow.Get<Label>(form, "labelPosPartY").Text };
+    }
+}
