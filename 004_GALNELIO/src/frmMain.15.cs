@@ -102,7 +102,7 @@ namespace GALNELIO
 			// A file too big for the editor is checked from the lines OPEN_FILE read.
 			string[] lines = fileIsHuge ? ArrayRichTextBox_Lines : this.richTextBox1.Lines;
 			int currINTMode = Module1.CANON_GET_INTERPRET_MODE();
-			int i, status, FirstChar = 0;
+			int i, status;
 
 			fileNoErrors = false;
 			bCancelFileCheck = false;
@@ -114,13 +114,7 @@ namespace GALNELIO
 
 			// Where each line starts in the editor, for the limits' selection and for a run
 			// started from a selected line.
-			GCodeLines = new GCODE_LINE[lines.Length];
-			for (i = 0; i < lines.Length; i++)
-			{
-				GCodeLines[i].FirstChar = FirstChar;
-				GCodeLines[i].Length = lines[i].Length;
-				FirstChar += lines[i].Length + 1;
-			}
+			GCODE_LINES_FILL(lines);
 
 			Module1.CANON_SET_INTERPRET_MODE(0);
 			status = Module1.rs274ngc_init();
