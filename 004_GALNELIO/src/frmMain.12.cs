@@ -109,6 +109,10 @@ namespace GALNELIO
 			LOAD_RTC_PARAMS();
 			OFS_CAL_READ_FROM_FILE();
 			TOOL_GROUPS_READ_FROM_FILE();
+			// read the variable file into memory and select its coordinate system
+			int r = Module1.rs274ngc_init();
+			if (r != 0) REPORT_ERROR(r);
+			comboBoxCoordSystem.SelectedIndex = MCTL_CLASS.iCoordSystemNo;
 		}
 	}
 }

@@ -614,8 +614,9 @@ namespace GALNELIO
 			{
 				OFFSETS_UPDATE_VALUES_FROM_GUI();
 				// Re-filling from the structure rewrites the cell just edited in the dot-decimal
-				// number format.
-				OFFSETS_FILL_FROM_STRUCT();	// formats data as numbers with dot separating decimals
+				// number format. It runs after the edit is committed: rebuilding the rows inside
+				// the commit leaves Mono's grid moving to a cell of a cleared row on Enter.
+				BeginInvoke(new MethodInvoker(OFFSETS_FILL_FROM_STRUCT));	// formats data as numbers with dot separating decimals
 			}
 		}
 

@@ -1407,6 +1407,7 @@ namespace GALNELIO
             this.labelPosPartX.Size = new System.Drawing.Size(270, 30);
             this.labelPosPartX.TabIndex = 1;
             this.labelPosPartX.Text = "+000.000";
+            this.labelPosPartX.Click += new System.EventHandler(this.labelPosPart_Click);
             // 
             // labelPartY
             // 
@@ -1426,6 +1427,7 @@ namespace GALNELIO
             this.labelPosPartY.Size = new System.Drawing.Size(270, 30);
             this.labelPosPartY.TabIndex = 3;
             this.labelPosPartY.Text = "+000.000";
+            this.labelPosPartY.Click += new System.EventHandler(this.labelPosPart_Click);
             // 
             // labelPartZ
             // 
@@ -1445,6 +1447,7 @@ namespace GALNELIO
             this.labelPosPartZ.Size = new System.Drawing.Size(270, 30);
             this.labelPosPartZ.TabIndex = 5;
             this.labelPosPartZ.Text = "+000.000";
+            this.labelPosPartZ.Click += new System.EventHandler(this.labelPosPart_Click);
             // 
             // labelPartA
             // 
@@ -1464,6 +1467,7 @@ namespace GALNELIO
             this.labelPosPartA.Size = new System.Drawing.Size(270, 30);
             this.labelPosPartA.TabIndex = 7;
             this.labelPosPartA.Text = "+000.000";
+            this.labelPosPartA.Click += new System.EventHandler(this.labelPosPart_Click);
             // 
             // labelPartB
             // 
@@ -1483,6 +1487,7 @@ namespace GALNELIO
             this.labelPosPartB.Size = new System.Drawing.Size(270, 30);
             this.labelPosPartB.TabIndex = 9;
             this.labelPosPartB.Text = "+000.000";
+            this.labelPosPartB.Click += new System.EventHandler(this.labelPosPart_Click);
             // 
             // labelPartC
             // 
@@ -1502,6 +1507,7 @@ namespace GALNELIO
             this.labelPosPartC.Size = new System.Drawing.Size(270, 30);
             this.labelPosPartC.TabIndex = 11;
             this.labelPosPartC.Text = "+000.000";
+            this.labelPosPartC.Click += new System.EventHandler(this.labelPosPart_Click);
             // 
             // groupBoxOffsets
             // 
