@@ -99,6 +99,44 @@ public class OffsetTests
         }
     }
 
+    [Fact]
+    public void AdminLoginShowsTheAdminTabsAndMenusAndLogoutHidesThem()
+    {
+        using (frmMain form = MainWindow.Create())
+        {
+            LogIn(form, "admin");
+            Assert.Equal("Logout", MainWindow.Get<ToolStripMenuItem>(form, "Login").Text);
+            Assert.Equal(new[] { "Jog", "G-code", "Plot", "Tools", "Work offsets" }, Tabs(form));
+            Assert.True(MainWindow.Get<ToolStripMenuItem>(form, "optionsToolStripMenuItem").Enabled);
+
+            MainWindow.Call(form, "Login_Click", null, EventArgs.Empty);
+            Assert.Equal("Login", MainWindow.Get<ToolStripMenuItem>(form, "Login").Text);
+            Assert.Equal(new[] { "Jog", "G-code", "Plot" }, Tabs(form));
+            Assert.False(MainWindow.Get<ToolStripMenuItem>(form, "optionsToolStripMenuItem").Enabled);
+        }
+    }
+
+    [Fact]
+    public void AWrongPasswordGivesNoAccessAndAnOperatorJogsButSetsNoOffsets()
+    {
+        using (frmMain form = MainWindow.Create())
+        {
+            LogIn(form, "Admin");
+            Assert.Equal(0, form.AccessLevelAdmin + form.AccessLevelOperator);
+            Assert.Equal(new[] { "Jog", "G-code", "Plot" }, Tabs(form));
+            Assert.False(MainWindow.Get<Button>(form, "buttonJogXPos").Enabled);
+            Assert.False(MainWindow.Get<Button>(form, "buttonMovToPartZero").Enabled);
+
+            LogIn(form, "operator");
+            Assert.Equal(1, form.AccessLevelOperator);
+            Assert.Equal(new[] { "Jog", "G-code", "Plot" }, Tabs(form));
+            Assert.True(MainWindow.Get<Button>(form, "buttonJogXPos").Enabled);
+            Assert.True(MainWindow.Get<Button>(form, "buttonMovToPartZero").Enabled);
+            Assert.False(MainWindow.Get<Button>(form, "buttonOffset_X_SetFromJogTab").Enabled);
+            Assert.False(MainWindow.Get<ToolStripMenuItem>(form, "mappingToolStripMenuItem1").Enabled);
+        }
+    }
+
     // The work offsets tab as shown: the window's handle exists, GUI_Loaded is set and the grids are filled.
     private static DataGridView OffsetsTab(frmMain form)
     {
@@ -120,6 +158,17 @@ public class OffsetTests
     private static string[] OffsetLabels(frmMain form)
     {
         return new[] { "labelOffsetX", "labelOffsetY", "labelOffsetZ" }.Select(l => MainWindow.Get<Label>(form, l).Text).ToArray();
+    }
+
+    private static string[] Tabs(frmMain form)
+    {
+        return MainWindow.Get<TabControl>(form, "tabControlMain").TabPages.Cast<TabPage>().Select(t => t.Text).ToArray();
+    }
+
+    private static void LogIn(frmMain form, string password)
+    {
+        frmMain.LoginForm.textBox2.Text = password;
+        MainWindow.Answer(DialogResult.OK, () => MainWindow.Call(form, "Login_Click", null, EventArgs.Empty));
     }
 
     private static void Click(Form dialog, string text)

@@ -61,8 +61,43 @@ namespace GALNELIO
 			OFFSETS_UPDATE_JOG_TAB();
 		}
 
+		/// <summary>
+		/// Level 0 (no login, wrong password, logout) and level 1 (operator): takes back what
+		/// SetAccessLevel_Admin grants. The tool table and work offset tabs, the IO menus, setting
+		/// offsets and moving to a typed position stay with the admin; an operator keeps jogging
+		/// and moving to part zero, level 0 does not.
+		/// </summary>
 		private void SetAccessLevel_Operator(int level)
 		{
+			bool isOperator = level >= 1;
+
+			optionsToolStripMenuItem.Enabled = false;
+			mappingToolStripMenuItem1.Enabled = false;
+			// Leaving a removed tab would select the plot tab next to it, which asks for a checked program.
+			if (tabControlMain.SelectedTab == tabToolsTable || tabControlMain.SelectedTab == tabWorkOffsets)
+				tabControlMain.SelectedIndex = 0;
+			tabControlMain.TabPages.Remove(tabToolsTable);
+			tabControlMain.TabPages.Remove(tabWorkOffsets);
+			buttonMovToCustPos.Enabled = false;
+			buttonMovToPartZero.Enabled = isOperator;
+			buttonOffset_X_SetFromJogTab.Enabled = false;
+			buttonOffset_Y_SetFromJogTab.Enabled = false;
+			buttonOffset_Z_SetFromJogTab.Enabled = false;
+			buttonOffset_XY_SetFromJogTab.Enabled = false;
+			buttonOffset_ALL_SetFromJogTab.Enabled = false;
+			buttonJogXNeg.Enabled = isOperator;
+			buttonJogXPos.Enabled = isOperator;
+			buttonJogYNeg.Enabled = isOperator;
+			buttonJogYPos.Enabled = isOperator;
+			buttonJogZNeg.Enabled = isOperator;
+			buttonJogZPos.Enabled = isOperator;
+			buttonJogANeg.Enabled = isOperator;
+			buttonJogAPos.Enabled = isOperator;
+			buttonJogBNeg.Enabled = isOperator;
+			buttonJogBPos.Enabled = isOperator;
+			buttonJogCNeg.Enabled = isOperator;
+			buttonJogCPos.Enabled = isOperator;
+			buttonJogStop.Enabled = isOperator;
 		}
 
 		/// <summary>
