@@ -88,6 +88,24 @@ public class OffsetTests
     }
 
     [Fact]
+    public void MachineSetupOkKeepsTheValuesAndTheNextCheckUsesTheNewLimits()
+    {
+        using (frmMain form = MainWindow.Create())
+        {
+            OnDialogs(f => { Box(f, "textBoxXPos").Text = "50"; Box(f, "textBoxSafeZ").Text = "20"; Click(f, "OK"); },
+                () => MainWindow.Call(form, "machineToolStripMenuItem_Click", null, EventArgs.Empty));
+            Assert.Equal("mm", MainWindow.Get<Label>(form, "label36").Text);
+            Assert.Equal(2, LimitBitsFor(form, 60.0) & 3);
+        }
+        using (frmMain form = new frmMain())
+        {
+            Assert.Equal("050.000", Box(frmMain.MachineSettings, "textBoxXPos").Text);
+            Assert.Equal("20.000", Box(frmMain.MachineSettings, "textBoxSafeZ").Text);
+            Assert.Equal(0, LimitBitsFor(form, 40.0) & 3);
+        }
+    }
+
+    [Fact]
     public void WhatIsNotANumberLeavesTheOldValue()
     {
         using (frmMain form = MainWindow.Create())
@@ -96,6 +114,11 @@ public class OffsetTests
             grid.Rows[0].Cells[2].Value = "abc";
             Application.DoEvents();
             Assert.Equal("0.0000", grid.Rows[0].Cells[2].Value);
+
+            OnDialogs(f => { Box(f, "textBoxSpeedLin").Text = "fast"; Click(f, "OK"); },
+                () => MainWindow.Call(form, "machineToolStripMenuItem_Click", null, EventArgs.Empty));
+            Assert.Equal(25.0, frmMain.MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM);
+            Assert.Equal("25.0", Box(frmMain.MachineSettings, "textBoxSpeedLin").Text);
         }
     }
 
@@ -155,6 +178,16 @@ public class OffsetTests
         MainWindow.Call(form, "timerStatusUpdate_Tick", null, null);
     }
 
+    // Program limits of a move to X = x (machine units): the bits the check sets.
+    private static unsafe int LimitBitsFor(frmMain form, double x)
+    {
+        MainWindow.Call(form, "ProgramLimitsUpdate", false);
+        MainWindow.Call(form, "PROGRAM_LIMITS_SET_OFFSETS");
+        ((int*)MCTL_CLASS.PtrTempAxisPosStruct)[0] = (int)(x * MCTL_CLASS.MCTL_UNITS_FACTOR_X);
+        MainWindow.Call(form, "PROGRAM_LIMITS", 1, 0, 0);
+        return form.bitMachineLimits;
+    }
+
     private static string[] OffsetLabels(frmMain form)
     {
         return new[] { "labelOffsetX", "labelOffsetY", "labelOffsetZ" }.Select(l => MainWindow.Get<Label>(form, l).Text).ToArray();
@@ -169,6 +202,11 @@ public class OffsetTests
     {
         frmMain.LoginForm.textBox2.Text = password;
         MainWindow.Answer(DialogResult.OK, () => MainWindow.Call(form, "Login_Click", null, EventArgs.Empty));
+    }
+
+    private static TextBox Box(Form dialog, string name)
+    {
+        return MainWindow.Get<TextBox>(dialog, name);
     }
 
     private static void Click(Form dialog, string text)

@@ -3,8 +3,10 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Resources;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 
 #endregion
 
@@ -99,6 +101,7 @@ namespace GALNELIO
                 //Required for Win Form Designer support
                 InitializeComponent();
                 MACHINE = new MACHINE_DATA_MODEL();
+                MACHINE_READ_FROM_FILE();
                 // UpdateComponents runs inside the constructor, so setting
                 // comboBoxUnits.SelectedIndex here fires comboBoxUnits_SelectedIndexChanged before
                 // the form is shown. That handler uses rm, which must therefore already be
@@ -694,8 +697,58 @@ namespace GALNELIO
 
         #endregion
 
+        /// <summary>
+        /// Puts the edited values back into MACHINE and keeps them in PARMS\MACHINE.SETUP. A box
+        /// that does not hold a number leaves its value as it was, and UpdateComponents shows it
+        /// again. The caller applies units and speeds after the dialog returns OK.
+        /// </summary>
         private void buttonOK_Click(object sender, EventArgs e)
         {
+            MACHINE.WORK_ENVELOPE.X_NEG = ReadBox(textBoxXNeg, MACHINE.WORK_ENVELOPE.X_NEG);
+            MACHINE.WORK_ENVELOPE.X_POS = ReadBox(textBoxXPos, MACHINE.WORK_ENVELOPE.X_POS);
+            MACHINE.WORK_ENVELOPE.Y_NEG = ReadBox(textBoxYNeg, MACHINE.WORK_ENVELOPE.Y_NEG);
+            MACHINE.WORK_ENVELOPE.Y_POS = ReadBox(textBoxYPos, MACHINE.WORK_ENVELOPE.Y_POS);
+            MACHINE.WORK_ENVELOPE.Z_NEG = ReadBox(textBoxZNeg, MACHINE.WORK_ENVELOPE.Z_NEG);
+            MACHINE.WORK_ENVELOPE.Z_POS = ReadBox(textBoxZPos, MACHINE.WORK_ENVELOPE.Z_POS);
+            MACHINE.WORK_ENVELOPE.A_NEG = ReadBox(textBoxANeg, MACHINE.WORK_ENVELOPE.A_NEG);
+            MACHINE.WORK_ENVELOPE.A_POS = ReadBox(textBoxAPos, MACHINE.WORK_ENVELOPE.A_POS);
+            MACHINE.WORK_ENVELOPE.B_NEG = ReadBox(textBoxBNeg, MACHINE.WORK_ENVELOPE.B_NEG);
+            MACHINE.WORK_ENVELOPE.B_POS = ReadBox(textBoxBPos, MACHINE.WORK_ENVELOPE.B_POS);
+            MACHINE.WORK_ENVELOPE.C_NEG = ReadBox(textBoxCNeg, MACHINE.WORK_ENVELOPE.C_NEG);
+            MACHINE.WORK_ENVELOPE.C_POS = ReadBox(textBoxCPos, MACHINE.WORK_ENVELOPE.C_POS);
+            // The first units entry is mm (0), the second inch (1), as UpdateComponents selects them.
+            MACHINE.WORK_ENVELOPE.USER_UNITS = comboBoxUnits.SelectedIndex == 1 ? 1 : 0;
+            MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM = ReadBox(textBoxSpeedLin, MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM);
+            MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM = ReadBox(textBoxSpeedRot, MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM);
+            MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST = ReadBox(textBoxSpeedLinFast, MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST);
+            MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST = ReadBox(textBoxSpeedRotFast, MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST);
+            MACHINE.WORK_ENVELOPE.PART_APPROACH_SPEED = ReadBox(textBoxApproachSpeed, MACHINE.WORK_ENVELOPE.PART_APPROACH_SPEED);
+            MACHINE.WORK_ENVELOPE.SAFE_Z_POSITION = ReadBox(textBoxSafeZ, MACHINE.WORK_ENVELOPE.SAFE_Z_POSITION);
+            UpdateComponents();
+
+            using (StreamWriter writer = new StreamWriter(Program.MctlRoot + @"\PARMS\MACHINE.SETUP"))
+            {
+                new XmlSerializer(typeof(MACHINE_DATA_MODEL)).Serialize(writer, MACHINE);
+            }
+        }
+
+        private static double ReadBox(TextBox box, double oldValue)
+        {
+            double value;
+            return double.TryParse(box.Text, out value) ? value : oldValue;
+        }
+
+        /// <summary>
+        /// Without PARMS\MACHINE.SETUP the model keeps its zero defaults.
+        /// </summary>
+        private void MACHINE_READ_FROM_FILE()
+        {
+            string path = Program.MctlRoot + @"\PARMS\MACHINE.SETUP";
+            if (!File.Exists(path)) return;
+            using (StreamReader reader = new StreamReader(path))
+            {
+                MACHINE = (MACHINE_DATA_MODEL)new XmlSerializer(typeof(MACHINE_DATA_MODEL)).Deserialize(reader);
+            }
         }
     }
 }
