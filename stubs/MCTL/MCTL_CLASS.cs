@@ -257,6 +257,16 @@ public static unsafe class MCTL_CLASS
 			return (int)MctlDLLReturnValues.MCTL_DLL_NO_ERROR;
 		}
 
+		// Closes the motion session where the axes are and unloads the driver.
+		public static int DLL_UNLOAD()
+		{
+			Advance();
+			lock (sync) Array.Copy(pos, target, 6);
+			MCTL_DLL_STATUS = false;
+			Advance();
+			return (int)MctlDLLReturnValues.MCTL_DLL_NO_ERROR;
+		}
+
 		public static int DLL_SPIN_LOAD()
 		{
 			return MCTL_DLL_STATUS ? (int)MctlDLLReturnValues.MCTL_DLL_NO_ERROR : ERR_DLL_NOT_FOUND;
@@ -304,6 +314,7 @@ public static unsafe class MCTL_CLASS
 
 		public static int MctlDLL_Buffer_Mode_Init()
 		{
+			if (!MCTL_DLL_STATUS) return ERR_DLL_NOT_FOUND;
 			*I(PtrBufferStatusStruct, 8) = MCTL_DLL_BUFFER_SIZE;
 			*I(PtrBufferStatusStruct, 12) = 0;
 			return 0;
