@@ -105,6 +105,7 @@ namespace GALNELIO
 			MachineSettings = new frmMachineSetup();
 			MotionControlPanel = new frmMotionControl();
 			MotionControlPanel.rm = rm;
+			MotionControlPanel.MoveAfterHome = new HOME_MOVE();
 			MoveToPositionPanel = new frmMoveToPosition();
 			LOAD_RTC_PARAMS();
 			OFS_CAL_READ_FROM_FILE();
