@@ -32,6 +32,7 @@ namespace GALNELIO
 		private void timerStatusUpdate_Tick(object sender, EventArgs e)
 		{
 			MOTION_POSITIONS_UPDATE_PART(true);
+			MOVE_TO_POSITION_READOUTS_UPDATE();
 		}
 
 		private void timerProgramUpdate_Tick(object sender, EventArgs e)

@@ -488,16 +488,41 @@ namespace GALNELIO
             this.comboBoxAXIS.SelectedIndex = index;
         }
 
-        private void buttonGO_Click(object sender, EventArgs e)
+        /// <summary>
+        /// The destination is in the active work coordinates, as its limits are: the axis is jogged by
+        /// the counts from where it is to destination plus offset. A move still running is stopped
+        /// first, since a jog adds to the target.
+        /// </summary>
+        private unsafe void buttonGO_Click(object sender, EventArgs e)
         {
+            int axis = this.comboBoxAXIS.SelectedIndex;
+            double[] factor = { MCTL_CLASS.MCTL_UNITS_FACTOR_X, MCTL_CLASS.MCTL_UNITS_FACTOR_Y, MCTL_CLASS.MCTL_UNITS_FACTOR_Z,
+                                MCTL_CLASS.MCTL_UNITS_FACTOR_A, MCTL_CLASS.MCTL_UNITS_FACTOR_B, MCTL_CLASS.MCTL_UNITS_FACTOR_C };
+            int[] counts = new int[6];
+            double offset = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1465 + axis));
+            MCTL_CLASS.MCTL.G_JOG_AXIS(0, 0, 0, 0, 0, 0, false);
+            MCTL_CLASS.MCTL.UPDATE_AXIS_POS();
+            counts[axis] = (int)Math.Round((Convert.ToDouble(this.numericUpDownDestPos.Value) + offset) * factor[axis])
+                           - *(((int*)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct) + axis);
+            MCTL_CLASS.MCTL.G_JOG_AXIS(counts[0], counts[1], counts[2], counts[3], counts[4], counts[5], false);
         }
 
         private void buttonSTOP_MouseDown(object sender, MouseEventArgs e)
         {
+            MCTL_CLASS.MCTL.G_JOG_AXIS(0, 0, 0, 0, 0, 0, false);
         }
 
-        private void trackBarFeedRate_Scroll(object sender, EventArgs e)
+        /// <summary>
+        /// The feed override in percent goes to byte offset 24 of the velocity block, sent with the
+        /// velocities read back first so that they stay as they are.
+        /// </summary>
+        private unsafe void trackBarFeedRate_Scroll(object sender, EventArgs e)
         {
+            MCTL_CLASS.MCTL.G_Get_Velocity();
+            *(int*)(MCTL_CLASS.MCTL.PtrMainVelocityStruct + 24) = this.trackBarFeedRate.Value;
+            MCTL_CLASS.MCTL.G_Set_Velocity();
+            int num = this.trackBarFeedRate.Value;
+            this.labelFeedRateValue.Text = num.ToString();
         }
     }
 }
