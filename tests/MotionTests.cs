@@ -276,8 +276,8 @@ public class MotionTests : IDisposable
                 Click(panel, "buttonGO_Click");
                 MainWindow.Get<TrackBar>(panel, "trackBarFeedRate").Value = 50;
                 Click(panel, "trackBarFeedRate_Scroll");
-                Assert.Equal("+07.5000 +00.0000 -20.0000", Pos(f));
-                Assert.Equal("-20.0000", panel.labelReadOutZ.Text);
+                Assert.Equal("+07.5000 +00.0000 -15.0000", Pos(f));
+                Assert.Equal("-15.0000", panel.labelReadOutZ.Text);
             });
             MCTL_CLASS.offsets_ptr[5223] = 0;
             Assert.Equal(50, MainWindow.Get<TrackBar>(f, "trackBar1").Value);
@@ -344,6 +344,7 @@ public class MotionTests : IDisposable
         {
             TrackBar bar = MainWindow.Get<TrackBar>(f, "trackBarSpindleOverride");
             bar.Value = 150;
+            f.MotionControlIOInitialized = false;
             Click(f, "trackBarSpindleOverride_Scroll");
             Assert.Equal("100 %", MainWindow.Get<Label>(f, "labelSpnOverride").Text);
             f.MotionControlIOInitialized = true;

@@ -17,6 +17,8 @@ namespace GALNELIO
 		{
 			MOTION_DLL_LOAD();
 			MOTION_INIT();
+			// The spindle and its override are driven through the motion controller's IO.
+			MotionControlIOInitialized = MotionControlInitialized;
 		}
 
 		private void MOTION_FAIL_CHECK_POWER(int status)
