@@ -2951,7 +2951,16 @@ namespace GALNELIO
             // 
             // dataGridViewToolTable
             // 
+            this.dataGridViewToolTable.Columns.Add("ToolTableNo", "Tool");
+            this.dataGridViewToolTable.Columns.Add("ToolTableDescription", "Description");
+            this.dataGridViewToolTable.Columns.Add("ToolTableDiameter", "Diameter");
+            this.dataGridViewToolTable.Columns.Add("ToolTableLength", "Length");
+            this.dataGridViewToolTable.Columns.Add("ToolTableHolder", "Holder");
+            this.dataGridViewToolTable.Columns.Add("ToolTableMeasured", "Measured");
             this.dataGridViewToolTable.AllowUserToAddRows = false;
+            this.dataGridViewToolTable.ReadOnly = true;
+            this.dataGridViewToolTable.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridViewToolTable.RowHeadersVisible = false;
             this.dataGridViewToolTable.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewToolTable.Location = new System.Drawing.Point(8, 20);
             this.dataGridViewToolTable.Name = "dataGridViewToolTable";
@@ -2967,6 +2976,7 @@ namespace GALNELIO
             this.Life,
             this.Used});
             this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.ReadOnly = true;
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.RowHeadersVisible = false;
             this.dataGridView1.Location = new System.Drawing.Point(414, 20);
