@@ -56,4 +56,103 @@ public class ToolTests
             Assert.EndsWith(" T3", MainWindow.Get<Label>(again, "labelTool").Text);
         }
     }
+
+    [Fact]
+    public void UsedUpToolIsReplacedByItsGroupAndGroupsFileReadsBackInAnyCulture()
+    {
+        CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+        frmMain.SpindleDirState = 0;
+        try
+        {
+            using (var form = MainWindow.Create())
+            {
+                MainWindow.Call(form, "INITIALIZE_MOTION_MODULES");
+                OpenTools(form);
+                ShowTool(form, 3);
+                Set(form, "textBoxToolGroup", "1");
+                Set(form, "textBoxToolLife", "10");
+                Set(form, "textBoxUsed", "10");
+                ShowTool(form, 4);
+                Set(form, "textBoxToolGroup", "1");
+                Set(form, "textBoxToolLife", "10");
+                Set(form, "textBoxUsed", "2,5");
+                Set(form, "textBoxToolGetSequence", "G0 X40");
+                Set(form, "textBoxToolLengthMinDiff", "0,5");
+                ShowTool(form, 3);
+
+                // Tool 3 is used up: getting it gets tool 4 of its group.
+                MainWindow.Answer(DialogResult.Yes, () => Click(form, "buttonTestToolGet_Click"));
+                Assert.Equal(4, MainWindow.Get<NumericUpDown>(form, "numericUpDownActiveTool").Value);
+                Assert.Equal(40.0, MachineX());
+
+                Click(form, "buttonClearUsed_Click");
+                Assert.Equal("0,0", MainWindow.Get<DataGridView>(form, "dataGridView1").Rows[2].Cells[2].Value);
+            }
+            frmMain again = null;
+            Assert.Empty(MainWindow.Answer(DialogResult.OK, () => again = new frmMain()));
+            using (again)
+            {
+                Assert.Equal(0.0, again.tools[2].Used);
+                Assert.Equal(2.5, again.tools[3].Used);
+                Assert.Equal(0.5, MainWindow.Get<double>(again, "ToolLengthMinDiff"));
+                Assert.True(frmMain.ToolLifeMonitorON);
+            }
+            File.WriteAllText(Parms("ToolGroups.setup"), File.ReadAllText(Parms("ToolGroups.setup")).Replace("<Life>10</Life>", "<Life>ten</Life>"));
+            var seen = MainWindow.Answer(DialogResult.OK, () => new frmMain().Dispose());
+            Assert.Contains("Tool Groups File Error: Invalid tool life.", seen);
+            Assert.False(frmMain.ToolLifeMonitorON);
+        }
+        finally
+        {
+            Thread.CurrentThread.CurrentCulture = culture;
+        }
+    }
+
+    [Fact]
+    public void ToolChangerTestsRunTheSequencesAndChangeTheTool()
+    {
+        using (var form = MainWindow.Create())
+        {
+            MainWindow.Call(form, "INITIALIZE_MOTION_MODULES");
+            OpenTools(form);
+            ShowTool(form, 2);
+            Set(form, "textBoxToolGetSequence", "G0 X10 Y20\r\nG0 Z-5");
+            Set(form, "textBoxToolPutSequence", "G0 X30");
+            Set(form, "textBoxHomeToolChanger", "G0 X0 Y0 Z0");
+            NumericUpDown active = MainWindow.Get<NumericUpDown>(form, "numericUpDownActiveTool");
+
+            // Refused while the spindle turns.
+            frmMain.SpindleDirState = 1;
+            Click(form, "buttonTestToolPut_Click");
+            Assert.Equal(1, active.Value);
+            frmMain.SpindleDirState = 0;
+
+            Click(form, "buttonTestToolPut_Click");
+            Assert.Equal(0, active.Value);
+            Assert.EndsWith(" T0", MainWindow.Get<Label>(form, "labelTool").Text);
+            Assert.Empty(MainWindow.Answer(DialogResult.Yes, () => Click(form, "buttonTestToolGet_Click")));
+            Assert.Equal(2, active.Value);
+            Assert.Equal(10.0, MachineX());
+            Assert.Contains("<currenttool>1</currenttool>", File.ReadAllText(Parms("ToolsTable.setup")));
+
+            // A dummy test runs the sequence and keeps the tool.
+            MainWindow.Get<CheckBox>(form, "checkBoxDummyTestTool").Checked = true;
+            Click(form, "buttonTestToolPut_Click");
+            Assert.Equal(30.0, MachineX());
+            Assert.Equal(2, active.Value);
+            Click(form, "buttonTestHomeToolChanger_Click");
+            Assert.Equal(0.0, MachineX());
+
+            // Measuring needs a measuring sequence; a rotary changer gives only tools it has pockets for.
+            var seen = MainWindow.Answer(DialogResult.OK, () => Click(form, "buttonMeasureToolLength_Click"));
+            Assert.Equal(new[] { "Measure Tool Error: Measuring the tool length failed." }, seen);
+            form.RTC_Type = 1;
+            form.RTC_toolsNo = 1;
+            MainWindow.Get<CheckBox>(form, "checkBoxDummyTestTool").Checked = false;
+            seen = MainWindow.Answer(DialogResult.Yes, () => Click(form, "buttonTestToolGet_Click"));
+            Assert.Contains("Get Tool Error: Getting the tool failed.", seen);
+            Assert.Equal(2, active.Value);
+        }
+    }
 }

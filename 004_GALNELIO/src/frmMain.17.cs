@@ -236,14 +236,108 @@ namespace GALNELIO
 			return text.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 		}
 
-		private bool PUT_TOOL(int tool, bool move, bool dummy, bool checkLength)
+		/// <summary>
+		/// Runs the lines of a tool changer sequence on the machine, one by one through
+		/// INTERPRET_LINE in run mode, each move to its end. Stops at the first line that fails
+		/// and returns false; the interpret mode is put back as it was.
+		/// </summary>
+		private unsafe bool TOOL_SEQUENCE_RUN(string[] sequence)
 		{
-			return false;
+			bool ok = true;
+			int mode = Module1.CANON_GET_INTERPRET_MODE();
+			Module1.CANON_SET_INTERPRET_TO_RUN();
+			foreach (string line in sequence ?? new string[0])
+			{
+				byte[] text = Encoding.ASCII.GetBytes(line + "\0");
+				fixed (byte* p = text)
+				{
+					ok = INTERPRET_LINE((sbyte*)p) == 0;
+				}
+				if (!ok) break;
+				MCTL_CLASS.MCTL.WAIT_UNTIL_MOVE_DONE();
+			}
+			Module1.CANON_SET_INTERPRET_MODE(mode);
+			MCTL_CLASS.MCTL.UPDATE_AXIS_POS();
+			return ok;
 		}
 
-		private bool GET_TOOL(int tool, bool move, bool dummy, bool checkLength, bool measure, bool first, bool home)
+		/// <summary>
+		/// Puts tool (0-based) back: its put sequence runs on the machine (tool 1's when first or
+		/// the table's tool1sequence is set; none when move is false). A rotary changer takes
+		/// back only the tools it has pockets for. After a real put the spindle holds no tool:
+		/// the active tool becomes 0, whose handler saves the table; a dummy test changes nothing.
+		/// </summary>
+		private bool PUT_TOOL(int tool, bool move, bool first, bool dummy)
 		{
-			return false;
+			UpdateToolTable();
+			if (RTC_Type != 0 && tool >= RTC_toolsNo) return false;
+			if (move && !TOOL_SEQUENCE_RUN(first || UseFirstSequence ? tools[0].PutSequence : tools[tool].PutSequence)) return false;
+			if (!dummy)
+			{
+				numericUpDownActiveTool.Value = 0;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Gets tool (0-based) into the spindle, or with home runs the tool changer home sequence,
+		/// or with measure runs the measuring sequence and keeps the machine Z where it ends (in
+		/// counts) as the tool's length switch position; for the reference tool through
+		/// ModifyRefToolLength, which moves the work offsets with it. A real get takes a tool
+		/// whose life is used up only if CheckToolLife finds another one of its group, which is
+		/// got instead; a rotary changer gives only the tools it has pockets for. The get
+		/// sequence is chosen as in PUT_TOOL; the tool got becomes the active tool, whose
+		/// handler applies its length and saves the table, and with auto and the table's
+		/// measuretoollengthauto its length is measured. A dummy test only runs the sequences.
+		/// </summary>
+		private unsafe bool GET_TOOL(int tool, bool move, bool first, bool dummy, bool measure, bool home, bool auto)
+		{
+			UpdateToolTable();
+			if (home)
+			{
+				return !move || TOOL_SEQUENCE_RUN(HomeToolChangeSequence);
+			}
+			if (measure)
+			{
+				if (MeasureLengthSequence == null || MeasureLengthSequence.Length == 0) return false;
+				if (move && !TOOL_SEQUENCE_RUN(MeasureLengthSequence)) return false;
+				if (!dummy)
+				{
+					double z = ((int*)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct)[2];
+					if (tool == BaseTool)
+					{
+						ModifyRefToolLength(z);
+					}
+					else
+					{
+						tools[tool].LenghtSwitchZPosition = z;
+						// At least 1000000 marks "no first measurement yet".
+						if (tools[tool].FirstLenghtSwitchZPosition >= 1000000.0)
+						{
+							tools[tool].FirstLenghtSwitchZPosition = z;
+						}
+					}
+					ToolLengthCompensation(1, 0, ActiveTool, false);
+					TOOL_TABLE_UPDATE_VALUES_FROM_GUI();
+				}
+				return true;
+			}
+			if (!dummy)
+			{
+				tool = CheckToolLife(tool + 1) - 1;
+				if (tool < 0) return false;
+			}
+			if (RTC_Type != 0 && tool >= RTC_toolsNo) return false;
+			if (move && !TOOL_SEQUENCE_RUN(first || UseFirstSequence ? tools[0].GetSequence : tools[tool].GetSequence)) return false;
+			if (!dummy)
+			{
+				numericUpDownActiveTool.Value = tool + 1;
+				if (auto && MeasureLength)
+				{
+					return GET_TOOL(tool, move, first, dummy, true, false, false);
+				}
+			}
+			return true;
 		}
 	}
 }

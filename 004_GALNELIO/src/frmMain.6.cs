@@ -16,6 +16,7 @@ namespace GALNELIO {
     using System.Windows.Forms;
     using AxGADGETXLIB1Lib;
     using System.Xml;
+    using System.Globalization;
 
     public partial class frmMain : Form
     {
@@ -470,9 +471,9 @@ namespace GALNELIO {
                     i = tools[pos].GroupID;
                     xmlW.WriteElementString("Group", i.ToString());
                     d = tools[pos].Life;
-                    xmlW.WriteElementString("Life", d.ToString());
+                    xmlW.WriteElementString("Life", d.ToString(CultureInfo.InvariantCulture));
                     d = tools[pos].Used;
-                    xmlW.WriteElementString("Used", d.ToString());
+                    xmlW.WriteElementString("Used", d.ToString(CultureInfo.InvariantCulture));
 
                     xmlW.WriteEndElement();
                 }
@@ -484,13 +485,13 @@ namespace GALNELIO {
                 d = ToolTime1;
                 // Times are written with one decimal, so 12.34 becomes "12.3" and some precision
                 // is lost on each save and reload.
-                xmlW.WriteElementString("time1", d.ToString("0.0"));
+                xmlW.WriteElementString("time1", d.ToString("0.0", CultureInfo.InvariantCulture));
                 d = ToolTime2;
-                xmlW.WriteElementString("time2", d.ToString("0.0"));
+                xmlW.WriteElementString("time2", d.ToString("0.0", CultureInfo.InvariantCulture));
                 d = ToolTime3;
-                xmlW.WriteElementString("time3", d.ToString("0.0"));
+                xmlW.WriteElementString("time3", d.ToString("0.0", CultureInfo.InvariantCulture));
                 d = ToolTime4;
-                xmlW.WriteElementString("time4", d.ToString("0.0"));
+                xmlW.WriteElementString("time4", d.ToString("0.0", CultureInfo.InvariantCulture));
 
                 i = ToolLengthCheckInterval;
                 xmlW.WriteElementString("ToolLengthCheckInterval", i.ToString());
@@ -498,9 +499,9 @@ namespace GALNELIO {
                 xmlW.WriteElementString("ToolLengthCheckMode", i.ToString());
                 d = ToolLengthMinDiff;
                 // Length differences keep three decimals, so 0.5 is written as "0.500".
-                xmlW.WriteElementString("ToolLengthMinDiff", d.ToString("0.000"));
+                xmlW.WriteElementString("ToolLengthMinDiff", d.ToString("0.000", CultureInfo.InvariantCulture));
                 d = ToolLengthMaxDiff;
-                xmlW.WriteElementString("ToolLengthMaxDiff", d.ToString("0.000"));
+                xmlW.WriteElementString("ToolLengthMaxDiff", d.ToString("0.000", CultureInfo.InvariantCulture));
                 if (ToolLengthCheckBeforePut)
                     xmlW.WriteElementString("ToolLengthCheckBeforePut", "1");
                 else
@@ -672,13 +673,13 @@ namespace GALNELIO {
                     d = tools[pos].LengthManual;
                     // The element names "lenght" and the other spellings are part of the file
                     // format; whatever reads this file looks them up by these exact names.
-                    xmlW.WriteElementString("lenght", d.ToString());
+                    xmlW.WriteElementString("lenght", d.ToString(CultureInfo.InvariantCulture));
                     d = tools[pos].Diameter;
-                    xmlW.WriteElementString("diameter", d.ToString());
+                    xmlW.WriteElementString("diameter", d.ToString(CultureInfo.InvariantCulture));
                     d = tools[pos].LenghtSwitchZPosition;
-                    xmlW.WriteElementString("ToolLengthSwitchPosition", d.ToString());
+                    xmlW.WriteElementString("ToolLengthSwitchPosition", d.ToString(CultureInfo.InvariantCulture));
                     d = tools[pos].FirstLenghtSwitchZPosition;
-                    xmlW.WriteElementString("FirstToolLengthSwitchPosition", d.ToString());
+                    xmlW.WriteElementString("FirstToolLengthSwitchPosition", d.ToString(CultureInfo.InvariantCulture));
                     xmlW.WriteElementString("holder", tools[pos].Colet);
                     xmlW.WriteElementString("description", tools[pos].Description);
 
@@ -743,21 +744,21 @@ namespace GALNELIO {
                 xmlW.WriteElementString("RTCP_HAxis", result.ToString());
 
                 d = TL_Reference_Measured;
-                xmlW.WriteElementString("ToolLength_Reference", d.ToString());
+                xmlW.WriteElementString("ToolLength_Reference", d.ToString(CultureInfo.InvariantCulture));
                 d = TL_Reference_Manual;
-                xmlW.WriteElementString("ToolLength_Reference_Manual", d.ToString());
+                xmlW.WriteElementString("ToolLength_Reference_Manual", d.ToString(CultureInfo.InvariantCulture));
                 if (TL_Use_Reference_Tool)
                     xmlW.WriteElementString("Use_Reference_Tool", "1");
                 else
                     xmlW.WriteElementString("Use_Reference_Tool", "0");
                 d = RTCP_ToolRadius;
-                xmlW.WriteElementString("RTCP_ToolRadius", d.ToString());
+                xmlW.WriteElementString("RTCP_ToolRadius", d.ToString(CultureInfo.InvariantCulture));
                 d = TL_RTCP_Reference_Measured;
-                xmlW.WriteElementString("RTCP_ToolLength_Reference", d.ToString());
+                xmlW.WriteElementString("RTCP_ToolLength_Reference", d.ToString(CultureInfo.InvariantCulture));
                 d = TL_RTCP_Reference_Manual;
-                xmlW.WriteElementString("RTCP_ToolLength_Reference_Manual", d.ToString());
+                xmlW.WriteElementString("RTCP_ToolLength_Reference_Manual", d.ToString(CultureInfo.InvariantCulture));
                 d = RTCP_PivotPoint;
-                xmlW.WriteElementString("RTCP_Pivot_Point", d.ToString());
+                xmlW.WriteElementString("RTCP_Pivot_Point", d.ToString(CultureInfo.InvariantCulture));
                 temp = "";
                 if (Calibration5AxisSequence != null)
                 {
@@ -772,7 +773,7 @@ namespace GALNELIO {
                 }
                 xmlW.WriteElementString("RTCPCalibration", temp);
                 d = RTCP_OffsetX;
-                xmlW.WriteElementString("RTCP_OffsetX", d.ToString());
+                xmlW.WriteElementString("RTCP_OffsetX", d.ToString(CultureInfo.InvariantCulture));
 
 
                 //---------------------------------
