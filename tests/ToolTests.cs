@@ -155,4 +155,39 @@ public class ToolTests
             Assert.Equal(2, active.Value);
         }
     }
+
+    [Fact]
+    public void ReferenceToolMeasuredMovesTheOffsetsAndIsSaved()
+    {
+        using (var form = MainWindow.Create())
+        {
+            File.WriteAllText(Parms("ToolsTable.setup"), File.ReadAllText(Parms("ToolsTable.setup"))
+                .Replace("<measurelength />", "<measurelength>G0 Z-12</measurelength>")
+                .Replace("<Use_Reference_Tool>0", "<Use_Reference_Tool>1"));
+            MainWindow.Call(form, "INITIALIZE_MOTION_MODULES");
+            OpenTools(form);
+            MainWindow.Get<NumericUpDown>(form, "numericUpDownReferenceTool").Value = 1;
+            Click(form, "button_SaveAsReference_Click");
+            Assert.Contains("<ToolLength_Reference_Manual>50.5<", File.ReadAllText(Parms("ToolsTable.setup")));
+
+            unsafe
+            {
+                double* pars = Module1.rs274get_pars_ptr();
+                double z54 = pars[5223], z55 = pars[5243];
+                // Measuring the reference tool (ModifyRefToolLength) moves every Z offset by its new length.
+                Click(form, "buttonMeasureToolLength_Click");
+                Assert.Equal(z54 - 12.0, pars[5223], 6);
+                Assert.Equal(z55 - 12.0, pars[5243], 6);
+                Assert.Equal("-12.000", MainWindow.Get<DataGridView>(form, "dataGridViewToolTable").Rows[0].Cells[5].Value);
+
+                // Setting Z zero with another tool active (ChangeRefTool) moves the other systems by the difference.
+                form.tools[1].LenghtSwitchZPosition = -10000;
+                MainWindow.Get<NumericUpDown>(form, "numericUpDownActiveTool").Value = 2;
+                z55 = pars[5243];
+                MainWindow.Call(form, "buttonOffset_ALL_SetFromJogTab_Click", MainWindow.Get<Button>(form, "buttonOffset_Z_SetFromJogTab"), EventArgs.Empty);
+                Assert.Equal(z55 + 2.0, pars[5243], 6);
+                Assert.EndsWith(" T2 R2", MainWindow.Get<Label>(form, "labelTool").Text);
+            }
+        }
+    }
 }

@@ -622,6 +622,9 @@ namespace GALNELIO
 				// This must come after the shifts, since the reference-mode branches read the old
 				// BaseTool.
 				this.BaseTool = ActiveTool;
+				// The shifted offsets are saved, as the interpreter init that follows in the
+				// set-offset handler reads them back from the file.
+				this.OFFSETS_SAVE_VALUES_TO_FILE();
 			}
 		}
 	}
