@@ -190,4 +190,46 @@ public class ToolTests
             }
         }
     }
+
+    [Fact]
+    public void ToolChangerSetupIsSavedOnOkAndABadFileFallsBack()
+    {
+        using (var form = MainWindow.Create())
+        {
+            bool pocketInput = false, codeInput = true;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                RTC dialog = Application.OpenForms.OfType<RTC>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                dialog.radioButtonTCRotary.Checked = true;
+                dialog.textBoxNoOfPockets.Text = "8";
+                dialog.comboBoxInputsType.SelectedIndex = 3;
+                pocketInput = dialog.textBoxPocketInputNo.Enabled;
+                codeInput = dialog.textBoxCodeInputNo1.Enabled;
+                dialog.dataGridViewCodes.Rows[1].Cells[1].Value = "5";
+                dialog.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            Click(form, "toolChangerToolStripMenuItem_Click");
+            timer.Dispose();
+            Assert.True(pocketInput);
+            Assert.False(codeInput);
+        }
+        using (var again = new frmMain())
+        {
+            Assert.Equal(1, again.RTC_Type);
+            Assert.Equal(8, again.RTC_toolsNo);
+            Assert.Equal(3, again.RTC_InType);
+            Assert.Equal(5u, again.RTC_Codes[1]);
+        }
+        File.WriteAllText(Parms("RTC.SETUP"), File.ReadAllText(Parms("RTC.SETUP")).Replace("<number_of_tools>8<", "<number_of_tools>x<"));
+        frmMain form2 = null;
+        var seen = MainWindow.Answer(DialogResult.OK, () => form2 = new frmMain());
+        Assert.Equal(new[] { "Tool Changer File Error: Invalid number of tools." }, seen);
+        Assert.Equal(0, form2.RTC_Type);
+        Assert.Equal(1, form2.RTC_toolsNo);
+        Assert.Contains("<type>0</type>", File.ReadAllText(Parms("RTC.SETUP")));
+        form2.Dispose();
+    }
 }

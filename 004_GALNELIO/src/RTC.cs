@@ -749,12 +749,53 @@ namespace GALNELIO
             this.groupBoxRTC.Enabled = this.radioButtonTCRotary.Checked;
         }
 
+        /// <summary>
+        /// Enables the inputs the selected position feedback uses. Index 0 to 2 (binary, Gray and
+        /// BCD code) read the pocket's code on the code inputs, so the count of code inputs, the
+        /// code type and the codes grid apply; 3 counts pocket pulses on the pocket input; 4 adds
+        /// the home input to the pulses. Any other index (-1: nothing selected) leaves all editable.
+        /// </summary>
         private void comboBoxInputsType_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int type = this.comboBoxInputsType.SelectedIndex;
+            bool codes = type < 3 || type > 4;
+            bool pulses = type < 0 || type > 2;
+            bool home = type < 0 || type > 3;
+
+            this.textBoxNoOfCodeInputs.Enabled = codes;
+            this.comboBoxCodesType.Enabled = codes;
+            this.dataGridViewCodes.Enabled = codes;
+
+            this.textBoxPocketInputNo.Enabled = pulses;
+            this.checkBoxPocketInputInv.Enabled = pulses;
+
+            this.textBoxHomeInputNo.Enabled = home;
+            this.checkBoxHomeInputInv.Enabled = home;
+
+            // The code inputs follow their count, now enabled or not.
+            textBoxNoOfCodeInputs_TextChanged(sender, e);
         }
 
+        /// <summary>
+        /// Enables code inputs 1 up to the number typed (at most 6), while the code inputs are in
+        /// use; a text that is not a number enables none.
+        /// </summary>
         private void textBoxNoOfCodeInputs_TextChanged(object sender, EventArgs e)
         {
+            TextBox[] inputs = { this.textBoxCodeInputNo1, this.textBoxCodeInputNo2, this.textBoxCodeInputNo3,
+                this.textBoxCodeInputNo4, this.textBoxCodeInputNo5, this.textBoxCodeInputNo6 };
+            CheckBox[] inverts = { this.checkBoxCodeInputInv1, this.checkBoxCodeInputInv2, this.checkBoxCodeInputInv3,
+                this.checkBoxCodeInputInv4, this.checkBoxCodeInputInv5, this.checkBoxCodeInputInv6 };
+            int count;
+            if (!int.TryParse(this.textBoxNoOfCodeInputs.Text, out count) || !this.textBoxNoOfCodeInputs.Enabled)
+            {
+                count = 0;
+            }
+            for (int i = 0; i < 6; i++)
+            {
+                inputs[i].Enabled = i < count;
+                inverts[i].Enabled = i < count;
+            }
         }
     }
 }

@@ -628,7 +628,7 @@ namespace GALNELIO
                 settings.Indent = true;
                 settings.IndentChars = "  ";
                 // XmlWriter.Create replaces any existing file of this name.
-                writer = XmlWriter.Create("RTC.setup", settings);
+                writer = XmlWriter.Create("RTC.SETUP", settings);
                 // All entries sit as plain child elements under one "root" element. The reader
                 // looks for "root" first.
                 writer.WriteStartElement("root");
