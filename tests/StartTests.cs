@@ -10,6 +10,8 @@ public class StartTests
         {
             MainWindow.Call(form, "INITIALIZE_MOTION_MODULES");
             Assert.True(MainWindow.Get<bool>(form, "MotionControlInitialized"));
+            // Other tests may have left the simulated machine elsewhere.
+            MainWindow.Call(form, "buttonMoveToZeroPosition_Click", null, null);
             Assert.Equal(0, MCTL_CLASS.MCTL.G_JOG_AXIS(12500, -3000, 0, 0, 0, 0, false));
             MCTL_CLASS.MCTL.WAIT_UNTIL_MOVE_DONE();
             MainWindow.Call(form, "timerStatusUpdate_Tick", null, null);
