@@ -1,4 +1,6 @@
+using System.IO;
 using System.Windows.Forms;
+using GALNELIO;
 using Xunit;
 
 public class StartTests
@@ -17,6 +19,18 @@ public class StartTests
             MainWindow.Call(form, "timerStatusUpdate_Tick", null, null);
             Assert.Equal("+12.5000", MainWindow.Get<Label>(form, "labelPosPartX").Text);
             Assert.Equal("-03.0000", MainWindow.Get<Label>(form, "labelPosPartY").Text);
+        }
+    }
+
+    [Fact]
+    public void ABadSecondCalibrationSizeIsReportedAsSize2()
+    {
+        using (var form = MainWindow.Create())
+        {
+            string file = Path.Combine(Program.MctlRoot, "PARMS", "Calibration1.setup");
+            File.WriteAllText(file, File.ReadAllText(file).Replace("<Size2>10</Size2>", "<Size2>ten</Size2>"));
+            var seen = MainWindow.Answer(DialogResult.OK, () => MainWindow.Call(form, "OFS_CAL_READ_FROM_FILE"));
+            Assert.Equal(new[] { "Calibration File Error: Invalid calibration size 2." }, seen);
         }
     }
 }

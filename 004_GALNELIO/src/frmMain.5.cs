@@ -268,7 +268,7 @@ namespace GALNELIO
 						if (!errorOccurred)
 						{
 							errorOccurred = true;
-							MessageBox.Show(rm.GetString("Err_Invalid_calibration_Size_1"), 
+							MessageBox.Show(rm.GetString("Err_Invalid_calibration_Size_2"), 
 								rm.GetString("Msg_Calibration_File_Error"), 
 								MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 						}
@@ -290,7 +290,7 @@ namespace GALNELIO
 						if (!errorOccurred)
 						{
 							errorOccurred = true;
-							MessageBox.Show(rm.GetString("Err_Invalid_Label_Text_1"), 
+							MessageBox.Show(rm.GetString("Err_Invalid_Label_Text_2"), 
 								rm.GetString("Msg_Calibration_File_Error"), 
 								MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 						}
