@@ -168,6 +168,68 @@ public class IoMailTests
         }
     }
 
+    [Fact]
+    public void RunsSendTheEnabledRowsOfTheirEvents()
+    {
+        using (var form = MainWindow.Create())
+        {
+            MainWindow.Call(form, "INITIALIZE_MOTION_MODULES");
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string received = "";
+            new Thread(() => { for (string m; (m = Smtp(listener)) != "";) received += m; }) { IsBackground = true }.Start();
+            try
+            {
+                Dialog<MailSetup>(form, "mailToolStripMenuItem_Click", m =>
+                {
+                    Fill(m, "127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
+                    MainWindow.Get<CheckBox>(m, "checkBoxEnable").Checked = true;
+                    DataGridView grid = MainWindow.Get<DataGridView>(m, "dataGridView1");
+                    grid.Rows[0].Cells[1].Value = true;
+                    grid.Rows.Add("File completed", true, "op@example.com", "", "Part done", "Next part.");
+                    grid.Rows.Add("File completed", false, "op@example.com", "", "Row off", "");
+                    MainWindow.Call(m, "buttonOK_Click", null, EventArgs.Empty);
+                });
+                // A batch of two files: each file completed, then the job done once.
+                foreach (string part in new[] { "/part1.ngc", "/part2.ngc" })
+                {
+                    File.WriteAllText(Program.MctlRoot + part, "G0 X0");
+                    Assert.True((bool)MainWindow.Call(form, "OPEN_FILE", Program.MctlRoot + part));
+                    form.fileNoErrors = true;
+                    MainWindow.Call(form, "addToBatchJobListToolStripMenuItem_Click", null, EventArgs.Empty);
+                }
+                MainWindow.Answer(DialogResult.Yes, () => MainWindow.Call(form, "startBatchJobToolStripMenuItem_Click", null, EventArgs.Empty));
+                Until(() => Count(received, "Subject: ") == 3);
+                Assert.Equal(2, Count(received, "Subject: Part done"));
+                Assert.Equal(2, Count(received, "Next part."));
+                Assert.Equal(1, Count(received, "Subject: Spindle stopped"));
+
+                // With notifications disabled nothing is sent.
+                Dialog<MailSetup>(form, "mailToolStripMenuItem_Click", m =>
+                {
+                    MainWindow.Get<CheckBox>(m, "checkBoxEnable").Checked = false;
+                    MainWindow.Call(m, "buttonOK_Click", null, EventArgs.Empty);
+                });
+                MainWindow.Answer(DialogResult.OK, () => MainWindow.Call(form, "axGXIllumButtonCycleRun_ClickEvent", null, EventArgs.Empty));
+                Until(() => !form.ProgramIsRunning);
+                Thread.Sleep(1000);
+                Assert.Equal(3, form.Stats.ProgramsCompleted);
+                Assert.Equal(3, Count(received, "Subject: "));
+            }
+            finally { listener.Stop(); frmMain.BatchJobs.Dispose(); }
+        }
+    }
+
+    static void Until(Func<bool> done)
+    {
+        for (int i = 0; !done(); i++) { Assert.True(i < 2000, "timed out"); Application.DoEvents(); Thread.Sleep(10); }
+    }
+
+    static int Count(string text, string part)
+    {
+        return text.Split(new[] { part }, StringSplitOptions.None).Length - 1;
+    }
+
     // Opens a dialog through frmMain's menu handler and runs act on it once it is up; it is
     // cancelled after act unless act closed it. Message boxes meanwhile are answered OK; returns
     // their "caption: message" texts.

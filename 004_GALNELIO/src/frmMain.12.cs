@@ -55,6 +55,7 @@ namespace GALNELIO
 		// Global variables, statistics
 		public GlobalVars dGlobalVarsP, dGlobalVarsQ;
 		public STATISTICS Stats;
+		public EMAILS MailSettings = new EMAILS();
 
 		// Tool groups, tool life and tool length checks (ToolGroups.setup)
 		public string ToolType1, ToolType2, ToolType3, ToolType4;
@@ -101,6 +102,10 @@ namespace GALNELIO
 			STATISTICS_READ();
 			CurrentBatch = new BATCH_JOB();
 			BATCH_JOBS_READ();
+			string mail = Program.MctlRoot + @"\PARMS\MAIL.SETUP";
+			if (System.IO.File.Exists(mail))
+				using (System.IO.StreamReader reader = new System.IO.StreamReader(mail))
+					MailSettings = (EMAILS)new System.Xml.Serialization.XmlSerializer(typeof(EMAILS)).Deserialize(reader);
 			LoginForm = new frmLogin();
 			WorkOffsetsPanel = new frmWorkOffsets();
 			SpindleSettings = new frmSpindleSettings();
@@ -116,6 +121,7 @@ namespace GALNELIO
 			int r = Module1.rs274ngc_init();
 			if (r != 0) REPORT_ERROR(r);
 			comboBoxCoordSystem.SelectedIndex = MCTL_CLASS.iCoordSystemNo;
+			MAIL_SEND("Txt_Rebooted");
 		}
 	}
 }

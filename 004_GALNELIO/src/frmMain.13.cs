@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace GALNELIO
@@ -154,7 +155,25 @@ namespace GALNELIO
 
 		private void mailToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			new MailSetup().ShowDialog(this);
+			// OK has saved the settings to MAIL.SETUP; they are the ones sent from now on.
+			MailSetup dialog = new MailSetup();
+			if (dialog.ShowDialog(this) == DialogResult.OK)
+				MailSettings = dialog.MailSettings;
+		}
+
+		/// <summary>
+		/// Sends, each on a worker thread, the rows of the mail settings whose event is the text of
+		/// the resource key; SEND_EMAIL sends only an enabled row of enabled notifications.
+		/// </summary>
+		private void MAIL_SEND(string key)
+		{
+			EMAILS mail = MailSettings;
+			for (int i = 0; i < mail.EVENTS.Length; i++)
+			{
+				int row = i;
+				if (mail.EVENTS[i].EVENT == rm.GetString(key))
+					ThreadPool.QueueUserWorkItem(delegate { mail.SEND_EMAIL(row, false); });
+			}
 		}
 	}
 }

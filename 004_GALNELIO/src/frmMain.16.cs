@@ -104,6 +104,7 @@ namespace GALNELIO
 				Stats.LastRun = DateTime.Now;
 				STATISTICS_SAVE();
 				AddToFileErrorLog(openFileName + ": error " + status.ToString() + " at line " + (staticCycleStep + 1).ToString());
+				MAIL_SEND("Txt_Needs_attention");
 			}
 			else if (ended)
 			{
@@ -111,6 +112,7 @@ namespace GALNELIO
 				Stats.LastRun = DateTime.Now;
 				STATISTICS_SAVE();
 				AddToLog(openFileName + ": completed");
+				MAIL_SEND("Txt_File_completed");
 			}
 			else if (CancelProgramRequest)
 				AddToLog(openFileName + ": stopped at line " + (staticCycleStep + 1).ToString());
@@ -125,6 +127,8 @@ namespace GALNELIO
 					BatchJobs.dataGridView1.Rows[CurrentBatch.FileStarted].Cells[2].Value = 3;
 					CurrentBatch.FileStarted++;
 					CurrentBatch.Completed = CurrentBatch.FileStarted >= CurrentBatch.nFiles;
+					if (CurrentBatch.Completed)
+						MAIL_SEND("Txt_Job_done");
 					CurrentBatchIsRunning = !CurrentBatch.Completed;
 				}
 				else

@@ -332,6 +332,7 @@ namespace GALNELIO
 			if (!dummy)
 			{
 				numericUpDownActiveTool.Value = tool + 1;
+				MAIL_SEND("Txt_Tool_changed");
 				if (auto && MeasureLength)
 				{
 					return GET_TOOL(tool, move, first, dummy, true, false, false);

@@ -158,6 +158,9 @@ namespace GALNELIO
 					num = ToolNo;
 				}
 			}
+			// 0 for a tool in 1..toolsNo: no tool of its group is usable.
+			if (num == 0 && ToolNo > 0)
+				MAIL_SEND("Txt_No_Tool_available");
 			return num;
 		}
 
