@@ -51,15 +51,28 @@ public class GCodeTests
     }
 
     [Fact]
-    public void NewAsksAboutTheChangesAndEmptiesTheEditor()
+    public void NewAndOpenAskAboutTheChangesAndActOnTheAnswer()
     {
         using (var form = Open(Program))
         {
+            string file = Path.Combine(GALNELIO.Program.MctlRoot, "part.nc");
             Editor(form).AppendText("\nM5");
-            List<string> seen = Click(form, "toolStripButtonNew_Click");
-            Assert.Equal(new[] { "Code Editor: The file has changed. Do you want to save the changes?" }, seen);
+            foreach (string handler in new[] { "toolStripButtonNew_Click", "toolStripButtonOpen_Click", "gCodeToolStripMenuItem_Click" })
+            {
+                List<string> seen = MainWindow.Answer(DialogResult.Cancel, () => MainWindow.Call(form, handler, null, EventArgs.Empty));
+                Assert.Equal(new[] { "Code Editor: The file has changed. Do you want to save the changes?" }, seen);
+                Assert.EndsWith("M5", Editor(form).Text);
+            }
+
+            MainWindow.Answer(DialogResult.Yes, () => MainWindow.Call(form, "toolStripButtonNew_Click", null, EventArgs.Empty));
+            Assert.Equal(Program.Split('\n').Concat(new[] { "M5" }), File.ReadAllLines(file));
             Assert.Equal("", Editor(form).Text);
             Assert.Equal("SELBETRO CNC", form.Text);
+
+            // the new program is no file: Save leaves the old one as it was
+            Editor(form).Text = "G0 X1";
+            Click(form, "toolStripButtonSave_Click");
+            Assert.Equal(Program.Split('\n').Concat(new[] { "M5" }), File.ReadAllLines(file));
         }
     }
 

@@ -186,7 +186,7 @@ namespace GALNELIO
 		
 		private void gCodeToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			if (ProgramIsRunning == true)
+			if (ProgramIsRunning == true || (fileContentChanged && EDITOR_OPEN() != 0))
 				return;
 			
 			OPEN_FILE("");
@@ -262,7 +262,7 @@ namespace GALNELIO
 
 		private void toolStripButtonOpen_Click(object sender, System.EventArgs e)
 		{
-			if (ProgramIsRunning == true)
+			if (ProgramIsRunning == true || (fileContentChanged && EDITOR_OPEN() != 0))
 				return;
 			
 			OPEN_FILE("");
@@ -998,19 +998,23 @@ namespace GALNELIO
 		
 		private int EDITOR_NEW()
 		{
-			if (toolStripButtonSave.Enabled)
-				MessageBox.Show(rm.GetString("Ask_File_changed_Want_to_save_changes"), rm.GetString("Txt_Code_Editor"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning , MessageBoxDefaultButton.Button1);
+			if (toolStripButtonSave.Enabled && EDITOR_OPEN() != 0)
+				return 1;
 
 			this.richTextBox1.Text = "";
 			this.Text = "SELBETRO CNC";
+			fileOpened = false;
 
 			return 0;
 		}
 
+		// Asks whether to save the changes first: Yes saves, No discards, Cancel returns 1 to keep the editor.
 		private int EDITOR_OPEN()
 		{
-			MessageBox.Show(rm.GetString("Ask_File_changed_Want_to_save_changes"), rm.GetString("Txt_Code_Editor"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning , MessageBoxDefaultButton.Button1);
-			return 0;
+			DialogResult answer = MessageBox.Show(rm.GetString("Ask_File_changed_Want_to_save_changes"), rm.GetString("Txt_Code_Editor"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning , MessageBoxDefaultButton.Button1);
+			if (answer == DialogResult.Yes)
+				EDITOR_SAVE();
+			return answer == DialogResult.Cancel ? 1 : 0;
 		}
 
 		private int EDITOR_CUT()
