@@ -186,9 +186,12 @@ namespace AxTeeChart
 		// Line colours of the series until the code sets its own (OLE colours): yellow, red, white, grey.
 		private static readonly uint[] DefaultColors = { 0x0000FFFF, 0x000000FF, 0x00FFFFFF, 0x00A0A0A0 };
 		private readonly List<TeeChart.Series> series = new List<TeeChart.Series>();
+		// Changes repaint the chart at most every 100 ms, not once for every point a plot adds.
+		private readonly Timer redraw = new Timer { Interval = 100 };
 
 		public AxTChart()
 		{
+			redraw.Tick += delegate { redraw.Stop(); if (IsHandleCreated) Invalidate(); };
 			Aspect = new TeeChart.Aspect(this);
 			Axis = new TeeChart.Axes(this);
 			BackColor = Color.Black;
@@ -213,7 +216,7 @@ namespace AxTeeChart
 		internal void Redraw()
 		{
 			if (IsHandleCreated)
-				Invalidate();
+				redraw.Start();
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
