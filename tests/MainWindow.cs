@@ -44,6 +44,13 @@ static class MainWindow
         return seen;
     }
 
+    // Logs in through the Login menu with password.
+    public static void LogIn(frmMain form, string password)
+    {
+        frmMain.LoginForm.textBox2.Text = password;
+        Answer(DialogResult.OK, () => Call(form, "Login_Click", null, EventArgs.Empty));
+    }
+
     public static object Call(object target, string method, params object[] args)
     {
         MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);

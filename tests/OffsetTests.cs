@@ -46,6 +46,7 @@ public class OffsetTests
     {
         using (frmMain form = MainWindow.Create())
         {
+            MainWindow.LogIn(form, "admin");
             MainWindow.Get<ComboBox>(form, "comboBoxCoordSystem").SelectedIndex = 3;
             MoveMachine(form, 3000, 4000, -1000);
             MainWindow.Call(form, "buttonOffset_ALL_SetFromJogTab_Click", MainWindow.Get<Button>(form, "buttonOffset_XY_SetFromJogTab"), EventArgs.Empty);
@@ -127,7 +128,7 @@ public class OffsetTests
     {
         using (frmMain form = MainWindow.Create())
         {
-            LogIn(form, "admin");
+            MainWindow.LogIn(form, "admin");
             Assert.Equal("Logout", MainWindow.Get<ToolStripMenuItem>(form, "Login").Text);
             Assert.Equal(new[] { "Jog", "G-code", "Plot", "Tools", "Work offsets" }, Tabs(form));
             Assert.True(MainWindow.Get<ToolStripMenuItem>(form, "optionsToolStripMenuItem").Enabled);
@@ -144,13 +145,13 @@ public class OffsetTests
     {
         using (frmMain form = MainWindow.Create())
         {
-            LogIn(form, "Admin");
+            MainWindow.LogIn(form, "Admin");
             Assert.Equal(0, form.AccessLevelAdmin + form.AccessLevelOperator);
             Assert.Equal(new[] { "Jog", "G-code", "Plot" }, Tabs(form));
             Assert.False(MainWindow.Get<Button>(form, "buttonJogXPos").Enabled);
             Assert.False(MainWindow.Get<Button>(form, "buttonMovToPartZero").Enabled);
 
-            LogIn(form, "operator");
+            MainWindow.LogIn(form, "operator");
             Assert.Equal(1, form.AccessLevelOperator);
             Assert.Equal(new[] { "Jog", "G-code", "Plot" }, Tabs(form));
             Assert.True(MainWindow.Get<Button>(form, "buttonJogXPos").Enabled);
@@ -196,12 +197,6 @@ public class OffsetTests
     private static string[] Tabs(frmMain form)
     {
         return MainWindow.Get<TabControl>(form, "tabControlMain").TabPages.Cast<TabPage>().Select(t => t.Text).ToArray();
-    }
-
-    private static void LogIn(frmMain form, string password)
-    {
-        frmMain.LoginForm.textBox2.Text = password;
-        MainWindow.Answer(DialogResult.OK, () => MainWindow.Call(form, "Login_Click", null, EventArgs.Empty));
     }
 
     private static TextBox Box(Form dialog, string name)

@@ -116,6 +116,9 @@ namespace GALNELIO
 			int r = Module1.rs274ngc_init();
 			if (r != 0) REPORT_ERROR(r);
 			comboBoxCoordSystem.SelectedIndex = MCTL_CLASS.iCoordSystemNo;
+			TOOL_TABLE_FILL_FROM_FILE(false);
+			// no one is logged in at start
+			SetAccessLevel_Operator(0);
 		}
 	}
 }

@@ -36,6 +36,8 @@ namespace GALNELIO
 				INITIALIZE_MOTION_MODULES();
 			else
 				tabControlMain.SelectedIndex = 1;
+			// the saved machine setup's units and speeds, after the init that sets its own speeds
+			MACHINE_SETUP_APPLY();
 			
 			// set options on output tab controls according to file lines for M-codes and S,T
 			this.ProgramLimitsUpdate(false);
