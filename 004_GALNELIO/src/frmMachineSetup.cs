@@ -636,6 +636,8 @@ namespace GALNELIO
             // This mirrors buttonCancel.DialogResult, which is also set to Cancel in
             // InitializeComponent, so a modal dialog closes and returns Cancel.
             DialogResult = DialogResult.Cancel;
+            // what was typed is dropped: the next opening shows the model's values
+            UpdateComponents();
         }
 
         private void frmMachineSetup_Load(object sender, EventArgs e)
