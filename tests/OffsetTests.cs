@@ -161,6 +161,38 @@ public class OffsetTests
         }
     }
 
+    [Fact]
+    public void MeasuringTheReferenceToolInG59_2MovesTheZeroOfMdiAndAnOperatorCanLogOut()
+    {
+        using (frmMain form = MainWindow.Create())
+        {
+            MainWindow.LogIn(form, "operator");
+            Assert.Equal("Logout", MainWindow.Get<ToolStripMenuItem>(form, "Login").Text);
+            MainWindow.Call(form, "Login_Click", null, EventArgs.Empty);
+            MainWindow.LogIn(form, "admin");
+
+            MoveMachine(form, 0, 0, 0);
+            MainWindow.Get<ComboBox>(form, "comboBoxCoordSystem").SelectedIndex = 7;
+            Assert.Equal("Active Offset is G59.2", MainWindow.Get<Label>(form, "labelActiveOffset").Text);
+            MainWindow.Call(form, "OFFSETS_FILL_FROM_STRUCT");
+            Assert.Equal("Active offset: G59.2", MainWindow.Get<Label>(form, "labelActiveOffset").Text);
+
+            // Tool 1, the reference tool, is measured 12.5 lower on the Tools tab.
+            string table = Path.Combine(Program.MctlRoot, "PARMS", "ToolsTable.setup");
+            File.WriteAllText(table, File.ReadAllText(table).Replace("<measurelength />", "<measurelength>G0 Z-12.5</measurelength>")
+                .Replace("<basetool>-1", "<basetool>0").Replace("<Use_Reference_Tool>0", "<Use_Reference_Tool>1"));
+            MainWindow.Call(form, "toolsTableToolStripMenuItem_Click", null, EventArgs.Empty);
+            MainWindow.Call(form, "tabControlMain_SelectedIndexChanged", null, EventArgs.Empty);
+            MainWindow.Call(form, "buttonMeasureToolLength_Click", null, EventArgs.Empty);
+            MainWindow.Get<TextBox>(form, "textBoxMDI").Text = "G0 Z0";
+            MainWindow.Call(form, "axGXIllumButtonCycleRun_ClickEvent", null, EventArgs.Empty);
+            for (int i = 0; form.ProgramIsRunning && i < 2000; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            MainWindow.Call(form, "timerStatusUpdate_Tick", null, null);
+            Assert.Equal("+00.0000", MainWindow.Get<Label>(form, "labelPosPartZ").Text);
+            MCTL_CLASS.MCTL.MOVE_TO_HOME_POSITION();
+        }
+    }
+
     // The work offsets tab as shown: the window's handle exists, GUI_Loaded is set and the grids are filled.
     private static DataGridView OffsetsTab(frmMain form)
     {

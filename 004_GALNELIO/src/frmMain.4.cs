@@ -93,9 +93,9 @@ namespace GALNELIO
 
             double activeG;
             // Parameter 5220 holds the active coordinate system as 1-based number; adding 53 gives
-            // the G code shown, so 1 becomes G54 and 9 becomes G59.3-style G62 numbering.
+            // the G code shown, so 1 becomes G54 and 6 G59, and 7 to 9 become G59.1 to G59.3.
             activeG = RS274[5220] + 53;
-            labelActiveOffset.Text = frmMain.rm.GetString("Label_Text_Active_Offset_is_G") + activeG.ToString();
+            labelActiveOffset.Text = frmMain.rm.GetString("Label_Text_Active_Offset_is_G") + (activeG > 59 ? "59." + (activeG - 59) : activeG.ToString());
             dataGridViewWorkOffsets.Rows.Clear();
 
             // Each coordinate system occupies a block of 20 parameters starting at 5220, with axis

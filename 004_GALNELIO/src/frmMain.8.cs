@@ -743,9 +743,7 @@ namespace GALNELIO
 					SetAccessLevel_Operator(1);
 					AccessLevelAdmin = 0;
 					AccessLevelOperator = 1;
-					// After an operator login the menu text stays "login", unlike after an admin
-					// login.
-					Login.Text = rm.GetString("Menu_Text_Login");
+					Login.Text = rm.GetString("Menu_Text_Logout");
 					LoginForm.textBox2.Text = "";
 				}
 				else

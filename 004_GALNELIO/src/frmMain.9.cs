@@ -394,9 +394,9 @@ namespace GALNELIO
             //parameter 5220 holds the active coordinate system number (1 for G54, 2 for G55, ...)
             *(p_vars + 5220) = (coord + 1);
             
-            //display the G5x number of the selected coordinate system
+            //display the G5x number of the selected coordinate system, G59.1 to G59.3 for 7 to 9
             double G5x = 53 + *(p_vars + 5220);
-            labelActiveOffset.Text = "Active Offset is G" + G5x.ToString();
+            labelActiveOffset.Text = "Active Offset is G" + (G5x > 59 ? "59." + (G5x - 59) : G5x.ToString());
 
             // The selected system's six offsets are pushed to the interpreter, saved to file, and
             // then shown on the Jog tab, in that order.

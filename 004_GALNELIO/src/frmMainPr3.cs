@@ -50,6 +50,9 @@ namespace GALNELIO
                         // Persists the shifted offsets so they survive a restart; it runs only
                         // when the offsets were changed.
                         OFFSETS_SAVE_VALUES_TO_FILE();
+                        //read the variable file into memory
+                        int r = Module1.rs274ngc_init();
+                        if (r != 0) REPORT_ERROR(r);
                     }
                     // Stored after the offsets are shifted, because the delta above is computed
                     // from the old value.
@@ -86,6 +89,8 @@ namespace GALNELIO
 
 
                     OFFSETS_SAVE_VALUES_TO_FILE();
+                    int r = Module1.rs274ngc_init();
+                    if (r != 0) REPORT_ERROR(r);
                 }
                 TOOL_TABLE_UPDATE_VALUES_FROM_GUI();
                 TOOL_TABLE_FILL_FROM_FILE(false);
