@@ -536,13 +536,11 @@ namespace GALNELIO
                JogCPos();
                e.Handled = true;
             }
-            else //number keys select the jog step
+            else if (!(this.ActiveControl is NumericUpDown)) //number keys select the jog step, but not while typing into a number box
             {
                if (e.KeyCode == Keys.D0 || e.KeyCode == Keys.NumPad0)
                {
-                  // Key 0 uses a shorter exclusion list than keys 1 to 4. The spindle speed box
-                  // and the MDI box are not excluded for it.
-                  if ((this.ActiveControl != (Control)numericUpDownJogStepCustom) && (this.ActiveControl != (Control)comboBoxCoordSystem)) //not active when in jog step UpDown or comboBoxCoordSystem
+                  if ((this.ActiveControl != (Control)numericUpDownJogStepCustom) && (this.ActiveControl != (Control)comboBoxCoordSystem) && (this.ActiveControl != (Control)textBoxSpindleSpeed) && (this.ActiveControl != (Control)textBoxMDI))
                   {
                      // The first visible control wins: the ActiveX button, then the standard
                      // button, then the matching radio button. This way only one step selector
