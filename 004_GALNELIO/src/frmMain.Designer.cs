@@ -3529,6 +3529,7 @@ namespace GALNELIO
             this.dataGridViewG92.Columns.Add("B", "B");
             this.dataGridViewG92.Columns.Add("C", "C");
             this.dataGridViewG92.AllowUserToAddRows = false;
+            this.dataGridViewG92.ReadOnly = true;
             this.dataGridViewG92.Location = new System.Drawing.Point(6, 300);
             this.dataGridViewG92.Name = "dataGridViewG92";
             this.dataGridViewG92.Size = new System.Drawing.Size(660, 60);
