@@ -12,79 +12,80 @@ namespace GALNELIO
 		{
 			// The dialog is modal and owned by this form. Units and speeds change only on OK;
 			// Cancel leaves the controller untouched.
-			DialogResult result = MachineSettings.ShowDialog(this);
-			if (result == DialogResult.OK)
-				MACHINE_SETUP_APPLY();
+			MACHINE_SETUP_APPLY(MachineSettings.ShowDialog(this));
 		}
 
 		/// <summary>
 		/// Applies the machine setup's units and speeds, on the setup's OK and at start.
 		/// </summary>
-		private void MACHINE_SETUP_APPLY()
+		private void MACHINE_SETUP_APPLY(DialogResult result)
 		{
-			// USER_UNITS 1 selects inch; any other value falls to the mm branch. The scale
-			// factor, GUI_UNITS and the length units are switched together so the display and
-			// controller agree.
-			if (MachineSettings.MACHINE.WORK_ENVELOPE.USER_UNITS == 1)
+			if (result == DialogResult.OK)
 			{
-				// Inch
-				MCTL_CLASS.MCTL.C_USE_SCALE_FACTOR(1);
+				// USER_UNITS 1 selects inch; any other value falls to the mm branch. The scale
+				// factor, GUI_UNITS and the length units are switched together so the display and
+				// controller agree.
+				if (MachineSettings.MACHINE.WORK_ENVELOPE.USER_UNITS == 1)
+				{
+					// Inch
+					MCTL_CLASS.MCTL.C_USE_SCALE_FACTOR(1);
 
-				// GUI_UNITS is 0 for inch and 1 for mm. This does not match the 1 and 2 passed
-				// to C_USE_SCALE_FACTOR and USE_LENGTH_UNITS, so keep both numbering schemes
-				// when editing.
-				this.GUI_UNITS = 0;
-				Module1.USE_LENGTH_UNITS(1);
-				radioButtonArrowsStepX1.Text = "0.01 Inch";
-				radioButtonArrowsStepX10.Text = "0.10 Inch";
-				radioButtonArrowsStepX100.Text = "1.00 Inch";
-				label36.Text = "Inch";
+					// GUI_UNITS is 0 for inch and 1 for mm. This does not match the 1 and 2 passed
+					// to C_USE_SCALE_FACTOR and USE_LENGTH_UNITS, so keep both numbering schemes
+					// when editing.
+					this.GUI_UNITS = 0;
+					Module1.USE_LENGTH_UNITS(1);
+					radioButtonArrowsStepX1.Text = "0.01 Inch";
+					radioButtonArrowsStepX10.Text = "0.10 Inch";
+					radioButtonArrowsStepX100.Text = "1.00 Inch";
+					label36.Text = "Inch";
 
-				// Linear speeds in inch are multiplied by 25400, and in mm by 1000, so both
-				// reach the controller in the same integer unit. For example, 2 inch gives
-				// 50800 and 50.8 mm also gives 50800. Rotary speeds are multiplied by 60, so 5
-				// becomes 300. The int cast truncates toward zero, so 0.00003 inch becomes 0.
-				MCTL_CLASS.MCTL.G_Set_Velocity_JogFast((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 25400.0),
-															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0),
+					// Linear speeds in inch are multiplied by 25400, and in mm by 1000, so both
+					// reach the controller in the same integer unit. For example, 2 inch gives
+					// 50800 and 50.8 mm also gives 50800. Rotary speeds are multiplied by 60, so 5
+					// becomes 300. The int cast truncates toward zero, so 0.00003 inch becomes 0.
+					MCTL_CLASS.MCTL.G_Set_Velocity_JogFast((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 25400.0),
+																(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0),
+																(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 25400.0),
+																(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0));
+					// The second pair of arguments is the same fast speeds as JogFast, while the
+					// first pair is the normal speeds.
+					MCTL_CLASS.MCTL.G_Set_Velocity_Jog((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM * 25400.0),
+															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM * 60.0),
 															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 25400.0),
 															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0));
-				// The second pair of arguments is the same fast speeds as JogFast, while the
-				// first pair is the normal speeds.
-				MCTL_CLASS.MCTL.G_Set_Velocity_Jog((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM * 25400.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM * 60.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 25400.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0));
-				// Sets the general motion velocities from the same settings. This runs after
-				// the jog calls and repeats the conversion used above.
-				MCTL_CLASS.MCTL.G_Set_Velocity_All((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM * 25400.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM * 60.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 25400.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0));
-			}
-			else
-			{
-				// mm
-				radioButtonArrowsStepX1.Text = "0.01 mm";
-				radioButtonArrowsStepX10.Text = "0.10 mm";
-				radioButtonArrowsStepX100.Text = "1.00 mm";
-				label36.Text = "mm";
-				MCTL_CLASS.MCTL.C_USE_SCALE_FACTOR(2);
-				this.GUI_UNITS = 1;
-				Module1.USE_LENGTH_UNITS(2);
-				// In the mm branch the factor is 1000. For example, SPEED_LINEAR_FAST of 12.5
-				// gives 12500.
-				MCTL_CLASS.MCTL.G_Set_Velocity_JogFast((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 1000.0),
-															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0),
+					// Sets the general motion velocities from the same settings. This runs after
+					// the jog calls and repeats the conversion used above.
+					MCTL_CLASS.MCTL.G_Set_Velocity_All((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM * 25400.0),
+															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM * 60.0),
+															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 25400.0),
+															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0));
+				}
+				else
+				{
+					// mm
+					radioButtonArrowsStepX1.Text = "0.01 mm";
+					radioButtonArrowsStepX10.Text = "0.10 mm";
+					radioButtonArrowsStepX100.Text = "1.00 mm";
+					label36.Text = "mm";
+					MCTL_CLASS.MCTL.C_USE_SCALE_FACTOR(2);
+					this.GUI_UNITS = 1;
+					Module1.USE_LENGTH_UNITS(2);
+					// In the mm branch the factor is 1000. For example, SPEED_LINEAR_FAST of 12.5
+					// gives 12500.
+					MCTL_CLASS.MCTL.G_Set_Velocity_JogFast((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 1000.0),
+																(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0),
+																(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 1000.0),
+																(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0));
+					MCTL_CLASS.MCTL.G_Set_Velocity_Jog((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM * 1000.0),
+															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM * 60.0),
 															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 1000.0),
 															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0));
-				MCTL_CLASS.MCTL.G_Set_Velocity_Jog((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM * 1000.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM * 60.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 1000.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0));
-				MCTL_CLASS.MCTL.G_Set_Velocity_All((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM * 1000.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM * 60.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 1000.0),
-														(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0));
+					MCTL_CLASS.MCTL.G_Set_Velocity_All((int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM * 1000.0),
+															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM * 60.0),
+															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST * 1000.0),
+															(int)(MachineSettings.MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST * 60.0));
+				}
 			}
 		}
 

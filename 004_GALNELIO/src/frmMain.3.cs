@@ -37,7 +37,7 @@ namespace GALNELIO
 			else
 				tabControlMain.SelectedIndex = 1;
 			// the saved machine setup's units and speeds, after the init that sets its own speeds
-			MACHINE_SETUP_APPLY();
+			MACHINE_SETUP_APPLY(DialogResult.OK);
 			
 			// set options on output tab controls according to file lines for M-codes and S,T
 			this.ProgramLimitsUpdate(false);
