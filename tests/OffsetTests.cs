@@ -46,6 +46,7 @@ public class OffsetTests
     {
         using (frmMain form = MainWindow.Create())
         {
+            MainWindow.LogIn(form, "admin");
             MainWindow.Get<ComboBox>(form, "comboBoxCoordSystem").SelectedIndex = 3;
             MoveMachine(form, 3000, 4000, -1000);
             MainWindow.Call(form, "buttonOffset_ALL_SetFromJogTab_Click", MainWindow.Get<Button>(form, "buttonOffset_XY_SetFromJogTab"), EventArgs.Empty);
@@ -127,7 +128,7 @@ public class OffsetTests
     {
         using (frmMain form = MainWindow.Create())
         {
-            LogIn(form, "admin");
+            MainWindow.LogIn(form, "admin");
             Assert.Equal("Logout", MainWindow.Get<ToolStripMenuItem>(form, "Login").Text);
             Assert.Equal(new[] { "Jog", "G-code", "Plot", "Tools", "Work offsets" }, Tabs(form));
             Assert.True(MainWindow.Get<ToolStripMenuItem>(form, "optionsToolStripMenuItem").Enabled);
@@ -144,19 +145,51 @@ public class OffsetTests
     {
         using (frmMain form = MainWindow.Create())
         {
-            LogIn(form, "Admin");
+            MainWindow.LogIn(form, "Admin");
             Assert.Equal(0, form.AccessLevelAdmin + form.AccessLevelOperator);
             Assert.Equal(new[] { "Jog", "G-code", "Plot" }, Tabs(form));
             Assert.False(MainWindow.Get<Button>(form, "buttonJogXPos").Enabled);
             Assert.False(MainWindow.Get<Button>(form, "buttonMovToPartZero").Enabled);
 
-            LogIn(form, "operator");
+            MainWindow.LogIn(form, "operator");
             Assert.Equal(1, form.AccessLevelOperator);
             Assert.Equal(new[] { "Jog", "G-code", "Plot" }, Tabs(form));
             Assert.True(MainWindow.Get<Button>(form, "buttonJogXPos").Enabled);
             Assert.True(MainWindow.Get<Button>(form, "buttonMovToPartZero").Enabled);
             Assert.False(MainWindow.Get<Button>(form, "buttonOffset_X_SetFromJogTab").Enabled);
             Assert.False(MainWindow.Get<ToolStripMenuItem>(form, "mappingToolStripMenuItem1").Enabled);
+        }
+    }
+
+    [Fact]
+    public void MeasuringTheReferenceToolInG59_2MovesTheZeroOfMdiAndAnOperatorCanLogOut()
+    {
+        using (frmMain form = MainWindow.Create())
+        {
+            MainWindow.LogIn(form, "operator");
+            Assert.Equal("Logout", MainWindow.Get<ToolStripMenuItem>(form, "Login").Text);
+            MainWindow.Call(form, "Login_Click", null, EventArgs.Empty);
+            MainWindow.LogIn(form, "admin");
+
+            MoveMachine(form, 0, 0, 0);
+            MainWindow.Get<ComboBox>(form, "comboBoxCoordSystem").SelectedIndex = 7;
+            Assert.Equal("Active Offset is G59.2", MainWindow.Get<Label>(form, "labelActiveOffset").Text);
+            MainWindow.Call(form, "OFFSETS_FILL_FROM_STRUCT");
+            Assert.Equal("Active offset: G59.2", MainWindow.Get<Label>(form, "labelActiveOffset").Text);
+
+            // Tool 1, the reference tool, is measured 12.5 lower on the Tools tab.
+            string table = Path.Combine(Program.MctlRoot, "PARMS", "ToolsTable.setup");
+            File.WriteAllText(table, File.ReadAllText(table).Replace("<measurelength />", "<measurelength>G0 Z-12.5</measurelength>")
+                .Replace("<basetool>-1", "<basetool>0").Replace("<Use_Reference_Tool>0", "<Use_Reference_Tool>1"));
+            MainWindow.Call(form, "toolsTableToolStripMenuItem_Click", null, EventArgs.Empty);
+            MainWindow.Call(form, "tabControlMain_SelectedIndexChanged", null, EventArgs.Empty);
+            MainWindow.Call(form, "buttonMeasureToolLength_Click", null, EventArgs.Empty);
+            MainWindow.Get<TextBox>(form, "textBoxMDI").Text = "G0 Z0";
+            MainWindow.Call(form, "axGXIllumButtonCycleRun_ClickEvent", null, EventArgs.Empty);
+            for (int i = 0; form.ProgramIsRunning && i < 2000; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            MainWindow.Call(form, "timerStatusUpdate_Tick", null, null);
+            Assert.Equal("+00.0000", MainWindow.Get<Label>(form, "labelPosPartZ").Text);
+            MCTL_CLASS.MCTL.MOVE_TO_HOME_POSITION();
         }
     }
 
@@ -196,12 +229,6 @@ public class OffsetTests
     private static string[] Tabs(frmMain form)
     {
         return MainWindow.Get<TabControl>(form, "tabControlMain").TabPages.Cast<TabPage>().Select(t => t.Text).ToArray();
-    }
-
-    private static void LogIn(frmMain form, string password)
-    {
-        frmMain.LoginForm.textBox2.Text = password;
-        MainWindow.Answer(DialogResult.OK, () => MainWindow.Call(form, "Login_Click", null, EventArgs.Empty));
     }
 
     private static TextBox Box(Form dialog, string name)

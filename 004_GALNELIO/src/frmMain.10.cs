@@ -12,7 +12,14 @@ namespace GALNELIO
 		{
 			// The dialog is modal and owned by this form. Units and speeds change only on OK;
 			// Cancel leaves the controller untouched.
-			DialogResult result = MachineSettings.ShowDialog(this);
+			MACHINE_SETUP_APPLY(MachineSettings.ShowDialog(this));
+		}
+
+		/// <summary>
+		/// Applies the machine setup's units and speeds, on the setup's OK and at start.
+		/// </summary>
+		private void MACHINE_SETUP_APPLY(DialogResult result)
+		{
 			if (result == DialogResult.OK)
 			{
 				// USER_UNITS 1 selects inch; any other value falls to the mm branch. The scale

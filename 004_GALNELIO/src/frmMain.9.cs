@@ -394,9 +394,9 @@ namespace GALNELIO
             //parameter 5220 holds the active coordinate system number (1 for G54, 2 for G55, ...)
             *(p_vars + 5220) = (coord + 1);
             
-            //display the G5x number of the selected coordinate system
+            //display the G5x number of the selected coordinate system, G59.1 to G59.3 for 7 to 9
             double G5x = 53 + *(p_vars + 5220);
-            labelActiveOffset.Text = "Active Offset is G" + G5x.ToString();
+            labelActiveOffset.Text = "Active Offset is G" + (G5x > 59 ? "59." + (G5x - 59) : G5x.ToString());
 
             // The selected system's six offsets are pushed to the interpreter, saved to file, and
             // then shown on the Jog tab, in that order.
@@ -536,13 +536,11 @@ namespace GALNELIO
                JogCPos();
                e.Handled = true;
             }
-            else //number keys select the jog step
+            else if (!(this.ActiveControl is NumericUpDown)) //number keys select the jog step, but not while typing into a number box
             {
                if (e.KeyCode == Keys.D0 || e.KeyCode == Keys.NumPad0)
                {
-                  // Key 0 uses a shorter exclusion list than keys 1 to 4. The spindle speed box
-                  // and the MDI box are not excluded for it.
-                  if ((this.ActiveControl != (Control)numericUpDownJogStepCustom) && (this.ActiveControl != (Control)comboBoxCoordSystem)) //not active when in jog step UpDown or comboBoxCoordSystem
+                  if ((this.ActiveControl != (Control)numericUpDownJogStepCustom) && (this.ActiveControl != (Control)comboBoxCoordSystem) && (this.ActiveControl != (Control)textBoxSpindleSpeed) && (this.ActiveControl != (Control)textBoxMDI))
                   {
                      // The first visible control wins: the ActiveX button, then the standard
                      // button, then the matching radio button. This way only one step selector
