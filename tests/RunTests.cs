@@ -18,12 +18,15 @@ public class RunTests : IDisposable
     {
         using (var form = Machine())
         {
-            Open(form, "G0 X1 Y2", "G1 F1200 X3", "X4 Y-1", "M30");
+            // The program ends at M30, as run to its end.
+            Open(form, "G0 X1 Y2", "G1 F1200 X3", "X4 Y-1", "M30", "G0 X50 Y50");
             Start(form);
             Wait(form);
             Assert.Equal(new[] { "+04.0000", "-01.0000" }, Readouts(form));
+            Assert.Equal(1, form.Stats.ProgramsCompleted);
 
-            // Single-line mode: one line per cycle start, the next line marked.
+            // Single-line mode (chosen from any mode): one line per cycle start, the next line marked.
+            MainWindow.Get<ToolStripMenuItem>(form, "singleLineModeWithStopToolStripMenuItem").PerformClick();
             MainWindow.Get<ToolStripMenuItem>(form, "singleLineModeToolStripMenuItem").PerformClick();
             Start(form);
             Wait(form);

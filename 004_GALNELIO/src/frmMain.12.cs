@@ -23,7 +23,7 @@ namespace GALNELIO
 		public bool ApplicationCancelRequest, CancelBatchRequest, CancelProgramRequest, DummyRun, GUI_Loaded;
 		public bool MotionControlInitialized, MotionControlIOInitialized, PlotIsCurrent, ManualToolChanging;
 		public bool fileOpened, fileNoErrors, fileIsHuge, fileContentChanged, bCancelFileCheck;
-		public bool CycleFeedHold, CycleFeedNext, bFileRunModeChanging, bFromdataGrid;
+		public bool CycleFeedHold, CycleFeedNext, bFileRunModeChanging, bFromdataGrid, bProgramEnd;
 		public bool bMDIDone, bRunMDILine, bUse_G49_in_MDI, DisplayMachineCoordinates, IsDentalMachine;
 		public bool GCodeFileMainCoordinateSystemAsk, SpindleRunning, MeasureLength, UseFirstSequence;
 		public int CYCLE_STATE, CycleMaxSteps, FileRunMode, GCodeStartLine, GCodeFileMainCoordinateSystem, LastError;

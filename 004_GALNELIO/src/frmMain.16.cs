@@ -13,7 +13,8 @@ namespace GALNELIO
 		/// program's lines (ArrayRichTextBox_Lines) from staticCycleStep up to CycleMaxSteps. Before
 		/// each line a feed hold waits until it is released, a next step is asked or the cycle is
 		/// stopped; single-line mode ends the cycle after a line, single-line mode with stop holds
-		/// after each line. staticCycleStep is the line running, and after a line the next one.
+		/// after each line. staticCycleStep is the line running, and after a line the next one; after
+		/// program end (M2, M30) the end.
 		/// e.Result is 0, or INTERPRET_LINE's error.
 		/// </summary>
 		private void backgroundWorkerAutoCycle_DoWork(object sender, DoWorkEventArgs e)
@@ -23,6 +24,7 @@ namespace GALNELIO
 
 			ProgramIsRunning = true;
 			CYCLE_STATE = 1;
+			bProgramEnd = false;
 			Module1.CANON_SET_INTERPRET_TO_RUN();
 
 			if (bRunMDILine)
@@ -46,6 +48,8 @@ namespace GALNELIO
 					if (status != 0 || CancelProgramRequest)
 						break;
 					staticCycleStep++;
+					if (bProgramEnd)
+						staticCycleStep = CycleMaxSteps;
 
 					if (FileRunMode == 1)
 						break;

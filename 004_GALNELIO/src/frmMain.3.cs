@@ -157,7 +157,7 @@ namespace GALNELIO
 							if (dlgresult == DialogResult.Cancel)
 								return;
 							else
-								GCodeStartLine = -1;
+								GCodeStartLine = 0;
 						}
 					}
 				}

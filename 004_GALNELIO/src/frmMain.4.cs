@@ -382,9 +382,10 @@ namespace GALNELIO
                             retval = 0;
                         }
                         break;
-                    // Program end counts as a normal finish, not an error.
+                    // Program end counts as a normal finish, not an error; bProgramEnd tells the cycle.
                     case (int)Canon.CANON_EXIT:
                         retval = 0;
+                        bProgramEnd = true;
                         break;
                     default:
                         // When the operator has cancelled, the resulting interpreter error is

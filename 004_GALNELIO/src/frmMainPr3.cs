@@ -599,9 +599,7 @@ namespace GALNELIO
             {
                 return;
             }
-            // Reads the multi-line item rather than its own: if multi-line was checked, the choice
-            // becomes single-line, otherwise multi-line.
-            if (multiLineModeToolStripMenuItem.Checked)
+            if (singleLineModeToolStripMenuItem.Checked)
             {
                 FileRunMode = 1;
             }
