@@ -1,10 +1,10 @@
 // Stand-in for the G-code interpreter layer of the outside motion/interpreter DLL, which cannot be had.
-// rs274ngc_read parses one line (G0 G1 G2 G3 G4 G17-G19 G20 G21 G40 G43 G49 G54-G59.3 G80 G90 G91 G92 G92.1 G94,
+// rs274ngc_read parses one line (G0 G1 G2 G3 G4 G17-G19 G20 G21 G40 G43 G49 G53 G54-G59.3 G80 G90 G91 G92 G92.1 G94,
 // M0-M9 M30, F S T H P R I J K, X Y Z A B C, N, parenthesised comments, '/' and '%' lines) and rs274ngc_execute
 // carries it out: in check mode (interpret mode 0, the default) moves only update the interpreter's position, in run
 // mode (CANON_SET_INTERPRET_TO_RUN, mode 1) they move the simulated machine at the rapid or feed rate and return
 // when it is there. Both write the move's end point in machine counts to MCTL_CLASS.PtrTempAxisPosStruct and set
-// feedrate/traverserate and the tools-used bits.
+// feedrate/traverserate and the tools-used bits. G53 makes the line's move in machine coordinates.
 // Parameters (rs274get_pars_ptr): 5211-5216 G92 offsets, 5220 coordinate system (1 = G54 .. 9 = G59.3),
 // 5221-5226 + 20 * i work offsets of G54 + i, in user units. rs274ngc_init reads PARAMETER_FILE, lines "index value".
 // rs274ngc_read(0) reads the next line of PROGRAM_FILE.
@@ -164,7 +164,7 @@ public static unsafe class Module1
 			case 900: case 910: return 3;
 			case 940: return 5;
 			case 540: case 550: case 560: case 570: case 580: case 590: case 591: case 592: case 593: return 12;
-			case 40: case 920: case 921: return 0;
+			case 40: case 530: case 920: case 921: return 0;
 		}
 		return -1;
 	}
@@ -304,11 +304,13 @@ public static unsafe class Module1
 		if (axes && !(b.g.TryGetValue(0, out code) && code >= 920))
 		{
 			double[] to = (double[])cur.Clone();
+			bool machine = b.g.TryGetValue(0, out code) && code == 530;
 			for (int i = 0; i < 6; i++)
 			{
 				double v;
 				if (!b.w.TryGetValue(Axes[i], out v)) continue;
-				if (incremental) to[i] = cur[i] + v * Conv(i);
+				if (machine) to[i] = v * Conv(i);
+				else if (incremental) to[i] = cur[i] + v * Conv(i);
 				else to[i] = v * Conv(i) + origin[i] + g92[i] + (i == 2 ? toolLength : 0.0);
 			}
 			if (motion == 20 || motion == 30)
