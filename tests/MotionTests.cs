@@ -349,10 +349,13 @@ public class MotionTests : IDisposable
             Assert.Equal("100 %", MainWindow.Get<Label>(f, "labelSpnOverride").Text);
             f.MotionControlIOInitialized = true;
             frmMain.SpindleDirState = 1;
-            try { Click(f, "trackBarSpindleOverride_Scroll"); }
-            finally { frmMain.SpindleDirState = 0; }
+            try
+            {
+                Click(f, "trackBarSpindleOverride_Scroll");
+                Assert.True(f.SpindleRunning);
+            }
+            finally { Click(f, "buttonSpindleOFF_Click"); }
             Assert.Equal("150 %", MainWindow.Get<Label>(f, "labelSpnOverride").Text);
-            Assert.True(f.SpindleRunning);
         }
     }
 

@@ -7,10 +7,11 @@ using Xunit;
 
 public class RunTests : IDisposable
 {
-    // The simulated machine outlives the window: each test leaves it at zero for the next.
+    // The simulated machine outlives the window: each test leaves it at zero, the spindle stopped, for the next.
     public void Dispose()
     {
         MCTL_CLASS.MCTL.MOVE_TO_HOME_POSITION();
+        Module1.STOP_SPINDLE_TURNING();
     }
 
     [Fact]
@@ -109,16 +110,15 @@ public class RunTests : IDisposable
         {
             string logs = Path.Combine(Program.MctlRoot, "logs");
             File.WriteAllText(Path.Combine(logs, "Debug.log"), "");
-            frmMain.SpindleDirState = 3;
-            try
-            {
-                Open(form, "G91 G1 F600 X5");
-                Start(form);
-                Wait(form);
-            }
-            finally { frmMain.SpindleDirState = 0; }
+            // The tool's time is booked while the spindle turns, from M3 up to the program end, into the tool table's tool.
+            MainWindow.Call(form, "toolsTableToolStripMenuItem_Click", null, EventArgs.Empty);
+            MainWindow.Call(form, "tabControlMain_SelectedIndexChanged", null, EventArgs.Empty);
+            Open(form, "M3 S1000", "G91 G1 F600 X15", "M30");
+            Start(form);
+            Wait(form);
             Assert.Contains(": completed", File.ReadAllText(Path.Combine(logs, "Debug.log")));
-            Assert.InRange(form.tools[0].Used, 0.007, 0.02);
+            Assert.InRange(form.tools[0].Used, 0.01, 0.03);
+            Assert.False(form.SpindleRunning);
 
             // An unchecked program is refused.
             form.fileNoErrors = false;
@@ -134,9 +134,41 @@ public class RunTests : IDisposable
             Assert.Equal("G0 X400", MainWindow.Get<RichTextBox>(form, "richTextBox1").SelectedText);
             Assert.Contains(": error 1 at line 2", File.ReadAllText(Path.Combine(logs, "FileErr.log")));
 
-            // The counters are saved and read back at start.
+            // The counters and the tool's time are saved and read back at start.
             using (var again = new frmMain())
+            {
                 Assert.True(again.Stats.ProgramsCompleted == 1 && again.Stats.ProgramsFailed == 1);
+                Assert.Equal(form.tools[0].Used, again.tools[0].Used, 9);
+            }
+        }
+    }
+
+    [Fact]
+    public void SpindleTurnsFromM3UntilSpindleOffOrAStop()
+    {
+        using (var form = Machine())
+        {
+            MainWindow.Get<TextBox>(form, "textBoxMDI").Text = "M3 S1000";
+            Start(form);
+            Wait(form);
+            // While it turns the jog keys and the tool changer's put are refused.
+            MainWindow.Get<TextBox>(form, "textBoxToolPutSequence").Text = "G0 X30";
+            string[] at = Readouts(form);
+            Assert.Empty(MainWindow.Answer(DialogResult.OK, () =>
+            {
+                MainWindow.Call(form, "frmMain_KeyDown", form, new KeyEventArgs(Keys.Right));
+                MainWindow.Call(form, "buttonTestToolPut_Click", null, EventArgs.Empty);
+            }));
+            Assert.Equal(at, Readouts(form));
+            MainWindow.Call(form, "buttonSpindleOFF_Click", null, EventArgs.Empty);
+            Assert.False(form.SpindleRunning);
+
+            MainWindow.Get<TextBox>(form, "textBoxMDI").Text = "M4 S500";
+            Start(form);
+            Wait(form);
+            Assert.Equal(-1, frmMain.SpindleDirState);
+            MainWindow.Call(form, "axGXIllumButtonCycleStop_ClickEvent", null, EventArgs.Empty);
+            Assert.Equal(0, frmMain.SpindleDirState);
         }
     }
 

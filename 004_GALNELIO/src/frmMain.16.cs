@@ -245,14 +245,15 @@ namespace GALNELIO
 		}
 
 		/// <summary>
-		/// Stops the cycle: the axes stop where they are and the cycle ends before its next line
-		/// (the batch job is interrupted); a program waiting in single-line mode is ended.
+		/// Stops the cycle: the spindle and the axes stop where they are and the cycle ends before
+		/// its next line (the batch job is interrupted); a program waiting in single-line mode is ended.
 		/// </summary>
 		private void axGXIllumButtonCycleStop_ClickEvent(object sender, EventArgs e)
 		{
 			CancelProgramRequest = true;
 			CancelBatchRequest = true;
 			axGXIllumButtonCycleStop.LampOn = true;
+			buttonSpindleOFF_Click(sender, e);
 			MCTL_CLASS.MCTL.G_JOG_AXIS(0, 0, 0, 0, 0, 0, false);
 			if (!ProgramIsRunning)
 				CYCLE_STATE = 0;

@@ -437,6 +437,8 @@ namespace GALNELIO
          ProgramIsRunning = true; //if program is running, return; tkes into account also ACTIVATE_MDI_INTERPRETER logic
 
          Module1.STOP_SPINDLE_TURNING(); //always clears interpreter errors (but messes the queue!)
+         SpindleDirState = 0;
+         SpindleRunning = false;
 
          ProgramIsRunning = localPIR;
          Module1.CANON_SET_INTERPRET_MODE(currINTMode);

@@ -5,6 +5,8 @@
 // mode (CANON_SET_INTERPRET_TO_RUN, mode 1) they move the simulated machine at the rapid or feed rate and return
 // when it is there. Both write the move's end point in machine counts to MCTL_CLASS.PtrTempAxisPosStruct and set
 // feedrate/traverserate and the tools-used bits. G53 makes the line's move in machine coordinates.
+// The spindle turns as M3/M4 (stopped by M5, M2/M30) in run mode left it; CANON_GET_SPINDLE_DIR gives it (1
+// clockwise, -1 counterclockwise, 0 stopped).
 // Parameters (rs274get_pars_ptr): 5211-5216 G92 offsets, 5220 coordinate system (1 = G54 .. 9 = G59.3),
 // 5221-5226 + 20 * i work offsets of G54 + i, in user units. rs274ngc_init reads PARAMETER_FILE, lines "index value".
 // rs274ngc_read(0) reads the next line of PROGRAM_FILE.
@@ -278,7 +280,7 @@ public static unsafe class Module1
 		if (b.w.ContainsKey('S')) spindleSpeed = (int)b.w['S'];
 		if (b.w.ContainsKey('T')) tool = (int)b.w['T'];
 		if (b.m.ContainsKey(6)) MCTL_CLASS.bitWiseTools |= 1L << tool;
-		if (b.m.TryGetValue(7, out code)) spindle = code == 5 ? 0 : code;
+		if (run && b.m.TryGetValue(7, out code)) spindle = code == 3 ? 1 : code == 4 ? -1 : 0;
 		if (b.g.TryGetValue(0, out code) && code == 40 && run) Thread.Sleep((int)(b.w['P'] * 1000));
 		if (b.g.TryGetValue(2, out code)) plane = code;
 		// No tool table is loaded in the interpreter, so the tool lengths are 0.
@@ -343,7 +345,7 @@ public static unsafe class Module1
 
 		if (b.m.TryGetValue(4, out code) && (code == 2 || code == 30))
 		{
-			spindle = 0;
+			if (run) spindle = 0;
 			CloseFile();
 			return (int)Canon.CANON_EXIT;
 		}
@@ -404,6 +406,11 @@ public static unsafe class Module1
 	public static void SET_ORIGIN_OFFSETS(double x, double y, double z, double a, double b, double c)
 	{
 		origin = new double[] { x, y, z, a, b, c };
+	}
+
+	public static int CANON_GET_SPINDLE_DIR()
+	{
+		return spindle;
 	}
 
 	// Stops the spindle and drops a block read but not executed.
