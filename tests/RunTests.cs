@@ -172,9 +172,40 @@ public class RunTests : IDisposable
         }
     }
 
+    [Fact]
+    public void ToolChangeInARunPutsBackTheToolAndGetsTheNamedOne()
+    {
+        using (var form = Machine())
+        {
+            // Tool 1, shown in the tool table's details, goes back with its put sequence; tool 2 comes with its get sequence.
+            MainWindow.Call(form, "toolsTableToolStripMenuItem_Click", null, EventArgs.Empty);
+            MainWindow.Call(form, "tabControlMain_SelectedIndexChanged", null, EventArgs.Empty);
+            MainWindow.Get<TextBox>(form, "textBoxToolPutSequence").Text = "G53 G0 X30";
+            form.tools[1].GetSequence = new[] { "G53 G0 Y20" };
+            NumericUpDown active = MainWindow.Get<NumericUpDown>(form, "numericUpDownActiveTool");
+            Open(form, "M3 S1000", "G1 F600 X15", "T2 M6", "G91 G0 X2", "M30");
+            Start(form);
+            Wait(form);
+            Assert.Equal(new[] { "+32.0000", "+20.0000" }, Readouts(form));
+            Assert.Equal(2, active.Value);
+            Assert.True(form.tools[0].Used > 0);
+            Assert.Contains("<currenttool>1</currenttool>", File.ReadAllText(Path.Combine(Program.MctlRoot, "PARMS", "ToolsTable.setup")));
+
+            // A used-up tool with none of its group left stops the run with the code's message.
+            form.tools[2].Life = 1;
+            form.tools[2].Used = 2;
+            Open(form, "T3 M6", "G0 X5");
+            Assert.Equal(new[] { "Motion Controller Warning: Tool 3 is overused and cannot be replaced." },
+                MainWindow.Answer(DialogResult.OK, () => { Start(form); Wait(form); }));
+            Assert.Equal(2, active.Value);
+            Assert.Equal(1, form.Stats.ProgramsFailed);
+        }
+    }
+
     static frmMain Machine()
     {
         var form = MainWindow.Create();
+        IntPtr shown = form.Handle;     // as when shown: the cycle calls the window from its thread
         MainWindow.Call(form, "INITIALIZE_MOTION_MODULES");
         return form;
     }

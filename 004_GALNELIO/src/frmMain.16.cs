@@ -14,8 +14,9 @@ namespace GALNELIO
 		/// each line a feed hold waits until it is released, a next step is asked or the cycle is
 		/// stopped; single-line mode ends the cycle after a line, single-line mode with stop holds
 		/// after each line. staticCycleStep is the line running, and after a line the next one; after
-		/// program end (M2, M30) the end.
-		/// e.Result is 0, or INTERPRET_LINE's error.
+		/// program end (M2, M30) the end. A tool change (M6) is made on the window's thread before
+		/// the next line.
+		/// e.Result is 0, or INTERPRET_LINE's or TOOL_CHANGE's error.
 		/// </summary>
 		private void backgroundWorkerAutoCycle_DoWork(object sender, DoWorkEventArgs e)
 		{
@@ -44,6 +45,8 @@ namespace GALNELIO
 						break;
 
 					status = INTERPRET_TEXT_LINE(lines[staticCycleStep]);
+					if (status == 0 && !CancelProgramRequest && Module1.CANON_GET_TOOL_CHANGE() >= 0)
+						status = (int)Invoke(new Func<int, int>(TOOL_CHANGE), Module1.CANON_GET_TOOL_CHANGE() - 1);
 					// A stop during the line's move leaves that line to be run again.
 					if (status != 0 || CancelProgramRequest)
 						break;

@@ -339,5 +339,24 @@ namespace GALNELIO
 			}
 			return true;
 		}
+
+		/// <summary>
+		/// The tool change (M6) of a running program to tool (0-based): the tool in the spindle is
+		/// put back and tool got, as GET_TOOL does with auto. A tool whose group has none left
+		/// stops the run with the code's message (-1) and the tool stays; a sequence that fails
+		/// stops it as a move would (1).
+		/// </summary>
+		private int TOOL_CHANGE(int tool)
+		{
+			if (CheckToolLife(tool + 1) == 0)
+			{
+				MessageBox.Show(rm.GetString("Txt_Tool") + (tool + 1).ToString() + rm.GetString("Err_is_overused_and_cannot_be_replaced"), rm.GetString("Msg_Motion_Controller_Warning"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return -1;
+			}
+			// The details shown take the time booked, which UpdateToolTable keeps.
+			textBoxUsed.Text = tools[CurrentTool].Used.ToString();
+			if (ActiveTool >= 0 && !PUT_TOOL(ActiveTool, true, false, false)) return 1;
+			return GET_TOOL(tool, true, false, false, false, false, true) ? 0 : 1;
+		}
 	}
 }

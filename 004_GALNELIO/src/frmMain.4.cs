@@ -359,7 +359,7 @@ namespace GALNELIO
             else
             {
                 status = Module1.rs274ngc_execute(0);
-                // The spindle turns as the line left it (M3, M4, M5 and program end in run mode).
+                // The spindle turns as the line left it (M3, M4, M5, M6 and program end in run mode).
                 SpindleDirState = Module1.CANON_GET_SPINDLE_DIR();
                 SpindleRunning = (SpindleDirState != 0);
                 switch (status)

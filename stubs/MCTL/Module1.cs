@@ -5,8 +5,8 @@
 // mode (CANON_SET_INTERPRET_TO_RUN, mode 1) they move the simulated machine at the rapid or feed rate and return
 // when it is there. Both write the move's end point in machine counts to MCTL_CLASS.PtrTempAxisPosStruct and set
 // feedrate/traverserate and the tools-used bits. G53 makes the line's move in machine coordinates.
-// The spindle turns as M3/M4 (stopped by M5, M2/M30) in run mode left it; CANON_GET_SPINDLE_DIR gives it (1
-// clockwise, -1 counterclockwise, 0 stopped).
+// The spindle turns as M3/M4 (stopped by M5, M6, M2/M30) in run mode left it; CANON_GET_SPINDLE_DIR gives it (1
+// clockwise, -1 counterclockwise, 0 stopped), CANON_GET_TOOL_CHANGE the T of an M6 in the block executed last, else -1.
 // Parameters (rs274get_pars_ptr): 5211-5216 G92 offsets, 5220 coordinate system (1 = G54 .. 9 = G59.3),
 // 5221-5226 + 20 * i work offsets of G54 + i, in user units. rs274ngc_init reads PARAMETER_FILE, lines "index value".
 // rs274ngc_read(0) reads the next line of PROGRAM_FILE.
@@ -52,7 +52,7 @@ public static unsafe class Module1
 	// Interpreter state: position in machine user units, offsets in user units.
 	static double[] cur = new double[6], origin = new double[6], g92 = new double[6];
 	static double toolLength, feed;
-	static int motion = -1, plane = 170, programUnits = 2, tool, spindle, spindleSpeed;
+	static int motion = -1, plane = 170, programUnits = 2, tool, spindle, spindleSpeed, toolChange = -1;
 	static bool incremental;
 
 	class Block
@@ -268,6 +268,7 @@ public static unsafe class Module1
 	{
 		Block b = pending;
 		pending = null;
+		toolChange = -1;
 		MCTL_CLASS.MCTL.MCTL_MOTION_RESULT = (int)enMCTL_MotorStatusCode.MCTL_TRUE;
 		MCTL_CLASS.MCTL.MCTL_MOTION_ERROR = false;
 		if (b == null) return (int)Canon.CANON_SUCCESS;
@@ -279,7 +280,12 @@ public static unsafe class Module1
 		if (b.w.ContainsKey('F')) feed = b.w['F'];
 		if (b.w.ContainsKey('S')) spindleSpeed = (int)b.w['S'];
 		if (b.w.ContainsKey('T')) tool = (int)b.w['T'];
-		if (b.m.ContainsKey(6)) MCTL_CLASS.bitWiseTools |= 1L << tool;
+		if (b.m.ContainsKey(6))
+		{
+			MCTL_CLASS.bitWiseTools |= 1L << tool;
+			toolChange = tool;
+			if (run) spindle = 0;
+		}
 		if (run && b.m.TryGetValue(7, out code)) spindle = code == 3 ? 1 : code == 4 ? -1 : 0;
 		if (b.g.TryGetValue(0, out code) && code == 40 && run) Thread.Sleep((int)(b.w['P'] * 1000));
 		if (b.g.TryGetValue(2, out code)) plane = code;
@@ -411,6 +417,11 @@ public static unsafe class Module1
 	public static int CANON_GET_SPINDLE_DIR()
 	{
 		return spindle;
+	}
+
+	public static int CANON_GET_TOOL_CHANGE()
+	{
+		return toolChange;
 	}
 
 	// Stops the spindle and drops a block read but not executed.
