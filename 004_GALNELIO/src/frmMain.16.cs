@@ -13,8 +13,10 @@ namespace GALNELIO
 		/// program's lines (ArrayRichTextBox_Lines) from staticCycleStep up to CycleMaxSteps. Before
 		/// each line a feed hold waits until it is released, a next step is asked or the cycle is
 		/// stopped; single-line mode ends the cycle after a line, single-line mode with stop holds
-		/// after each line. staticCycleStep is the line running, and after a line the next one.
-		/// e.Result is 0, or INTERPRET_LINE's error.
+		/// after each line. staticCycleStep is the line running, and after a line the next one; after
+		/// program end (M2, M30) the end. A tool change (M6) is made on the window's thread before
+		/// the next line.
+		/// e.Result is 0, or INTERPRET_LINE's or TOOL_CHANGE's error.
 		/// </summary>
 		private void backgroundWorkerAutoCycle_DoWork(object sender, DoWorkEventArgs e)
 		{
@@ -23,6 +25,7 @@ namespace GALNELIO
 
 			ProgramIsRunning = true;
 			CYCLE_STATE = 1;
+			bProgramEnd = false;
 			Module1.CANON_SET_INTERPRET_TO_RUN();
 
 			if (bRunMDILine)
@@ -42,10 +45,14 @@ namespace GALNELIO
 						break;
 
 					status = INTERPRET_TEXT_LINE(lines[staticCycleStep]);
+					if (status == 0 && !CancelProgramRequest && Module1.CANON_GET_TOOL_CHANGE() >= 0)
+						status = (int)Invoke(new Func<int, int>(TOOL_CHANGE), Module1.CANON_GET_TOOL_CHANGE() - 1);
 					// A stop during the line's move leaves that line to be run again.
 					if (status != 0 || CancelProgramRequest)
 						break;
 					staticCycleStep++;
+					if (bProgramEnd)
+						staticCycleStep = CycleMaxSteps;
 
 					if (FileRunMode == 1)
 						break;
@@ -245,14 +252,15 @@ namespace GALNELIO
 		}
 
 		/// <summary>
-		/// Stops the cycle: the axes stop where they are and the cycle ends before its next line
-		/// (the batch job is interrupted); a program waiting in single-line mode is ended.
+		/// Stops the cycle: the spindle and the axes stop where they are and the cycle ends before
+		/// its next line (the batch job is interrupted); a program waiting in single-line mode is ended.
 		/// </summary>
 		private void axGXIllumButtonCycleStop_ClickEvent(object sender, EventArgs e)
 		{
 			CancelProgramRequest = true;
 			CancelBatchRequest = true;
 			axGXIllumButtonCycleStop.LampOn = true;
+			buttonSpindleOFF_Click(sender, e);
 			MCTL_CLASS.MCTL.G_JOG_AXIS(0, 0, 0, 0, 0, 0, false);
 			if (!ProgramIsRunning)
 				CYCLE_STATE = 0;

@@ -359,6 +359,9 @@ namespace GALNELIO
             else
             {
                 status = Module1.rs274ngc_execute(0);
+                // The spindle turns as the line left it (M3, M4, M5, M6 and program end in run mode).
+                SpindleDirState = Module1.CANON_GET_SPINDLE_DIR();
+                SpindleRunning = (SpindleDirState != 0);
                 switch (status)
                 {
                     case (int)Canon.CANON_SUCCESS:
@@ -382,9 +385,10 @@ namespace GALNELIO
                             retval = 0;
                         }
                         break;
-                    // Program end counts as a normal finish, not an error.
+                    // Program end counts as a normal finish, not an error; bProgramEnd tells the cycle.
                     case (int)Canon.CANON_EXIT:
                         retval = 0;
+                        bProgramEnd = true;
                         break;
                     default:
                         // When the operator has cancelled, the resulting interpreter error is

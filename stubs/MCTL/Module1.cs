@@ -1,10 +1,12 @@
 // Stand-in for the G-code interpreter layer of the outside motion/interpreter DLL, which cannot be had.
-// rs274ngc_read parses one line (G0 G1 G2 G3 G4 G17-G19 G20 G21 G40 G43 G49 G54-G59.3 G80 G90 G91 G92 G92.1 G94,
+// rs274ngc_read parses one line (G0 G1 G2 G3 G4 G17-G19 G20 G21 G40 G43 G49 G53 G54-G59.3 G80 G90 G91 G92 G92.1 G94,
 // M0-M9 M30, F S T H P R I J K, X Y Z A B C, N, parenthesised comments, '/' and '%' lines) and rs274ngc_execute
 // carries it out: in check mode (interpret mode 0, the default) moves only update the interpreter's position, in run
 // mode (CANON_SET_INTERPRET_TO_RUN, mode 1) they move the simulated machine at the rapid or feed rate and return
 // when it is there. Both write the move's end point in machine counts to MCTL_CLASS.PtrTempAxisPosStruct and set
-// feedrate/traverserate and the tools-used bits.
+// feedrate/traverserate and the tools-used bits. G53 makes the line's move in machine coordinates.
+// The spindle turns as M3/M4 (stopped by M5, M6, M2/M30) in run mode left it; CANON_GET_SPINDLE_DIR gives it (1
+// clockwise, -1 counterclockwise, 0 stopped), CANON_GET_TOOL_CHANGE the T of an M6 in the block executed last, else -1.
 // Parameters (rs274get_pars_ptr): 5211-5216 G92 offsets, 5220 coordinate system (1 = G54 .. 9 = G59.3),
 // 5221-5226 + 20 * i work offsets of G54 + i, in user units. rs274ngc_init reads PARAMETER_FILE, lines "index value".
 // rs274ngc_read(0) reads the next line of PROGRAM_FILE.
@@ -50,7 +52,7 @@ public static unsafe class Module1
 	// Interpreter state: position in machine user units, offsets in user units.
 	static double[] cur = new double[6], origin = new double[6], g92 = new double[6];
 	static double toolLength, feed;
-	static int motion = -1, plane = 170, programUnits = 2, tool, spindle, spindleSpeed;
+	static int motion = -1, plane = 170, programUnits = 2, tool, spindle, spindleSpeed, toolChange = -1;
 	static bool incremental;
 
 	class Block
@@ -164,7 +166,7 @@ public static unsafe class Module1
 			case 900: case 910: return 3;
 			case 940: return 5;
 			case 540: case 550: case 560: case 570: case 580: case 590: case 591: case 592: case 593: return 12;
-			case 40: case 920: case 921: return 0;
+			case 40: case 530: case 920: case 921: return 0;
 		}
 		return -1;
 	}
@@ -266,6 +268,7 @@ public static unsafe class Module1
 	{
 		Block b = pending;
 		pending = null;
+		toolChange = -1;
 		MCTL_CLASS.MCTL.MCTL_MOTION_RESULT = (int)enMCTL_MotorStatusCode.MCTL_TRUE;
 		MCTL_CLASS.MCTL.MCTL_MOTION_ERROR = false;
 		if (b == null) return (int)Canon.CANON_SUCCESS;
@@ -277,8 +280,13 @@ public static unsafe class Module1
 		if (b.w.ContainsKey('F')) feed = b.w['F'];
 		if (b.w.ContainsKey('S')) spindleSpeed = (int)b.w['S'];
 		if (b.w.ContainsKey('T')) tool = (int)b.w['T'];
-		if (b.m.ContainsKey(6)) MCTL_CLASS.bitWiseTools |= 1L << tool;
-		if (b.m.TryGetValue(7, out code)) spindle = code == 5 ? 0 : code;
+		if (b.m.ContainsKey(6))
+		{
+			MCTL_CLASS.bitWiseTools |= 1L << tool;
+			toolChange = tool;
+			if (run) spindle = 0;
+		}
+		if (run && b.m.TryGetValue(7, out code)) spindle = code == 3 ? 1 : code == 4 ? -1 : 0;
 		if (b.g.TryGetValue(0, out code) && code == 40 && run) Thread.Sleep((int)(b.w['P'] * 1000));
 		if (b.g.TryGetValue(2, out code)) plane = code;
 		// No tool table is loaded in the interpreter, so the tool lengths are 0.
@@ -304,11 +312,13 @@ public static unsafe class Module1
 		if (axes && !(b.g.TryGetValue(0, out code) && code >= 920))
 		{
 			double[] to = (double[])cur.Clone();
+			bool machine = b.g.TryGetValue(0, out code) && code == 530;
 			for (int i = 0; i < 6; i++)
 			{
 				double v;
 				if (!b.w.TryGetValue(Axes[i], out v)) continue;
-				if (incremental) to[i] = cur[i] + v * Conv(i);
+				if (machine) to[i] = v * Conv(i);
+				else if (incremental) to[i] = cur[i] + v * Conv(i);
 				else to[i] = v * Conv(i) + origin[i] + g92[i] + (i == 2 ? toolLength : 0.0);
 			}
 			if (motion == 20 || motion == 30)
@@ -341,7 +351,7 @@ public static unsafe class Module1
 
 		if (b.m.TryGetValue(4, out code) && (code == 2 || code == 30))
 		{
-			spindle = 0;
+			if (run) spindle = 0;
 			CloseFile();
 			return (int)Canon.CANON_EXIT;
 		}
@@ -402,6 +412,16 @@ public static unsafe class Module1
 	public static void SET_ORIGIN_OFFSETS(double x, double y, double z, double a, double b, double c)
 	{
 		origin = new double[] { x, y, z, a, b, c };
+	}
+
+	public static int CANON_GET_SPINDLE_DIR()
+	{
+		return spindle;
+	}
+
+	public static int CANON_GET_TOOL_CHANGE()
+	{
+		return toolChange;
 	}
 
 	// Stops the spindle and drops a block read but not executed.
