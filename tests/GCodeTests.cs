@@ -68,6 +68,8 @@ public class GCodeTests
             Assert.Equal(Program.Split('\n').Concat(new[] { "M5" }), File.ReadAllLines(file));
             Assert.Equal("", Editor(form).Text);
             Assert.Equal("SELBETRO CNC", form.Text);
+            // the new, empty program is unchanged: Open asks nothing
+            Assert.False(MainWindow.Get<bool>(form, "fileContentChanged") || MainWindow.Get<ToolStripButton>(form, "toolStripButtonSave").Enabled);
 
             // the new program is no file: Save leaves the old one as it was
             Editor(form).Text = "G0 X1";

@@ -5,15 +5,8 @@ using System.Windows.Forms;
 using GALNELIO;
 using Xunit;
 
-public class RunTests : IDisposable
+public class RunTests
 {
-    // The simulated machine outlives the window: each test leaves it at zero, the spindle stopped, for the next.
-    public void Dispose()
-    {
-        MCTL_CLASS.MCTL.MOVE_TO_HOME_POSITION();
-        Module1.STOP_SPINDLE_TURNING();
-    }
-
     [Fact]
     public void ProgramRunsToItsEndInLineModesWithFeedHold()
     {
@@ -177,15 +170,12 @@ public class RunTests : IDisposable
     {
         using (var form = Machine())
         {
-            // Tool 1, shown in the tool table's details, goes back with its put sequence; tool 2 comes with its get sequence.
-            MainWindow.Call(form, "toolsTableToolStripMenuItem_Click", null, EventArgs.Empty);
-            MainWindow.Call(form, "tabControlMain_SelectedIndexChanged", null, EventArgs.Empty);
+            // The Tools tab never opened: tool 1, in the details the start shows, goes back with its put sequence; tool 2 comes with its get sequence.
             MainWindow.Get<TextBox>(form, "textBoxToolPutSequence").Text = "G53 G0 X30";
             form.tools[1].GetSequence = new[] { "G53 G0 Y20" };
             NumericUpDown active = MainWindow.Get<NumericUpDown>(form, "numericUpDownActiveTool");
             Open(form, "M3 S1000", "G1 F600 X15", "T2 M6", "G91 G0 X2", "M30");
-            Start(form);
-            Wait(form);
+            Assert.Empty(MainWindow.Answer(DialogResult.OK, () => { Start(form); Wait(form); }));
             Assert.Equal(new[] { "+32.0000", "+20.0000" }, Readouts(form));
             Assert.Equal(2, active.Value);
             Assert.True(form.tools[0].Used > 0);
@@ -207,6 +197,9 @@ public class RunTests : IDisposable
         var form = MainWindow.Create();
         IntPtr shown = form.Handle;     // as when shown: the cycle calls the window from its thread
         MainWindow.Call(form, "INITIALIZE_MOTION_MODULES");
+        // The simulated machine outlives the window: it starts at zero, the spindle stopped, whatever ran before.
+        MCTL_CLASS.MCTL.MOVE_TO_HOME_POSITION();
+        Module1.STOP_SPINDLE_TURNING();
         return form;
     }
 

@@ -122,6 +122,10 @@ namespace GALNELIO
 			if (r != 0) REPORT_ERROR(r);
 			comboBoxCoordSystem.SelectedIndex = MCTL_CLASS.iCoordSystemNo;
 			TOOL_TABLE_FILL_FROM_FILE(false);
+			// the length check settings, which every update of the tool table takes, shown as the Tools tab shows them
+			textBoxCheckLengthInterval.Text = ToolLengthCheckInterval.ToString();
+			textBoxToolLengthMinDiff.Text = ToolLengthMinDiff.ToString("0.000");
+			textBoxToolLengthMaxDiff.Text = ToolLengthMaxDiff.ToString("0.000");
 			// no one is logged in at start
 			SetAccessLevel_Operator(0);
 			MAIL_SEND("Txt_Rebooted");

@@ -1006,6 +1006,8 @@ namespace GALNELIO
 			this.richTextBox1.Text = "";
 			this.Text = "SELBETRO CNC";
 			fileOpened = false;
+			// the new, empty program has nothing to save
+			EDITOR_CONTENT_SAME();
 
 			return 0;
 		}
