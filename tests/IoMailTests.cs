@@ -28,7 +28,8 @@ public class IoMailTests
             int in3 = -1;
             Options(form, o =>
             {
-                Module(o, 2);
+                // Picked with the arrow keys: no click.
+                MainWindow.Get<ListBox>(o, "listBox1").SelectedIndex = 2;
                 in3 = MainWindow.Get<ComboBox>(o, "comboBoxIN3").SelectedIndex;
                 // Cancel keeps the files as they are.
                 MainWindow.Get<ComboBox>(o, "comboBoxIN3").SelectedIndex = (int)ACTION_INPUT.CYCLE_START;
@@ -115,6 +116,8 @@ public class IoMailTests
             {
                 boxes = Dialog<MailSetup>(form, "mailToolStripMenuItem_Click", m =>
                 {
+                    // No row to send yet: the send fails and says so.
+                    MainWindow.Call(m, "buttonTest_Click", null, EventArgs.Empty);
                     Fill(m, "127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
                     MainWindow.Call(m, "buttonTest_Click", null, EventArgs.Empty);
                     server.Join(10000);
@@ -126,7 +129,8 @@ public class IoMailTests
             finally { listener.Stop(); }
             Assert.Contains("RCPT TO:<op@example.com>", received);
             Assert.Contains("Subject: Spindle stopped", received);
-            Assert.Equal(new[] { "E-mail / SMS: The message has been sent.", "E-mail / SMS: There was an error sending the message." }, boxes);
+            string failed = "E-mail / SMS: There was an error sending the message.";
+            Assert.Equal(new[] { failed, "E-mail / SMS: The message has been sent.", failed }, boxes);
         }
     }
 

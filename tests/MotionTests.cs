@@ -301,14 +301,22 @@ public class MotionTests : IDisposable
             Assert.Equal(new[] { 30000m, 30001m, 30002m }, boxes.Select(b => MainWindow.Get<NumericUpDown>(f, b).Value));
 
             frmMotionControl panel = frmMain.MotionControlPanel;
+            string typed = null;
             InDialog(() => Click(f, "motionControlToolStripMenuItem1_Click"), () =>
             {
+                // What is typed past the driver's range is taken as its largest velocity.
+                MainWindow.Get<NumericUpDown>(panel, "numericUpDownWorkVel").Text = "9999999999";
+                MainWindow.Call(MainWindow.Get<NumericUpDown>(panel, "numericUpDownWorkVel"), "ValidateEditText");
+                Click(panel, "btnSetVelocityWork_Click");
+                Click(panel, "timerStatusUpdate_Tick");
+                typed = MainWindow.Get<Label>(panel, "labelSpeedWork").Text;
                 MainWindow.Get<NumericUpDown>(panel, "numericUpDownWorkVel").Value = 20000;
                 Click(panel, "btnSetVelocityWork_Click");
                 MainWindow.Get<NumericUpDown>(panel, "numericUpDownFastVel").Value = 40000;
                 Click(panel, "btnSetVelocityFast_Click");
                 Click(panel, "timerStatusUpdate_Tick");
             });
+            Assert.Equal("2147483647.00", typed);
             Assert.Equal("20000.00 40000.00", MainWindow.Get<Label>(panel, "labelSpeedWork").Text + " " + MainWindow.Get<Label>(panel, "labelSpeedFast").Text);
         }
     }
@@ -383,6 +391,11 @@ public class MotionTests : IDisposable
             frmMain.SpindleSettings.SpindleMinRPM = 15000;
             MainWindow.Answer(DialogResult.Cancel, () => Click(f, "spindleToolStripMenuItem_Click"));
             Assert.Equal("10000", MainWindow.Get<TextBox>(f, "textBoxSpindleSpeed").Text);
+            // An empty box is below any minimum.
+            frmMain.SpindleSettings.SpindleMinRPM = 2000;
+            MainWindow.Get<TextBox>(f, "textBoxSpindleSpeed").Text = "";
+            MainWindow.Answer(DialogResult.OK, () => Click(f, "spindleToolStripMenuItem_Click"));
+            Assert.Equal("2000", MainWindow.Get<TextBox>(f, "textBoxSpindleSpeed").Text);
         }
     }
 }

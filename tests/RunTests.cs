@@ -189,6 +189,17 @@ public class RunTests
                 MainWindow.Answer(DialogResult.OK, () => { Start(form); Wait(form); }));
             Assert.Equal(2, active.Value);
             Assert.Equal(1, form.Stats.ProgramsFailed);
+
+            // The tool taken out while the spindle turns in a run: its time is booked to no tool.
+            Open(form, "M3 S1000", "G1 F300 X10", "M30");
+            Assert.Empty(MainWindow.Answer(DialogResult.OK, () =>
+            {
+                Start(form);
+                Until(() => MainWindow.Get<int>(form, "ToolLifeMonitorState") == 1);
+                active.Value = 0;
+                Wait(form);
+            }));
+            Assert.Equal(2, form.Stats.ProgramsCompleted);
         }
     }
 

@@ -229,7 +229,9 @@ public class ToolTests
         Assert.Equal(new[] { "Tool Changer File Error: Invalid number of tools." }, seen);
         Assert.Equal(0, form2.RTC_Type);
         Assert.Equal(1, form2.RTC_toolsNo);
-        Assert.Contains("<type>0</type>", File.ReadAllText(Parms("RTC.SETUP")));
+        // The file is left as it was, for the operator to mend.
+        Assert.Contains("<type>1</type>", File.ReadAllText(Parms("RTC.SETUP")));
+        Assert.Contains("<number_of_tools>x<", File.ReadAllText(Parms("RTC.SETUP")));
         form2.Dispose();
     }
 }

@@ -328,7 +328,8 @@ namespace GALNELIO
             index = index + 1;
             // Cells follow the column order set in InitializeComponent: event, check, To, CC,
             // subject, body.
-            this.dataGridView1.Rows[index].Cells[0].Value = "None";
+            // No event is chosen yet: a value outside the event column's items is a data error.
+            this.dataGridView1.Rows[index].Cells[0].Value = null;
             this.dataGridView1.Rows[index].Cells[1].Value = "false";
             this.dataGridView1.Rows[index].Cells[2].Value = "";
             this.dataGridView1.Rows[index].Cells[3].Value = "";
@@ -373,9 +374,8 @@ namespace GALNELIO
         {
             // Settings are saved before sending so the test uses what is currently on screen.
             SaveSettingsToFile();
-            // CurrentRow is null when the grid has no rows, so this line throws instead of sending
-            // when the table is empty.
-            bool flag = MailSettings.SEND_EMAIL(dataGridView1.CurrentRow.Index, true);
+            // With no rows there is no current row and nothing to send: that is a failed send.
+            bool flag = dataGridView1.CurrentRow != null && MailSettings.SEND_EMAIL(dataGridView1.CurrentRow.Index, true);
             if (flag)
             {
                 MessageBox.Show(rm.GetString("Msg_The_message_has_been_succesfully_sent"), rm.GetString("Txt_eMail_SMS"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);

@@ -84,7 +84,9 @@ namespace GALNELIO
 				return;
 			}
 
-			int speed = Convert.ToInt32(textBoxSpindleSpeed.Text) * SpindleOverride / 100;
+			int speed;
+			int.TryParse(textBoxSpindleSpeed.Text, out speed);
+			speed = speed * SpindleOverride / 100;
 			MOTION_INTERPRET_TEXT((SpindleDirState > 0 ? "M3 S" : "M4 S") + speed.ToString(), true);
 		}
 

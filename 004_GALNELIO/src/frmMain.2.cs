@@ -596,15 +596,12 @@ namespace GALNELIO
                 }
             }
 
-            // Closing here releases the file before the save below writes over it.
             if (RTC_File != null) RTC_File.Close();
-            // Any failure turns the changer off and writes the file back. The rewrite holds the
-            // fallback values plus whatever was read before the failure. When the save succeeds,
-            // the next load finds a readable file with type 0.
+            // Any failure turns the changer off; the file is left as it is, for the operator to
+            // mend, and is written again only by the tool changer setup's OK.
             if (stop == true)/*Cancel changer now as the file could not be parsed!*/
             {
                 RTC_Type = 0;
-                SAVE_RTC_PARAMS();
             }
         }
         /// <summary>

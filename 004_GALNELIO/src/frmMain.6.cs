@@ -559,10 +559,10 @@ namespace GALNELIO {
                 {
                     {
                         dt = DateTime.Now;
-                        // Time is only added when the clock has moved forward since the start. In
-                        // every case the state goes back to 0, so each start is booked at most
-                        // once.
-                        if (dt.CompareTo(ToolWorkStarted) > 0)
+                        // Time is only added when the clock has moved forward since the start and
+                        // a tool is still in the spindle. In every case the state goes back to 0,
+                        // so each start is booked at most once.
+                        if (dt.CompareTo(ToolWorkStarted) > 0 && GMainForm.ActiveTool >= 0)
                         {
                             ts = dt.Subtract(ToolWorkStarted);
                             // For example, a start at 10:00:00 and a stop at 10:01:30 give a

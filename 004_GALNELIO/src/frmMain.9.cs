@@ -676,13 +676,15 @@ namespace GALNELIO
             SpindleMaxRPM = SpindleSettings.SpindleMaxRPM;
             SpindleDefRPM = SpindleSettings.SpindleDefRPM;
 
-            //adapt textBoxSpindleSpeed.Text if out of the new limits
-            if (Convert.ToInt32(textBoxSpindleSpeed.Text) > SpindleMaxRPM)
+            //adapt textBoxSpindleSpeed.Text if out of the new limits; what is not a number counts as 0
+            int speed;
+            int.TryParse(textBoxSpindleSpeed.Text, out speed);
+            if (speed > SpindleMaxRPM)
             {
                int temp1 = SpindleMaxRPM;
                textBoxSpindleSpeed.Text = temp1.ToString();
             }
-            if (Convert.ToInt32(textBoxSpindleSpeed.Text) < SpindleMinRPM)
+            if (speed < SpindleMinRPM)
             {
                int temp1 = SpindleMinRPM;
                textBoxSpindleSpeed.Text = temp1.ToString();

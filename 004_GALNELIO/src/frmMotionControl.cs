@@ -390,8 +390,8 @@ namespace GALNELIO
 			// 
 			resources.ApplyResources(this.numericUpDownFastVel, "numericUpDownFastVel");
 			this.numericUpDownFastVel.Maximum = new decimal(new int[] {
-            1410065407,
-            2,
+            2147483647,
+            0,
             0,
             0});
 			this.numericUpDownFastVel.Name = "numericUpDownFastVel";
@@ -426,8 +426,8 @@ namespace GALNELIO
 			// 
 			resources.ApplyResources(this.numericUpDownWorkVel, "numericUpDownWorkVel");
 			this.numericUpDownWorkVel.Maximum = new decimal(new int[] {
-            1410065407,
-            2,
+            2147483647,
+            0,
             0,
             0});
 			this.numericUpDownWorkVel.Name = "numericUpDownWorkVel";
@@ -1380,8 +1380,7 @@ namespace GALNELIO
 
 		/// <summary>
 		/// The value is passed through decimal.ToInt32, which truncates any fraction. The control's
-		/// Maximum is above int.MaxValue, so a value greater than 2147483647 throws
-		/// OverflowException.
+		/// Maximum is int.MaxValue, the largest velocity the driver takes.
 		/// </summary>
 		private void btnSetVelocityWork_Click(object sender, System.EventArgs e)
 		{

@@ -147,12 +147,15 @@ namespace GALNELIO
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = listBox1.SelectedIndex;
+            // The arrow keys change the selection with no click: the panel must show that module
+            // before a combo writes it back.
+            listBox1_Click(sender, e);
         }
 
         /// <summary>
-        /// The panel is reloaded from DEVICES, and the module title changes, only on a click. The
-        /// title keys are looked up in the resources named by rm, and the case order must match the
-        /// order of the listBox1 items.
+        /// The panel is reloaded from DEVICES, and the module title changes, on a click and on any
+        /// other change of the selection. The title keys are looked up in the resources named by
+        /// rm, and the case order must match the order of the listBox1 items.
         /// </summary>
         private void listBox1_Click(object sender, EventArgs e)
         {
