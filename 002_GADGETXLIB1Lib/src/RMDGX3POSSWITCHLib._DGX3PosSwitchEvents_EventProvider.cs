@@ -595,6 +595,30 @@ namespace GADGETXLIB1Lib {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pointContainer));
         }
         
+        /// <summary>
+        /// The cleanup that Dispose runs, or the collector when Dispose was not called: every sink
+        /// still advised is unadvised and the connection point is released.
+        /// </summary>
+        ~_DGX3PosSwitchEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_DGX3PosSwitchEvents_SinkHelper h in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+                // A finalizer must not throw: a control already gone leaves nothing to release.
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             typeof(_DGX3PosSwitchEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Finalization is suppressed after the explicit call, so the runtime does not run the

@@ -608,6 +608,36 @@ namespace GADGETXLIB2Lib
 			this.m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
+		/// <summary>
+		/// The cleanup that Dispose runs, or the collector when Dispose was not called: every sink
+		/// still advised is unadvised and the connection point is released.
+		/// </summary>
+		~_DGXMeterEvents_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (_DGXMeterEvents_SinkHelper h in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+				// A finalizer must not throw: a control already gone leaves nothing to release.
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
 			// Runs the non-public Finalize through reflection. It then suppresses finalization so

@@ -528,6 +528,28 @@ namespace GADGETXLIB2Lib {
         /// </summary>
         public _DGXSliderEvents_EventProvider(object container) { m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container; }
 
+        /// <summary>
+        /// The cleanup that Dispose runs, or the collector when Dispose was not called: every sink
+        /// still advised is unadvised and the connection point is released.
+        /// </summary>
+        ~_DGXSliderEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    foreach (_DGXSliderEvents_SinkHelper h in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(h.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+                // A finalizer must not throw: a control already gone leaves nothing to release.
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             // Finalize runs here directly, and SuppressFinalize then keeps the garbage collector
             // from calling it again for this object.
