@@ -137,9 +137,8 @@ namespace GALNELIO
 
 				}
 
-				// Z is written only when the controller has more than two axes. With two or fewer,
-				// Z keeps whatever it held before rather than receiving wide bounds like A, B and
-				// C.
+				// Z is read only when the controller has more than two axes. With fewer, Z gets
+				// wide bounds like A, B and C, as PROGRAM_LIMITS checks Z when no axes are reported.
 				if (MCTL_CLASS.MCTL.nAxes > 2)
 				{
 					if (MCTL_CLASS.MCTL_UNITS_FACTOR_Z == 3600.0)
@@ -153,6 +152,11 @@ namespace GALNELIO
 						this.SoftwareLimits.Z_NEG = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z;
 
 					}
+				}
+				else
+				{
+					this.SoftwareLimits.Z_POS = +1234567890.0;
+					this.SoftwareLimits.Z_NEG = -1234567890.0;
 				}
 
 				if (MCTL_CLASS.MCTL.nAxes > 3)

@@ -357,6 +357,10 @@ namespace GALNELIO
 					flag = this.PUT_TOOL(this.ActiveTool, true, false, false);
 					this.ProgramIsRunning = false;
 					this.ManualToolChanging = false;
+					if (!flag)
+					{
+						MessageBox.Show(frmMain.rm.GetString("Err_Put_tool_failed"), frmMain.rm.GetString("Err_Put_tool_error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+					}
 				}
 				if (this.TL_Use_Reference_Tool)
 				{

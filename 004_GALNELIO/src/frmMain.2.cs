@@ -576,10 +576,9 @@ namespace GALNELIO
                     for (int a = 0; a < 50; a++)
                     {
                         RTC_File.ReadToFollowing("pocket_code_" + (a + 1).ToString());
-                        // The value is parsed as a signed int and then cast to uint. A negative
-                        // entry wraps around, so -1 is stored as 4294967295 and passes without an
-                        // error.
-                        RTC_Codes[a] = (uint)RTC_File.ReadElementContentAsInt();
+                        // The value is parsed as the uint it is saved as, so a negative entry is
+                        // reported as invalid.
+                        RTC_Codes[a] = XmlConvert.ToUInt32(RTC_File.ReadElementContentAsString());
                     }
                 }
                 catch (Exception err)
@@ -671,9 +670,7 @@ namespace GALNELIO
                 // then finds every pocket_code_N it looks for.
                 for (a = 0; a < 50; a++)
                 {
-                    // The codes are written as unsigned numbers. A value above Int32.MaxValue,
-                    // such as 4294967295, is written out as is. The load cannot parse it into an
-                    // int, so it reports a bad pocket code.
+                    // The codes are written as unsigned numbers, as the load reads them.
                     writer.WriteElementString("pocket_code_" + (a + 1).ToString(), RTC_Codes[a].ToString());
                 }
                 // The end element closes "root". Flush pushes the buffered text to the file before

@@ -293,8 +293,8 @@ namespace GALNELIO
             else
             {
                 axTChart1.Series(1).XValues.set_Value(0, 0);
-                axTChart1.Series(1).XValues.set_Value(0, 0);
-                axTChart1.Series(1).XValues.set_Value(0, 0);
+                axTChart1.Series(1).YValues.set_Value(0, 0);
+                axTChart1.Series(1).asPoint3D.set_ZValue(0, 0);
             }
         }
 

@@ -220,10 +220,16 @@ namespace GALNELIO
             Environment.CurrentDirectory = Program.MctlRoot + "\\PARMS\\";
             serializer = new XmlSerializer(typeof(GlobalVars));
             // StreamWriter overwrites any existing GLOBALSP.SETUP.
-            writer = new StreamWriter(path);
-            serializer.Serialize(writer, this.dGlobalVarsP);
-            writer.Close();
-            Environment.CurrentDirectory = str;
+            try
+            {
+                writer = new StreamWriter(path);
+                serializer.Serialize(writer, this.dGlobalVarsP);
+            }
+            finally
+            {
+                if (writer != null) writer.Close();
+                Environment.CurrentDirectory = str;
+            }
         }
         /// <summary>
         /// Same as SAVE_GLOBAL_VARIABLESP, but writes dGlobalVarsQ to GLOBALSQ.SETUP.
@@ -238,10 +244,16 @@ namespace GALNELIO
             str = Environment.CurrentDirectory;
             Environment.CurrentDirectory = Program.MctlRoot + "\\PARMS\\";
             serializer = new XmlSerializer(typeof(GlobalVars));
-            writer = new StreamWriter(path);
-            serializer.Serialize(writer, this.dGlobalVarsQ);
-            writer.Close();
-            Environment.CurrentDirectory = str;
+            try
+            {
+                writer = new StreamWriter(path);
+                serializer.Serialize(writer, this.dGlobalVarsQ);
+            }
+            finally
+            {
+                if (writer != null) writer.Close();
+                Environment.CurrentDirectory = str;
+            }
         }
     }
 }

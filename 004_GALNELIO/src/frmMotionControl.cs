@@ -1464,9 +1464,8 @@ namespace GALNELIO
 				if(initstatus!=0)
 				{
 					MotionControlInitialized=false;
-					// This reports the status from the first INIT attempt, not initstatus from the
-					// retry. The message shows the code that made this method run.
-					MOTION_PROCESS_ERROR(status);
+					// The code of the failed retry is reported.
+					MOTION_PROCESS_ERROR(initstatus);
 				}
 				else
 				{

@@ -200,14 +200,20 @@ namespace GALNELIO
 			Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
 
 			serializer = new XmlSerializer(typeof(IO_STRUCT));
-			streamWriter = new StreamWriter(sFic);
-			serializer.Serialize(streamWriter, DEVICES[device]);
-			// The writer is closed before the directory is restored, so the file contents are
-			// flushed while the path still points at the parameter folder.
-			streamWriter.Close();
-			// This puts back the directory saved above, so the rest of the program sees the same
-			// current directory it had before the save.
-			Environment.CurrentDirectory = directorioActual;
+			try
+			{
+				streamWriter = new StreamWriter(sFic);
+				serializer.Serialize(streamWriter, DEVICES[device]);
+			}
+			finally
+			{
+				// The writer is closed before the directory is restored, so the file contents are
+				// flushed while the path still points at the parameter folder.
+				if (streamWriter != null) streamWriter.Close();
+				// This puts back the directory saved above, so the rest of the program sees the
+				// same current directory it had before the save, even when the save fails.
+				Environment.CurrentDirectory = directorioActual;
+			}
 		}
 
         private void FILL_DATA_FROM_DEV_MODEL(int DEVICE)
