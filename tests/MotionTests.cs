@@ -304,7 +304,7 @@ public class MotionTests : IDisposable
             string typed = null;
             InDialog(() => Click(f, "motionControlToolStripMenuItem1_Click"), () =>
             {
-                // What is typed past the driver's range is taken as its largest velocity.
+                // What is typed past the driver's range is taken, on leaving the box, as its largest velocity.
                 MainWindow.Get<NumericUpDown>(panel, "numericUpDownWorkVel").Text = "9999999999";
                 MainWindow.Call(MainWindow.Get<NumericUpDown>(panel, "numericUpDownWorkVel"), "ValidateEditText");
                 Click(panel, "btnSetVelocityWork_Click");
