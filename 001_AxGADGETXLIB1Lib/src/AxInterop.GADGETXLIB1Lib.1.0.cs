@@ -54,19 +54,19 @@ namespace AxGADGETXLIB1Lib
         /// <summary>
         /// Backing list for ClickEvent. It is null while there are no subscribers.
         /// </summary>
-        private System.EventHandler eventHandler; 
+        private System.EventHandler clickEvent; 
         
-        private _DGXLightEvents_KeyDownEventHandler _DGXLightEvents_KeyDownEventHandler; 
+        private _DGXLightEvents_KeyDownEventHandler keyDownEvent; 
         
-        private _DGXLightEvents_KeyPressEventHandler _DGXLightEvents_KeyPressEventHandler; 
+        private _DGXLightEvents_KeyPressEventHandler keyPressEvent; 
         
-        private _DGXLightEvents_KeyUpEventHandler _DGXLightEvents_KeyUpEventHandler; 
+        private _DGXLightEvents_KeyUpEventHandler keyUpEvent; 
         
-        private _DGXLightEvents_MouseDownEventHandler _DGXLightEvents_MouseDownEventHandler; 
+        private _DGXLightEvents_MouseDownEventHandler mouseDownEvent; 
         
-        private _DGXLightEvents_MouseMoveEventHandler _DGXLightEvents_MouseMoveEventHandler; 
+        private _DGXLightEvents_MouseMoveEventHandler mouseMoveEvent; 
         
-        private _DGXLightEvents_MouseUpEventHandler _DGXLightEvents_MouseUpEventHandler;
+        private _DGXLightEvents_MouseUpEventHandler mouseUpEvent;
 
         /// <summary>
         /// The string passed to the base constructor must match the ClsidAttribute on the class.
@@ -358,7 +358,7 @@ namespace AxGADGETXLIB1Lib
                 }
                 // The control holds an OLE font. AxHost converts it to and from a Windows Forms
                 // Font, so a Font read here is a converted copy of the control's value.
-                return ((System.Drawing.Font)(GetFontFromIFont(ocx.Font)));
+                return GetFontFromIFont(ocx.Font);
             }
             set
             {
@@ -563,14 +563,14 @@ namespace AxGADGETXLIB1Lib
             {
                 // Combine with a null field simply returns value, so the first subscription needs
                 // no special case.
-                eventHandler = ((EventHandler)(System.Delegate.Combine(eventHandler, value)));
+                clickEvent = ((EventHandler)(System.Delegate.Combine(clickEvent, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
                 // Removing a handler that was never added leaves the list unchanged and does not
                 // throw.
-                eventHandler = ((EventHandler)(System.Delegate.Remove(eventHandler, value)));
+                clickEvent = ((EventHandler)(System.Delegate.Remove(clickEvent, value)));
             }
         }
         
@@ -579,12 +579,12 @@ namespace AxGADGETXLIB1Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _DGXLightEvents_KeyDownEventHandler = ((_DGXLightEvents_KeyDownEventHandler)(System.Delegate.Combine(_DGXLightEvents_KeyDownEventHandler, value)));
+                keyDownEvent = ((_DGXLightEvents_KeyDownEventHandler)(System.Delegate.Combine(keyDownEvent, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _DGXLightEvents_KeyDownEventHandler = ((_DGXLightEvents_KeyDownEventHandler)(System.Delegate.Remove(_DGXLightEvents_KeyDownEventHandler, value)));
+                keyDownEvent = ((_DGXLightEvents_KeyDownEventHandler)(System.Delegate.Remove(keyDownEvent, value)));
             }
         }
         
@@ -593,12 +593,12 @@ namespace AxGADGETXLIB1Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _DGXLightEvents_KeyPressEventHandler = ((_DGXLightEvents_KeyPressEventHandler)(System.Delegate.Combine(_DGXLightEvents_KeyPressEventHandler, value)));
+                keyPressEvent = ((_DGXLightEvents_KeyPressEventHandler)(System.Delegate.Combine(keyPressEvent, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _DGXLightEvents_KeyPressEventHandler = ((_DGXLightEvents_KeyPressEventHandler)(System.Delegate.Remove(_DGXLightEvents_KeyPressEventHandler, value)));
+                keyPressEvent = ((_DGXLightEvents_KeyPressEventHandler)(System.Delegate.Remove(keyPressEvent, value)));
             }
         }
         
@@ -607,12 +607,12 @@ namespace AxGADGETXLIB1Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _DGXLightEvents_KeyUpEventHandler = ((_DGXLightEvents_KeyUpEventHandler)(System.Delegate.Combine(_DGXLightEvents_KeyUpEventHandler, value)));
+                keyUpEvent = ((_DGXLightEvents_KeyUpEventHandler)(System.Delegate.Combine(keyUpEvent, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _DGXLightEvents_KeyUpEventHandler = ((_DGXLightEvents_KeyUpEventHandler)(System.Delegate.Remove(_DGXLightEvents_KeyUpEventHandler, value)));
+                keyUpEvent = ((_DGXLightEvents_KeyUpEventHandler)(System.Delegate.Remove(keyUpEvent, value)));
             }
         }
         
@@ -621,12 +621,12 @@ namespace AxGADGETXLIB1Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _DGXLightEvents_MouseDownEventHandler = ((_DGXLightEvents_MouseDownEventHandler)(System.Delegate.Combine(_DGXLightEvents_MouseDownEventHandler, value)));
+                mouseDownEvent = ((_DGXLightEvents_MouseDownEventHandler)(System.Delegate.Combine(mouseDownEvent, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _DGXLightEvents_MouseDownEventHandler = ((_DGXLightEvents_MouseDownEventHandler)(System.Delegate.Remove(_DGXLightEvents_MouseDownEventHandler, value)));
+                mouseDownEvent = ((_DGXLightEvents_MouseDownEventHandler)(System.Delegate.Remove(mouseDownEvent, value)));
             }
         }
         
@@ -635,12 +635,12 @@ namespace AxGADGETXLIB1Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _DGXLightEvents_MouseMoveEventHandler = ((_DGXLightEvents_MouseMoveEventHandler)(System.Delegate.Combine(_DGXLightEvents_MouseMoveEventHandler, value)));
+                mouseMoveEvent = ((_DGXLightEvents_MouseMoveEventHandler)(System.Delegate.Combine(mouseMoveEvent, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _DGXLightEvents_MouseMoveEventHandler = ((_DGXLightEvents_MouseMoveEventHandler)(System.Delegate.Remove(_DGXLightEvents_MouseMoveEventHandler, value)));
+                mouseMoveEvent = ((_DGXLightEvents_MouseMoveEventHandler)(System.Delegate.Remove(mouseMoveEvent, value)));
             }
         }
         
@@ -649,12 +649,12 @@ namespace AxGADGETXLIB1Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _DGXLightEvents_MouseUpEventHandler = ((_DGXLightEvents_MouseUpEventHandler)(System.Delegate.Combine(_DGXLightEvents_MouseUpEventHandler, value)));
+                mouseUpEvent = ((_DGXLightEvents_MouseUpEventHandler)(System.Delegate.Combine(mouseUpEvent, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _DGXLightEvents_MouseUpEventHandler = ((_DGXLightEvents_MouseUpEventHandler)(System.Delegate.Remove(_DGXLightEvents_MouseUpEventHandler, value)));
+                mouseUpEvent = ((_DGXLightEvents_MouseUpEventHandler)(System.Delegate.Remove(mouseUpEvent, value)));
             }
         }
         
@@ -747,9 +747,9 @@ namespace AxGADGETXLIB1Lib
         {
             // The field is read twice with no local copy, so an unsubscribe between the check and
             // the call on another thread is not guarded against here.
-            if ((eventHandler != null))
+            if ((clickEvent != null))
             {
-                eventHandler(sender, e);
+                clickEvent(sender, e);
             }
         }
         
@@ -759,9 +759,9 @@ namespace AxGADGETXLIB1Lib
         /// </summary>
         internal void RaiseOnKeyDownEvent(object sender, _DGXLightEvents_KeyDownEvent e)
         {
-            if ((_DGXLightEvents_KeyDownEventHandler != null))
+            if ((keyDownEvent != null))
             {
-                _DGXLightEvents_KeyDownEventHandler(sender, e);
+                keyDownEvent(sender, e);
             }
         }
         
@@ -770,9 +770,9 @@ namespace AxGADGETXLIB1Lib
         /// </summary>
         internal void RaiseOnKeyPressEvent(object sender, _DGXLightEvents_KeyPressEvent e)
         {
-            if ((_DGXLightEvents_KeyPressEventHandler != null))
+            if ((keyPressEvent != null))
             {
-                _DGXLightEvents_KeyPressEventHandler(sender, e);
+                keyPressEvent(sender, e);
             }
         }
         
@@ -781,9 +781,9 @@ namespace AxGADGETXLIB1Lib
         /// </summary>
         internal void RaiseOnKeyUpEvent(object sender, _DGXLightEvents_KeyUpEvent e)
         {
-            if ((_DGXLightEvents_KeyUpEventHandler != null))
+            if ((keyUpEvent != null))
             {
-                _DGXLightEvents_KeyUpEventHandler(sender, e);
+                keyUpEvent(sender, e);
             }
         }
         
@@ -793,9 +793,9 @@ namespace AxGADGETXLIB1Lib
         /// </summary>
         internal void RaiseOnMouseDownEvent(object sender, _DGXLightEvents_MouseDownEvent e)
         {
-            if ((_DGXLightEvents_MouseDownEventHandler != null))
+            if ((mouseDownEvent != null))
             {
-                _DGXLightEvents_MouseDownEventHandler(sender, e);
+                mouseDownEvent(sender, e);
             }
         }
         
@@ -805,9 +805,9 @@ namespace AxGADGETXLIB1Lib
         /// </summary>
         internal void RaiseOnMouseMoveEvent(object sender, _DGXLightEvents_MouseMoveEvent e)
         {
-            if ((_DGXLightEvents_MouseMoveEventHandler != null))
+            if ((mouseMoveEvent != null))
             {
-                _DGXLightEvents_MouseMoveEventHandler(sender, e);
+                mouseMoveEvent(sender, e);
             }
         }
         
@@ -816,9 +816,9 @@ namespace AxGADGETXLIB1Lib
         /// </summary>
         internal void RaiseOnMouseUpEvent(object sender, _DGXLightEvents_MouseUpEvent e)
         {
-            if ((_DGXLightEvents_MouseUpEventHandler != null))
+            if ((mouseUpEvent != null))
             {
-                _DGXLightEvents_MouseUpEventHandler(sender, e);
+                mouseUpEvent(sender, e);
             }
         }
     }

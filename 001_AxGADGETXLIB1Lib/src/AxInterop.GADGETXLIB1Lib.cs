@@ -148,7 +148,7 @@ namespace AxGADGETXLIB1Lib
                 }
                 // The control keeps its font as an OLE font; AxHost converts it to a
                 // System.Drawing.Font on each read.
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.Font)));
+                return AxHost.GetFontFromIFont(this.ocx.Font);
             }
             set
             {
