@@ -40,57 +40,57 @@ namespace GADGETXLIB1Lib
 		/// The first argument is passed by ref, so a handler that changes it hands the new value
 		/// back to the control that raised the event.
 		/// </summary>
-		public void KeyDown(ref short a, short b)
+		public void KeyDown(ref short keyCode, short shift)
 		{
 			_DGXIllumButtonEvents_KeyDownEventHandler keyDownDelegate = this.m_KeyDownDelegate;
 			if (keyDownDelegate != null)
 			{
-				keyDownDelegate(ref a, b);
+				keyDownDelegate(ref keyCode, shift);
 			}
 		}
 
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short keyAscii)
 		{
 			_DGXIllumButtonEvents_KeyPressEventHandler keyPressDelegate = this.m_KeyPressDelegate;
 			if (keyPressDelegate != null)
 			{
-				keyPressDelegate(ref a);
+				keyPressDelegate(ref keyAscii);
 			}
 		}
 
-		public void KeyUp(ref short a, short b)
+		public void KeyUp(ref short keyCode, short shift)
 		{
 			_DGXIllumButtonEvents_KeyUpEventHandler keyUpDelegate = this.m_KeyUpDelegate;
 			if (keyUpDelegate != null)
 			{
-				keyUpDelegate(ref a, b);
+				keyUpDelegate(ref keyCode, shift);
 			}
 		}
 
-		public void MouseDown(short a, short b, int c, int d)
+		public void MouseDown(short button, short shift, int x, int y)
 		{
 			_DGXIllumButtonEvents_MouseDownEventHandler mouseDownDelegate = this.m_MouseDownDelegate;
 			if (mouseDownDelegate != null)
 			{
-				mouseDownDelegate(a, b, c, d);
+				mouseDownDelegate(button, shift, x, y);
 			}
 		}
 
-		public void MouseMove(short a, short b, int c, int d)
+		public void MouseMove(short button, short shift, int x, int y)
 		{
 			_DGXIllumButtonEvents_MouseMoveEventHandler mouseMoveDelegate = this.m_MouseMoveDelegate;
 			if (mouseMoveDelegate != null)
 			{
-				mouseMoveDelegate(a, b, c, d);
+				mouseMoveDelegate(button, shift, x, y);
 			}
 		}
 
-		public void MouseUp(short a, short b, int c, int d)
+		public void MouseUp(short button, short shift, int x, int y)
 		{
 			_DGXIllumButtonEvents_MouseUpEventHandler mouseUpDelegate = this.m_MouseUpDelegate;
 			if (mouseUpDelegate != null)
 			{
-				mouseUpDelegate(a, b, c, d);
+				mouseUpDelegate(button, shift, x, y);
 			}
 		}
 
@@ -98,12 +98,12 @@ namespace GADGETXLIB1Lib
 		/// All six flags are forwarded in the order received. Only the button sink has this event;
 		/// the light sink has no state-change relay.
 		/// </summary>
-		public void OnChange(bool a, bool b, bool c, bool d, bool e, bool f)
+		public void OnChange(bool value, bool valueChanged, bool buttonDown, bool buttonDownChanged, bool lampOn, bool lampOnChanged)
 		{
 			_DGXIllumButtonEvents_OnChangeEventHandler onChangeDelegate = this.m_OnChangeDelegate;
 			if (onChangeDelegate != null)
 			{
-				onChangeDelegate(a, b, c, d, e, f);
+				onChangeDelegate(value, valueChanged, buttonDown, buttonDownChanged, lampOn, lampOnChanged);
 			}
 		}
 
@@ -158,60 +158,60 @@ namespace GADGETXLIB1Lib
 			}
 		}
 
-		public void KeyDown(ref short a, short b)
+		public void KeyDown(ref short keyCode, short shift)
 		{
 			_DGXLightEvents_KeyDownEventHandler keyDownDelegate = this.m_KeyDownDelegate;
 			if (keyDownDelegate != null)
 			{
-				keyDownDelegate(ref a, b);
+				keyDownDelegate(ref keyCode, shift);
 			}
 		}
 
 		/// <summary>
 		/// The key value is passed by ref, so changes made by the handler go back to the caller.
 		/// </summary>
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short keyAscii)
 		{
 			_DGXLightEvents_KeyPressEventHandler keyPressDelegate = this.m_KeyPressDelegate;
 			if (keyPressDelegate != null)
 			{
-				keyPressDelegate(ref a);
+				keyPressDelegate(ref keyAscii);
 			}
 		}
 
-		public void KeyUp(ref short a, short b)
+		public void KeyUp(ref short keyCode, short shift)
 		{
 			_DGXLightEvents_KeyUpEventHandler keyUpDelegate = this.m_KeyUpDelegate;
 			if (keyUpDelegate != null)
 			{
-				keyUpDelegate(ref a, b);
+				keyUpDelegate(ref keyCode, shift);
 			}
 		}
 
-		public void MouseDown(short a, short b, int c, int d)
+		public void MouseDown(short button, short shift, int x, int y)
 		{
 			_DGXLightEvents_MouseDownEventHandler mouseDownDelegate = this.m_MouseDownDelegate;
 			if (mouseDownDelegate != null)
 			{
-				mouseDownDelegate(a, b, c, d);
+				mouseDownDelegate(button, shift, x, y);
 			}
 		}
 
-		public void MouseMove(short a, short b, int c, int d)
+		public void MouseMove(short button, short shift, int x, int y)
 		{
 			_DGXLightEvents_MouseMoveEventHandler mouseMoveDelegate = this.m_MouseMoveDelegate;
 			if (mouseMoveDelegate != null)
 			{
-				mouseMoveDelegate(a, b, c, d);
+				mouseMoveDelegate(button, shift, x, y);
 			}
 		}
 
-		public void MouseUp(short a, short b, int c, int d)
+		public void MouseUp(short button, short shift, int x, int y)
 		{
 			_DGXLightEvents_MouseUpEventHandler mouseUpDelegate = this.m_MouseUpDelegate;
 			if (mouseUpDelegate != null)
 			{
-				mouseUpDelegate(a, b, c, d);
+				mouseUpDelegate(button, shift, x, y);
 			}
 		}
 

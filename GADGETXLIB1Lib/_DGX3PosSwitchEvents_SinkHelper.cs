@@ -62,62 +62,62 @@ namespace GADGETXLIB1Lib
         /// The first argument is by ref, so a handler that changes it passes the new value back to
         /// the control through COM.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short keyCode, short shift)
         {
             if ((this.m_KeyDownDelegate != null))
             {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref keyCode, shift);
             }
         }
         
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
             if ((this.m_KeyPressDelegate != null))
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
         }
         
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short keyCode, short shift)
         {
             if ((this.m_KeyUpDelegate != null))
             {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref keyCode, shift);
             }
         }
         
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short button, short shift, int x, int y)
         {
             if ((this.m_MouseDownDelegate != null))
             {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(button, shift, x, y);
             }
         }
         
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short button, short shift, int x, int y)
         {
             if ((this.m_MouseMoveDelegate != null))
             {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(button, shift, x, y);
             }
         }
         
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short button, short shift, int x, int y)
         {
             if ((this.m_MouseUpDelegate != null))
             {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(button, shift, x, y);
             }
         }
         
         /// <summary>
         /// The four flags go to the handler unchanged. This class gives them no meaning of its own.
         /// </summary>
-        public void OnChange(bool a, bool b, bool c, bool d)
+        public void OnChange(bool handOn, bool handOnChanged, bool autoOn, bool autoOnChanged)
         {
             if ((this.m_OnChangeDelegate != null))
             {
-                this.m_OnChangeDelegate(a, b, c, d);
+                this.m_OnChangeDelegate(handOn, handOnChanged, autoOn, autoOnChanged);
             }
         }
     }
