@@ -160,8 +160,7 @@ namespace GALNELIO
         /// <returns></returns>
         public int DUMMY_FUNCTION()
         {
-            int ret = 0;
-            return ret;
+            return 0;
         }
 
         /// <summary>

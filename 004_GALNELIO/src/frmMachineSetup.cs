@@ -35,32 +35,20 @@ namespace GALNELIO
         /// </summary>
         private void UpdateComponents()
         {
-            var xNeg = MACHINE.WORK_ENVELOPE.X_NEG;
             // The format "000.000" pads to at least three integer digits and rounds to three
             // decimals, so 12.3456 shows as "012.346" and -5.5 as "-005.500".
-            textBoxXNeg.Text = xNeg.ToString("000.000");
-            var xPos = MACHINE.WORK_ENVELOPE.X_POS;
-            textBoxXPos.Text = xPos.ToString("000.000");
-            var yNeg = MACHINE.WORK_ENVELOPE.Y_NEG;
-            textBoxYNeg.Text = yNeg.ToString("000.000");
-            var yPos = MACHINE.WORK_ENVELOPE.Y_POS;
-            textBoxYPos.Text = yPos.ToString("000.000");
-            var zNeg = MACHINE.WORK_ENVELOPE.Z_NEG;
-            textBoxZNeg.Text = zNeg.ToString("000.000");
-            var zPos = MACHINE.WORK_ENVELOPE.Z_POS;
-            textBoxZPos.Text = zPos.ToString("000.000");
-            var aNeg = MACHINE.WORK_ENVELOPE.A_NEG;
-            textBoxANeg.Text = aNeg.ToString("000.000");
-            var aPos = MACHINE.WORK_ENVELOPE.A_POS;
-            textBoxAPos.Text = aPos.ToString("000.000");
-            var bNeg = MACHINE.WORK_ENVELOPE.B_NEG;
-            textBoxBNeg.Text = bNeg.ToString("000.000");
-            var bPos = MACHINE.WORK_ENVELOPE.B_POS;
-            textBoxBPos.Text = bPos.ToString("000.000");
-            var cNeg = MACHINE.WORK_ENVELOPE.C_NEG;
-            textBoxCNeg.Text = cNeg.ToString("000.000");
-            var cPos = MACHINE.WORK_ENVELOPE.C_POS;
-            textBoxCPos.Text = cPos.ToString("000.000");
+            textBoxXNeg.Text = MACHINE.WORK_ENVELOPE.X_NEG.ToString("000.000");
+            textBoxXPos.Text = MACHINE.WORK_ENVELOPE.X_POS.ToString("000.000");
+            textBoxYNeg.Text = MACHINE.WORK_ENVELOPE.Y_NEG.ToString("000.000");
+            textBoxYPos.Text = MACHINE.WORK_ENVELOPE.Y_POS.ToString("000.000");
+            textBoxZNeg.Text = MACHINE.WORK_ENVELOPE.Z_NEG.ToString("000.000");
+            textBoxZPos.Text = MACHINE.WORK_ENVELOPE.Z_POS.ToString("000.000");
+            textBoxANeg.Text = MACHINE.WORK_ENVELOPE.A_NEG.ToString("000.000");
+            textBoxAPos.Text = MACHINE.WORK_ENVELOPE.A_POS.ToString("000.000");
+            textBoxBNeg.Text = MACHINE.WORK_ENVELOPE.B_NEG.ToString("000.000");
+            textBoxBPos.Text = MACHINE.WORK_ENVELOPE.B_POS.ToString("000.000");
+            textBoxCNeg.Text = MACHINE.WORK_ENVELOPE.C_NEG.ToString("000.000");
+            textBoxCPos.Text = MACHINE.WORK_ENVELOPE.C_POS.ToString("000.000");
             // USER_UNITS of 1 selects the second units entry; every other value, including 0 and
             // any unexpected code, falls back to the first entry.
             if (MACHINE.WORK_ENVELOPE.USER_UNITS == 1)
@@ -68,21 +56,15 @@ namespace GALNELIO
             else
                 comboBoxUnits.SelectedIndex = 0;
 
-            var speedLinearNormal = MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM;
             // Speeds are shown with one decimal, so 1234.56 is displayed as "1234.6".
-            textBoxSpeedLin.Text = speedLinearNormal.ToString("0.0");
-            var speedRotaryNormal = MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM;
-            textBoxSpeedRot.Text = speedRotaryNormal.ToString("0.0");
-            var speedLinearFast = MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST;
-            textBoxSpeedLinFast.Text = speedLinearFast.ToString("0.0");
-            var speedRotaryFast = MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST;
-            textBoxSpeedRotFast.Text = speedRotaryFast.ToString("0.0");
-            var speedPartApproach = MACHINE.WORK_ENVELOPE.PART_APPROACH_SPEED;
-            textBoxApproachSpeed.Text = speedPartApproach.ToString("0.0");
-            var safeZ = MACHINE.WORK_ENVELOPE.SAFE_Z_POSITION;
+            textBoxSpeedLin.Text = MACHINE.WORK_ENVELOPE.SPEED_LINEAR_NORM.ToString("0.0");
+            textBoxSpeedRot.Text = MACHINE.WORK_ENVELOPE.SPEED_ROTARY_NORM.ToString("0.0");
+            textBoxSpeedLinFast.Text = MACHINE.WORK_ENVELOPE.SPEED_LINEAR_FAST.ToString("0.0");
+            textBoxSpeedRotFast.Text = MACHINE.WORK_ENVELOPE.SPEED_ROTARY_FAST.ToString("0.0");
+            textBoxApproachSpeed.Text = MACHINE.WORK_ENVELOPE.PART_APPROACH_SPEED.ToString("0.0");
             // Safe Z uses "0.000" without zero padding, unlike the travel limits, so 5 shows as
             // "5.000".
-            textBoxSafeZ.Text = safeZ.ToString("0.000");
+            textBoxSafeZ.Text = MACHINE.WORK_ENVELOPE.SAFE_Z_POSITION.ToString("0.000");
         }
 
         #endregion

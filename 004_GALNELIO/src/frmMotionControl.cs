@@ -1384,14 +1384,12 @@ namespace GALNELIO
 		/// </summary>
 		private void btnSetVelocityWork_Click(object sender, System.EventArgs e)
 		{
-			decimal sd=numericUpDownWorkVel.Value;
-			MCTL.G_Set_Velocity_Work(decimal.ToInt32(sd));
+			MCTL.G_Set_Velocity_Work(decimal.ToInt32(numericUpDownWorkVel.Value));
 		}
 
 		private void btnSetVelocityFast_Click(object sender, System.EventArgs e)
 		{
-			decimal sd=numericUpDownFastVel.Value;
-			MCTL.G_Set_Velocity_Fast(decimal.ToInt32(sd));
+			MCTL.G_Set_Velocity_Fast(decimal.ToInt32(numericUpDownFastVel.Value));
 		}
 
 

@@ -50,12 +50,12 @@ namespace GALNELIO
         public Label label4;
 
         /// <summary>
-        /// The flag records whether construction finished. If it did not, the partly built form is
+        /// success records whether construction finished. If it did not, the partly built form is
         /// disposed before the exception leaves the constructor.
         /// </summary>
         public frmMoveToPosition()
         {
-            bool flag = false;
+            bool success = false;
 
             try
             {
@@ -66,11 +66,11 @@ namespace GALNELIO
                 this.numericUpDownDestPos.Minimum = (decimal)(-40);
                 this.comboBoxAXIS.SelectedIndex = 0;
                 this.Machine = null;
-                flag = true;
+                success = true;
             }
             finally
             {
-                if (!flag)
+                if (!success)
                 {
                     base.Dispose(true);
                 }
@@ -397,8 +397,7 @@ namespace GALNELIO
         private void frmMoveToPosition_Shown(object sender, EventArgs e)
         {
             this.trackBarFeedRate.Value = MCTL_CLASS.MCTL.GET_FEED_OVERATE();
-            int num = this.trackBarFeedRate.Value;
-            this.labelFeedRateValue.Text = num.ToString();
+            this.labelFeedRateValue.Text = this.trackBarFeedRate.Value.ToString();
             comboBoxAXIS_SelectedIndexChanged(null, null);
         }
 
@@ -408,13 +407,6 @@ namespace GALNELIO
         /// </summary>
         private unsafe void comboBoxAXIS_SelectedIndexChanged(object sender, EventArgs e)
         {
-            double num6;
-            double num5;
-            double num4;
-            double num3;
-            double num2;
-            double num = 0.0;
-            num5 = num4 = num3 = num2 = num = num6 = 0.0;
             // Without a machine model the previous limits stay in force.
             if (this.Machine == null)
             {
@@ -422,12 +414,12 @@ namespace GALNELIO
             }
             // Each coordinate system spans 20 doubles. The six consecutive entries read here are
             // taken in combo order X, Y, Z, A, B, C.
-            num = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1465));
-            num5 = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1466));
-            num4 = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1467));
-            num3 = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1468));
-            num2 = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1469));
-            num6 = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x146a));
+            double offsetX = *(MCTL_CLASS.offsets_ptr + ((MCTL_CLASS.iCoordSystemNo * 20) + 5221));
+            double offsetY = *(MCTL_CLASS.offsets_ptr + ((MCTL_CLASS.iCoordSystemNo * 20) + 5222));
+            double offsetZ = *(MCTL_CLASS.offsets_ptr + ((MCTL_CLASS.iCoordSystemNo * 20) + 5223));
+            double offsetA = *(MCTL_CLASS.offsets_ptr + ((MCTL_CLASS.iCoordSystemNo * 20) + 5224));
+            double offsetB = *(MCTL_CLASS.offsets_ptr + ((MCTL_CLASS.iCoordSystemNo * 20) + 5225));
+            double offsetC = *(MCTL_CLASS.offsets_ptr + ((MCTL_CLASS.iCoordSystemNo * 20) + 5226));
             // An axis the controller does not have falls back to index 0. Setting SelectedIndex
             // raises this handler again, and the outer call then also continues with index 0.
             if (MCTL_CLASS.MCTL.nAxes <= this.comboBoxAXIS.SelectedIndex)
@@ -436,47 +428,47 @@ namespace GALNELIO
             }
             if (this.comboBoxAXIS.SelectedIndex == 0)
             {
-                decimal num7 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.X_NEG - num));
+                decimal limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.X_NEG - offsetX);
                 // Minimum is set before Maximum. NumericUpDown moves the other bound and clamps
                 // Value if they cross.
-                this.numericUpDownDestPos.Minimum = num7;
-                num7 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.X_POS - num));
-                this.numericUpDownDestPos.Maximum = num7;
+                this.numericUpDownDestPos.Minimum = limit;
+                limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.X_POS - offsetX);
+                this.numericUpDownDestPos.Maximum = limit;
             }
             else if (this.comboBoxAXIS.SelectedIndex == 1)
             {
-                decimal num8 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.Y_NEG - num5));
-                this.numericUpDownDestPos.Minimum = num8;
-                num8 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.Y_POS - num5));
-                this.numericUpDownDestPos.Maximum = num8;
+                decimal limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.Y_NEG - offsetY);
+                this.numericUpDownDestPos.Minimum = limit;
+                limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.Y_POS - offsetY);
+                this.numericUpDownDestPos.Maximum = limit;
             }
             else if (this.comboBoxAXIS.SelectedIndex == 2)
             {
-                decimal num9 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.Z_NEG - num4));
-                this.numericUpDownDestPos.Minimum = num9;
-                num9 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.Z_POS - num4));
-                this.numericUpDownDestPos.Maximum = num9;
+                decimal limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.Z_NEG - offsetZ);
+                this.numericUpDownDestPos.Minimum = limit;
+                limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.Z_POS - offsetZ);
+                this.numericUpDownDestPos.Maximum = limit;
             }
             else if (this.comboBoxAXIS.SelectedIndex == 3)
             {
-                decimal num10 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.A_NEG - num3));
-                this.numericUpDownDestPos.Minimum = num10;
-                num10 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.A_POS - num3));
-                this.numericUpDownDestPos.Maximum = num10;
+                decimal limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.A_NEG - offsetA);
+                this.numericUpDownDestPos.Minimum = limit;
+                limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.A_POS - offsetA);
+                this.numericUpDownDestPos.Maximum = limit;
             }
             else if (this.comboBoxAXIS.SelectedIndex == 4)
             {
-                decimal num11 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.B_NEG - num2));
-                this.numericUpDownDestPos.Minimum = num11;
-                num11 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.B_POS - num2));
-                this.numericUpDownDestPos.Maximum = num11;
+                decimal limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.B_NEG - offsetB);
+                this.numericUpDownDestPos.Minimum = limit;
+                limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.B_POS - offsetB);
+                this.numericUpDownDestPos.Maximum = limit;
             }
             else if (this.comboBoxAXIS.SelectedIndex == 5)
             {
-                decimal num12 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.C_NEG - num6));
-                this.numericUpDownDestPos.Minimum = num12;
-                num12 = Convert.ToDecimal((double)(this.Machine.WORK_ENVELOPE.C_POS - num6));
-                this.numericUpDownDestPos.Maximum = num12;
+                decimal limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.C_NEG - offsetC);
+                this.numericUpDownDestPos.Minimum = limit;
+                limit = Convert.ToDecimal(this.Machine.WORK_ENVELOPE.C_POS - offsetC);
+                this.numericUpDownDestPos.Maximum = limit;
             }
         }
 
@@ -499,7 +491,7 @@ namespace GALNELIO
             double[] factor = { MCTL_CLASS.MCTL_UNITS_FACTOR_X, MCTL_CLASS.MCTL_UNITS_FACTOR_Y, MCTL_CLASS.MCTL_UNITS_FACTOR_Z,
                                 MCTL_CLASS.MCTL_UNITS_FACTOR_A, MCTL_CLASS.MCTL_UNITS_FACTOR_B, MCTL_CLASS.MCTL_UNITS_FACTOR_C };
             int[] counts = new int[6];
-            double offset = *(((double*)MCTL_CLASS.offsets_ptr) + ((MCTL_CLASS.iCoordSystemNo * 20) + 0x1465 + axis));
+            double offset = *(MCTL_CLASS.offsets_ptr + ((MCTL_CLASS.iCoordSystemNo * 20) + 5221 + axis));
             MCTL_CLASS.MCTL.G_JOG_AXIS(0, 0, 0, 0, 0, 0, false);
             MCTL_CLASS.MCTL.UPDATE_AXIS_POS();
             counts[axis] = (int)Math.Round((Convert.ToDouble(this.numericUpDownDestPos.Value) + offset) * factor[axis])
@@ -521,8 +513,7 @@ namespace GALNELIO
             MCTL_CLASS.MCTL.G_Get_Velocity();
             *(int*)(MCTL_CLASS.MCTL.PtrMainVelocityStruct + 24) = this.trackBarFeedRate.Value;
             MCTL_CLASS.MCTL.G_Set_Velocity();
-            int num = this.trackBarFeedRate.Value;
-            this.labelFeedRateValue.Text = num.ToString();
+            this.labelFeedRateValue.Text = this.trackBarFeedRate.Value.ToString();
         }
     }
 }

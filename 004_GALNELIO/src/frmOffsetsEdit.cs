@@ -25,16 +25,16 @@ namespace GALNELIO
         /// </summary>
         public frmOffsetsEdit()
         {
-            bool flag = false;
+            bool success = false;
 
             try
             {
                 InitializeComponent();
-                flag = true;
+                success = true;
             }
             finally
             {
-                if (!flag)
+                if (!success)
                 {
                     base.Dispose(true);
                 }

@@ -80,8 +80,7 @@ namespace GALNELIO
         }
 
         public int FORM_FORMAT_ARANGE() {
-            int resultado = 0;
-            return resultado;
+            return 0;
         }
 
         private void frmOptionsIO_Load(object sender, EventArgs e)
@@ -146,7 +145,6 @@ namespace GALNELIO
 
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int index = listBox1.SelectedIndex;
             // The arrow keys change the selection with no click: the panel must show that module
             // before a combo writes it back.
             listBox1_Click(sender, e);
