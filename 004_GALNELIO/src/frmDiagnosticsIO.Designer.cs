@@ -282,7 +282,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput00, "pictureBoxIOOutput00");
             this.pictureBoxIOOutput00.Name = "pictureBoxIOOutput00";
             this.pictureBoxIOOutput00.TabStop = false;
-            this.pictureBoxIOOutput00.Click += new System.EventHandler(this.pictureBoxIOInput00_Click);
+            this.pictureBoxIOOutput00.Click += new System.EventHandler(this.pictureBoxIOOutput00_Click);
             // 
             // pictureBoxIOInput00
             // 
@@ -296,7 +296,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput01, "pictureBoxIOOutput01");
             this.pictureBoxIOOutput01.Name = "pictureBoxIOOutput01";
             this.pictureBoxIOOutput01.TabStop = false;
-            this.pictureBoxIOOutput01.Click += new System.EventHandler(this.pictureBoxIOInput01_Click);
+            this.pictureBoxIOOutput01.Click += new System.EventHandler(this.pictureBoxIOOutput01_Click);
             // 
             // pictureBoxIOInput01
             // 
@@ -309,7 +309,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput08, "pictureBoxIOOutput08");
             this.pictureBoxIOOutput08.Name = "pictureBoxIOOutput08";
             this.pictureBoxIOOutput08.TabStop = false;
-            this.pictureBoxIOOutput08.Click += new System.EventHandler(this.pictureBoxIOInput08_Click);
+            this.pictureBoxIOOutput08.Click += new System.EventHandler(this.pictureBoxIOOutput08_Click);
             // 
             // pictureBoxIOInput08
             // 
@@ -322,7 +322,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput02, "pictureBoxIOOutput02");
             this.pictureBoxIOOutput02.Name = "pictureBoxIOOutput02";
             this.pictureBoxIOOutput02.TabStop = false;
-            this.pictureBoxIOOutput02.Click += new System.EventHandler(this.pictureBoxIOInput02_Click);
+            this.pictureBoxIOOutput02.Click += new System.EventHandler(this.pictureBoxIOOutput02_Click);
             // 
             // pictureBoxIOInput02
             // 
@@ -335,7 +335,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput09, "pictureBoxIOOutput09");
             this.pictureBoxIOOutput09.Name = "pictureBoxIOOutput09";
             this.pictureBoxIOOutput09.TabStop = false;
-            this.pictureBoxIOOutput09.Click += new System.EventHandler(this.pictureBoxIOInput09_Click);
+            this.pictureBoxIOOutput09.Click += new System.EventHandler(this.pictureBoxIOOutput09_Click);
             // 
             // pictureBoxIOInput09
             // 
@@ -348,7 +348,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput03, "pictureBoxIOOutput03");
             this.pictureBoxIOOutput03.Name = "pictureBoxIOOutput03";
             this.pictureBoxIOOutput03.TabStop = false;
-            this.pictureBoxIOOutput03.Click += new System.EventHandler(this.pictureBoxIOInput03_Click);
+            this.pictureBoxIOOutput03.Click += new System.EventHandler(this.pictureBoxIOOutput03_Click);
             // 
             // pictureBoxIOInput03
             // 
@@ -361,7 +361,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput10, "pictureBoxIOOutput10");
             this.pictureBoxIOOutput10.Name = "pictureBoxIOOutput10";
             this.pictureBoxIOOutput10.TabStop = false;
-            this.pictureBoxIOOutput10.Click += new System.EventHandler(this.pictureBoxIOInput10_Click);
+            this.pictureBoxIOOutput10.Click += new System.EventHandler(this.pictureBoxIOOutput10_Click);
             // 
             // pictureBoxIOInput10
             // 
@@ -374,14 +374,14 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput04, "pictureBoxIOOutput04");
             this.pictureBoxIOOutput04.Name = "pictureBoxIOOutput04";
             this.pictureBoxIOOutput04.TabStop = false;
-            this.pictureBoxIOOutput04.Click += new System.EventHandler(this.pictureBoxIOInput04_Click);
+            this.pictureBoxIOOutput04.Click += new System.EventHandler(this.pictureBoxIOOutput04_Click);
             // 
             // pictureBoxIOOutput11
             // 
             resources.ApplyResources(this.pictureBoxIOOutput11, "pictureBoxIOOutput11");
             this.pictureBoxIOOutput11.Name = "pictureBoxIOOutput11";
             this.pictureBoxIOOutput11.TabStop = false;
-            this.pictureBoxIOOutput11.Click += new System.EventHandler(this.pictureBoxIOInput11_Click);
+            this.pictureBoxIOOutput11.Click += new System.EventHandler(this.pictureBoxIOOutput11_Click);
             // 
             // pictureBoxIOInput04
             // 
@@ -394,7 +394,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput05, "pictureBoxIOOutput05");
             this.pictureBoxIOOutput05.Name = "pictureBoxIOOutput05";
             this.pictureBoxIOOutput05.TabStop = false;
-            this.pictureBoxIOOutput05.Click += new System.EventHandler(this.pictureBoxIOInput05_Click);
+            this.pictureBoxIOOutput05.Click += new System.EventHandler(this.pictureBoxIOOutput05_Click);
             // 
             // pictureBoxIOInput11
             // 
@@ -407,7 +407,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput12, "pictureBoxIOOutput12");
             this.pictureBoxIOOutput12.Name = "pictureBoxIOOutput12";
             this.pictureBoxIOOutput12.TabStop = false;
-            this.pictureBoxIOOutput12.Click += new System.EventHandler(this.pictureBoxIOInput12_Click);
+            this.pictureBoxIOOutput12.Click += new System.EventHandler(this.pictureBoxIOOutput12_Click);
             // 
             // pictureBoxIOInput05
             // 
@@ -420,7 +420,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput06, "pictureBoxIOOutput06");
             this.pictureBoxIOOutput06.Name = "pictureBoxIOOutput06";
             this.pictureBoxIOOutput06.TabStop = false;
-            this.pictureBoxIOOutput06.Click += new System.EventHandler(this.pictureBoxIOInput06_Click);
+            this.pictureBoxIOOutput06.Click += new System.EventHandler(this.pictureBoxIOOutput06_Click);
             // 
             // pictureBoxIOInput12
             // 
@@ -433,7 +433,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput13, "pictureBoxIOOutput13");
             this.pictureBoxIOOutput13.Name = "pictureBoxIOOutput13";
             this.pictureBoxIOOutput13.TabStop = false;
-            this.pictureBoxIOOutput13.Click += new System.EventHandler(this.pictureBoxIOInput13_Click);
+            this.pictureBoxIOOutput13.Click += new System.EventHandler(this.pictureBoxIOOutput13_Click);
             // 
             // pictureBoxIOInput06
             // 
@@ -446,7 +446,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput07, "pictureBoxIOOutput07");
             this.pictureBoxIOOutput07.Name = "pictureBoxIOOutput07";
             this.pictureBoxIOOutput07.TabStop = false;
-            this.pictureBoxIOOutput07.Click += new System.EventHandler(this.pictureBoxIOInput07_Click);
+            this.pictureBoxIOOutput07.Click += new System.EventHandler(this.pictureBoxIOOutput07_Click);
             // 
             // pictureBoxIOInput13
             // 
@@ -459,7 +459,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput14, "pictureBoxIOOutput14");
             this.pictureBoxIOOutput14.Name = "pictureBoxIOOutput14";
             this.pictureBoxIOOutput14.TabStop = false;
-            this.pictureBoxIOOutput14.Click += new System.EventHandler(this.pictureBoxIOInput14_Click);
+            this.pictureBoxIOOutput14.Click += new System.EventHandler(this.pictureBoxIOOutput14_Click);
             // 
             // pictureBoxIOInput07
             // 
@@ -472,7 +472,7 @@ namespace GALNELIO
             resources.ApplyResources(this.pictureBoxIOOutput15, "pictureBoxIOOutput15");
             this.pictureBoxIOOutput15.Name = "pictureBoxIOOutput15";
             this.pictureBoxIOOutput15.TabStop = false;
-            this.pictureBoxIOOutput15.Click += new System.EventHandler(this.pictureBoxIOInput15_Click);
+            this.pictureBoxIOOutput15.Click += new System.EventHandler(this.pictureBoxIOOutput15_Click);
             // 
             // pictureBoxIOInput14
             // 

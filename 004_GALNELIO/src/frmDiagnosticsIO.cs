@@ -830,82 +830,82 @@ namespace GALNELIO
 
         // The designer wires these to the output picture boxes: a click switches that output.
 
-        private void pictureBoxIOInput00_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput00_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(0);
         }
 
-        private void pictureBoxIOInput01_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput01_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(1);
         }
 
-        private void pictureBoxIOInput02_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput02_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(2);
         }
 
-        private void pictureBoxIOInput03_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput03_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(3);
         }
 
-        private void pictureBoxIOInput04_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput04_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(4);
         }
 
-        private void pictureBoxIOInput05_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput05_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(5);
         }
 
-        private void pictureBoxIOInput06_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput06_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(6);
         }
 
-        private void pictureBoxIOInput07_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput07_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(7);
         }
 
-        private void pictureBoxIOInput08_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput08_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(8);
         }
 
-        private void pictureBoxIOInput09_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput09_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(9);
         }
 
-        private void pictureBoxIOInput10_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput10_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(10);
         }
 
-        private void pictureBoxIOInput11_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput11_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(11);
         }
 
-        private void pictureBoxIOInput12_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput12_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(12);
         }
 
-        private void pictureBoxIOInput13_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput13_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(13);
         }
 
-        private void pictureBoxIOInput14_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput14_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(14);
         }
 
-        private void pictureBoxIOInput15_Click(object sender, EventArgs e)
+        private void pictureBoxIOOutput15_Click(object sender, EventArgs e)
         {
             OUTPUT_TOGGLE(15);
         }
