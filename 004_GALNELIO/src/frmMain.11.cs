@@ -106,20 +106,20 @@ namespace GALNELIO
 			}
 			this.toolLifeError = 0;
 			this.labelProgramLimitsTools.Text = "";
-			int num;
+			int tool;
 			// This loop only finds the lowest set bit and writes it without a leading comma; it
-			// breaks on the first hit either way. If no bit is set, num ends at 64 and the next
+			// breaks on the first hit either way. If no bit is set, tool ends at 64 and the next
 			// loop does nothing.
-			for (num = 0; num < 64; num = checked(num + 1))
+			for (tool = 0; tool < 64; tool = checked(tool + 1))
 			{
-				if ((this.bitWiseToolsUsed & 1L << num) != 0L)
+				if ((this.bitWiseToolsUsed & 1L << tool) != 0L)
 				{
-					this.labelProgramLimitsTools.Text = num.ToString();
+					this.labelProgramLimitsTools.Text = tool.ToString();
 					// toolLifeError holds the first tool for which CheckToolLife returns 0, and 0
 					// means none was found.
-					if (frmMain.ToolLifeMonitorON && this.CheckToolLife(num) == 0 && this.toolLifeError == 0)
+					if (frmMain.ToolLifeMonitorON && this.CheckToolLife(tool) == 0 && this.toolLifeError == 0)
 					{
-						this.toolLifeError = num;
+						this.toolLifeError = tool;
 						break;
 					}
 					break;
@@ -127,18 +127,18 @@ namespace GALNELIO
 			}
 			// The search continues above the first tool and appends ", n" for each further set
 			// bit.
-			num = checked(num + 1);
-			while (num < 64)
+			tool = checked(tool + 1);
+			while (tool < 64)
 			{
-				if ((this.bitWiseToolsUsed & 1L << num) != 0L)
+				if ((this.bitWiseToolsUsed & 1L << tool) != 0L)
 				{
-					if (frmMain.ToolLifeMonitorON && this.CheckToolLife(num) == 0 && this.toolLifeError == 0)
+					if (frmMain.ToolLifeMonitorON && this.CheckToolLife(tool) == 0 && this.toolLifeError == 0)
 					{
-						this.toolLifeError = num;
+						this.toolLifeError = tool;
 					}
-					this.labelProgramLimitsTools.Text = this.labelProgramLimitsTools.Text + ", " + num.ToString();
+					this.labelProgramLimitsTools.Text = this.labelProgramLimitsTools.Text + ", " + tool.ToString();
 				}
-				num = checked(num + 1);
+				tool = checked(tool + 1);
 			}
             // The limit bits come in pairs per axis, negative then positive: X is 1/2, Y is 4/8, Z
             // is 16/32, A is 64/128, B is 256/512, C is 1024/2048. A bit set in either the
@@ -337,15 +337,15 @@ namespace GALNELIO
 			if (!this.ProgramIsRunning && frmMain.SpindleDirState == 0 && this.ActiveTool >= 0)
 			{
 				this.ProgramIsRunning = true;
-				bool flag;
+				bool succeeded;
 				// The dummy test puts back CurrentTool, while the real put uses ActiveTool with
 				// ManualToolChanging set around the call.
 				if (this.checkBoxDummyTestTool.Checked)
 				{
 					MCTL_CLASS.MCTL.BKGRDWKR_STATE = 1;
-					flag = this.PUT_TOOL(this.CurrentTool, true, false, true);
+					succeeded = this.PUT_TOOL(this.CurrentTool, true, false, true);
 					this.ProgramIsRunning = false;
-					if (!flag)
+					if (!succeeded)
 					{
 						MessageBox.Show(frmMain.rm.GetString("Err_Put_tool_failed"), frmMain.rm.GetString("Err_Put_tool_error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 					}
@@ -354,10 +354,10 @@ namespace GALNELIO
 				{
 					this.ManualToolChanging = true;
 					MCTL_CLASS.MCTL.BKGRDWKR_STATE = 1;
-					flag = this.PUT_TOOL(this.ActiveTool, true, false, false);
+					succeeded = this.PUT_TOOL(this.ActiveTool, true, false, false);
 					this.ProgramIsRunning = false;
 					this.ManualToolChanging = false;
-					if (!flag)
+					if (!succeeded)
 					{
 						MessageBox.Show(frmMain.rm.GetString("Err_Put_tool_failed"), frmMain.rm.GetString("Err_Put_tool_error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 					}
@@ -378,13 +378,13 @@ namespace GALNELIO
 			if (!this.ProgramIsRunning && frmMain.SpindleDirState == 0)
 			{
 				this.ProgramIsRunning = true;
-				bool flag;
+				bool succeeded;
 				if (this.checkBoxDummyTestTool.Checked)
 				{
 					MCTL_CLASS.MCTL.BKGRDWKR_STATE = 1;
-					flag = this.GET_TOOL(this.CurrentTool, true, false, true, false, false, false);
+					succeeded = this.GET_TOOL(this.CurrentTool, true, false, true, false, false, false);
 					this.ProgramIsRunning = false;
-					if (!flag)
+					if (!succeeded)
 					{
 						MessageBox.Show(frmMain.rm.GetString("Err_Get_tool_failed"), frmMain.rm.GetString("Err_Get_tool_error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 					}
@@ -405,9 +405,9 @@ namespace GALNELIO
 					}
 					this.ManualToolChanging = true;
 					MCTL_CLASS.MCTL.BKGRDWKR_STATE = 1;
-					flag = this.GET_TOOL(this.CurrentTool, true, false, false, false, false, false);
+					succeeded = this.GET_TOOL(this.CurrentTool, true, false, false, false, false, false);
 					this.ProgramIsRunning = false;
-					if (!flag)
+					if (!succeeded)
 					{
 						MessageBox.Show(frmMain.rm.GetString("Err_Get_tool_failed"), frmMain.rm.GetString("Err_Get_tool_error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 					}
@@ -475,13 +475,13 @@ namespace GALNELIO
 			if (!this.ProgramIsRunning && frmMain.SpindleDirState == 0 && this.ActiveTool >= 0)
 			{
 				this.ProgramIsRunning = true;
-				bool flag;
+				bool succeeded;
 				if (this.checkBoxDummyTestTool.Checked)
 				{
 					MCTL_CLASS.MCTL.BKGRDWKR_STATE = 1;
-					flag = this.GET_TOOL(this.ActiveTool, true, false, true, true, false, false);
+					succeeded = this.GET_TOOL(this.ActiveTool, true, false, true, true, false, false);
 					this.ProgramIsRunning = false;
-					if (!flag)
+					if (!succeeded)
 					{
 						MessageBox.Show(frmMain.rm.GetString("Err_Measure_tool_failed"), frmMain.rm.GetString("Err_Measure_tool_error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 					}
@@ -489,9 +489,9 @@ namespace GALNELIO
 				else
 				{
 					MCTL_CLASS.MCTL.BKGRDWKR_STATE = 1;
-					flag = this.GET_TOOL(this.ActiveTool, true, false, false, true, false, false);
+					succeeded = this.GET_TOOL(this.ActiveTool, true, false, false, true, false, false);
 					this.ProgramIsRunning = false;
-					if (!flag)
+					if (!succeeded)
 					{
 						MessageBox.Show(frmMain.rm.GetString("Err_Measure_tool_failed"), frmMain.rm.GetString("Err_Measure_tool_error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 					}
@@ -510,13 +510,13 @@ namespace GALNELIO
 			if (!this.ProgramIsRunning && frmMain.SpindleDirState == 0)
 			{
 				this.ProgramIsRunning = true;
-				bool flag;
+				bool succeeded;
 				if (this.checkBoxDummyTestTool.Checked)
 				{
 					MCTL_CLASS.MCTL.BKGRDWKR_STATE = 1;
-					flag = this.GET_TOOL(this.ActiveTool, true, false, true, false, true, false);
+					succeeded = this.GET_TOOL(this.ActiveTool, true, false, true, false, true, false);
 					this.ProgramIsRunning = false;
-					if (!flag)
+					if (!succeeded)
 					{
 						MessageBox.Show(frmMain.rm.GetString("Err_Home_tool_failed"), frmMain.rm.GetString("Err_Home_tool_error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 					}
@@ -524,9 +524,9 @@ namespace GALNELIO
 				else
 				{
 					MCTL_CLASS.MCTL.BKGRDWKR_STATE = 1;
-					flag = this.GET_TOOL(this.ActiveTool, true, false, false, false, true, false);
+					succeeded = this.GET_TOOL(this.ActiveTool, true, false, false, false, true, false);
 					this.ProgramIsRunning = false;
-					if (!flag)
+					if (!succeeded)
 					{
 						MessageBox.Show(frmMain.rm.GetString("Err_Home_tool_failed"), frmMain.rm.GetString("Err_Home_tool_error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 					}
@@ -541,7 +541,7 @@ namespace GALNELIO
 		/// </summary>
 		private unsafe void ChangeRefTool(int ActiveTool)
 		{
-			double num = 0.0;
+			double shift = 0.0;
 			double* ptr = null;
 			int selectedIndex = this.comboBoxCoordSystem.SelectedIndex;
 			ptr = Module1.rs274get_pars_ptr();
@@ -559,8 +559,8 @@ namespace GALNELIO
 							// difference is divided by MCTL_UNITS_FACTOR_Z before it is applied.
 							// With a factor of 1000 and positions 52000 and 40000, the shift is
 							// 12.0.
-							num = this.tools[ActiveTool].LenghtSwitchZPosition - this.tools[this.BaseTool].LenghtSwitchZPosition;
-							num /= MCTL_CLASS.MCTL_UNITS_FACTOR_Z;
+							shift = this.tools[ActiveTool].LenghtSwitchZPosition - this.tools[this.BaseTool].LenghtSwitchZPosition;
+							shift /= MCTL_CLASS.MCTL_UNITS_FACTOR_Z;
 							// The selected system is skipped and each system has its own 20-slot
 							// block. With selectedIndex 1, slots 5223, 5263, 5303 and so on are
 							// shifted, but 5243 is not.
@@ -568,60 +568,56 @@ namespace GALNELIO
 							{
 								if (i != selectedIndex)
 								{
-									double num2 = ptr[5223 + i * 20] + num;
-									ptr[5223 + i * 20] = num2;
+									ptr[5223 + i * 20] += shift;
 								}
 							}
-							this.TL_RTCP_Reference_Measured += num;
+							this.TL_RTCP_Reference_Measured += shift;
 						}
 						else
 						{
 							// Manual lengths are already in program units, so no factor is
 							// applied. With tool lengths 40 and 25, every other Z offset grows by
 							// 15.
-							num = this.tools[ActiveTool].LengthManual - this.tools[this.BaseTool].LengthManual;
+							shift = this.tools[ActiveTool].LengthManual - this.tools[this.BaseTool].LengthManual;
 							for (int j = 0; j < 9; j++)
 							{
 								if (j != selectedIndex)
 								{
-									double num3 = ptr[5223 + j * 20] + num;
-									ptr[5223 + j * 20] = num3;
+									ptr[5223 + j * 20] += shift;
 								}
 							}
-							this.TL_RTCP_Reference_Manual += num;
+							this.TL_RTCP_Reference_Manual += shift;
 						}
 					}
 				}
 				else if (this.MeasureLengthSequence != null && this.MeasureLengthSequence.Length > 0)
 				{
-					num = this.tools[ActiveTool].LenghtSwitchZPosition - this.TL_Reference_Measured;
-					num /= MCTL_CLASS.MCTL_UNITS_FACTOR_Z;
+					shift = this.tools[ActiveTool].LenghtSwitchZPosition - this.TL_Reference_Measured;
+					shift /= MCTL_CLASS.MCTL_UNITS_FACTOR_Z;
 					for (int k = 0; k < 9; k++)
 					{
 						if (k != selectedIndex)
 						{
-							double num4 = ptr[5223 + k * 20] + num;
-							ptr[5223 + k * 20] = num4;
+							ptr[5223 + k * 20] += shift;
 						}
 					}
 					// Without a reference tool, the new tool becomes the reference, so the next
 					// change is measured against it.
 					this.TL_Reference_Measured = this.tools[ActiveTool].LenghtSwitchZPosition;
-					this.TL_RTCP_Reference_Measured += num;
+					this.TL_RTCP_Reference_Measured += shift;
 				}
 				else
 				{
-					num = this.tools[ActiveTool].LengthManual - this.TL_Reference_Manual;
+					shift = this.tools[ActiveTool].LengthManual - this.TL_Reference_Manual;
 					for (int l = 0; l < 9; l++)
 					{
 						if (l != selectedIndex)
 						{
-							double num5 = ptr[5223 + l * 20] + num;
-							ptr[5223 + l * 20] = num5;
+							ptr[5223 + l * 20] += shift;
 						}
 					}
 					this.TL_Reference_Manual = this.tools[ActiveTool].LengthManual;
-					this.TL_RTCP_Reference_Manual += num;
+					this.TL_RTCP_Reference_Manual += shift;
 				}
 				// This must come after the shifts, since the reference-mode branches read the old
 				// BaseTool.

@@ -10,8 +10,6 @@ namespace GALNELIO {
     using System.IO;
     using System.IO.Ports;
     using System.Resources;
-    using System.Text;
-    using System.Runtime.InteropServices;
     using System.Timers;
     using System.Windows.Forms;
     using AxGADGETXLIB1Lib;
@@ -24,46 +22,10 @@ namespace GALNELIO {
         {
             XmlTextReader xmlStream = null;
             bool errorshown = false;
-            int saveInt;
+            int slotCount;
             int toolId;
             int pos;
             bool tfound;
-            Exception e;
-            Exception e1;
-            Exception e2;
-            Exception e3;
-            Exception e4;
-            Exception e5;
-            Exception e6;
-            Exception e7;
-            Exception e8;
-            Exception e9;
-            Exception ea;
-            Exception eb;
-            Exception ec;
-            Exception ed;
-            Exception ee;
-            Exception ef;
-            Exception e10;
-            Exception e11;
-            e = null;
-            e1 = null;
-            e2 = null;
-            e3 = null;
-            e4 = null;
-            e5 = null;
-            e6 = null;
-            e7 = null;
-            e8 = null;
-            e9 = null;
-            ea = null;
-            eb = null;
-            ec = null;
-            ed = null;
-            ee = null;
-            ef = null;
-            e10 = null;
-            e11 = null;
             pos = 1;
             tfound = false;
             string exePath = System.Environment.CurrentDirectory;
@@ -86,7 +48,6 @@ namespace GALNELIO {
 
 
                 tfound = true;
-                saveInt = xmlStream.AttributeCount;
                 // ReadToFollowing only moves forward. The elements must be read in the same order
                 // TOOL_GROUPS_SAVE writes them, or later lookups will skip past their targets.
                 xmlStream.ReadToFollowing("root");
@@ -95,33 +56,31 @@ namespace GALNELIO {
                 {
                     // The slot count read here sets how many slot blocks the loop below tries to
                     // read.
-                    saveInt = xmlStream.ReadElementContentAsInt();
-                    toolsNo = saveInt;
+                    slotCount = xmlStream.ReadElementContentAsInt();
+                    toolsNo = slotCount;
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    eb = ee2;
-                    Debug.Write(eb.Message);
+                    Debug.Write(ex.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_number_of_tools"), rm.GetString("Msg_Tool_Groups_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
                     // If the count can't be parsed, 32 slots are assumed and life monitoring is
                     // switched off, but reading still goes on.
-                    saveInt = 32;
-                    toolsNo = saveInt;
+                    slotCount = 32;
+                    toolsNo = slotCount;
                     ToolLifeMonitorON = false;
                 }
 
                 // Each pass reads one slot's id, Group, Life and Used, in that order.
-                for (pos = 0; pos < saveInt; pos++)
+                for (pos = 0; pos < slotCount; pos++)
                 {
                     xmlStream.ReadToFollowing("id");
                     try
                     {
                         toolId = xmlStream.ReadElementContentAsInt();
                     }
-                    catch (Exception ee2)
+                    catch (Exception ex)
                     {
-                        ec = ee2;
-                        Debug.Write(ec.Message);
+                        Debug.Write(ex.Message);
                         MessageBox.Show(rm.GetString("Err_Invalid_Tool_ID"), rm.GetString("Msg_Tool_Groups_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
                         ToolLifeMonitorON = false;
                         // After a bad id the remaining slots are not read. The
@@ -146,10 +105,9 @@ namespace GALNELIO {
                         if (toolId != -1)
                             tools[toolId].GroupID = xmlStream.ReadElementContentAsInt();
                     }
-                    catch (Exception ee2)
+                    catch (Exception ex)
                     {
-                        ed = ee2;
-                        Debug.Write(ed.Message);
+                        Debug.Write(ex.Message);
                         MessageBox.Show(rm.GetString("Err_Invalid_Group_ID"), rm.GetString("Msg_Tool_Groups_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
                         ToolLifeMonitorON = false;
                     }
@@ -159,10 +117,9 @@ namespace GALNELIO {
                         if (toolId != -1)
                             tools[toolId].Life = xmlStream.ReadElementContentAsDouble();
                     }
-                    catch (Exception ee2)
+                    catch (Exception ex)
                     {
-                        ee = ee2;
-                        Debug.Write(ee.Message);
+                        Debug.Write(ex.Message);
                         MessageBox.Show(rm.GetString("Err_Invalid_Tool_Life"), rm.GetString("Msg_Tool_Groups_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
                         ToolLifeMonitorON = false;
                     }
@@ -172,10 +129,9 @@ namespace GALNELIO {
                         if (toolId != -1)
                             tools[toolId].Used = xmlStream.ReadElementContentAsDouble();
                     }
-                    catch (Exception ef2)
+                    catch (Exception ex)
                     {
-                        ef = ef2;
-                        Debug.Write(ef.Message);
+                        Debug.Write(ex.Message);
                         MessageBox.Show(rm.GetString("Err_Invalid_Time_used"), rm.GetString("Msg_Tool_Groups_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
                         ToolLifeMonitorON = false;
                     }
@@ -187,10 +143,9 @@ namespace GALNELIO {
                 {
                     ToolType1 = xmlStream.ReadElementContentAsString();
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e10 = ee2;
-                    Debug.Write(e10.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -204,10 +159,9 @@ namespace GALNELIO {
                 {
                     ToolType2 = xmlStream.ReadElementContentAsString();
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e11 = ee2;
-                    Debug.Write(e11.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -221,10 +175,9 @@ namespace GALNELIO {
                 {
                     ToolType3 = xmlStream.ReadElementContentAsString();
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e1 = ee2;
-                    Debug.Write(e1.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -238,10 +191,9 @@ namespace GALNELIO {
                 {
                     ToolType4 = xmlStream.ReadElementContentAsString();
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e2 = ee2;
-                    Debug.Write(e2.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -256,10 +208,9 @@ namespace GALNELIO {
                 {
                     ToolTime1 = xmlStream.ReadElementContentAsDouble();
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e3 = ee2;
-                    Debug.Write(e3.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -272,10 +223,9 @@ namespace GALNELIO {
                 {
                     ToolTime2 = xmlStream.ReadElementContentAsDouble();
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e4 = ee2;
-                    Debug.Write(e4.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -288,10 +238,9 @@ namespace GALNELIO {
                 {
                     ToolTime3 = xmlStream.ReadElementContentAsDouble();
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e5 = ee2;
-                    Debug.Write(e5.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -304,10 +253,9 @@ namespace GALNELIO {
                 {
                     ToolTime4 = xmlStream.ReadElementContentAsDouble();
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e6 = ee2;
-                    Debug.Write(e6.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -320,10 +268,9 @@ namespace GALNELIO {
                 {
                     ToolLengthCheckInterval = xmlStream.ReadElementContentAsInt();
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e7 = ee2;
-                    Debug.Write(e7.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -338,10 +285,9 @@ namespace GALNELIO {
                 {
                     ToolLengthCheckMode = xmlStream.ReadElementContentAsInt();
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e8 = ee2;
-                    Debug.Write(e8.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -354,10 +300,9 @@ namespace GALNELIO {
                 {
                     ToolLengthMinDiff = xmlStream.ReadElementContentAsDouble();
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e9 = ee2;
-                    Debug.Write(e9.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -370,10 +315,9 @@ namespace GALNELIO {
                 {
                     ToolLengthMaxDiff = xmlStream.ReadElementContentAsDouble();
                 }
-                catch (Exception ea2)
+                catch (Exception ex)
                 {
-                    ea = ea2;
-                    Debug.Write(ea.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -390,10 +334,9 @@ namespace GALNELIO {
                     else
                         ToolLengthCheckBeforePut = false;
                 }
-                catch (Exception ee2)
+                catch (Exception ex)
                 {
-                    e = ee2;
-                    Debug.Write(e.Message);
+                    Debug.Write(ex.Message);
                     if (!errorshown)
                     {
                         errorshown = true;
@@ -402,14 +345,13 @@ namespace GALNELIO {
                     ToolLengthCheckBeforePut = false;
                 }
             }
-            catch (Exception ee2)
+            catch (Exception ex)
             {
-                e1 = ee2;
                 // tfound is false only when opening or the first Read failed. Errors after that
                 // point are shown, and errors before it are ignored.
                 if (tfound)
                 {
-                    MessageBox.Show(e1.Message, rm.GetString("Msg_Tool_Groups_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(ex.Message, rm.GetString("Msg_Tool_Groups_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
                 }
             }
             finally
@@ -445,9 +387,6 @@ namespace GALNELIO {
             XmlWriterSettings ws = null;
             double d;
             int i;
-            Exception e;
-
-            e = null;
 
             string exePath = System.Environment.CurrentDirectory;
             // Same process-wide directory switch as the reader, restored at the end.
@@ -512,10 +451,9 @@ namespace GALNELIO {
                 xmlW.Flush();
                 xmlW.Close();
             }
-            catch (Exception ee)
+            catch (Exception ex)
             {
-                e = ee;
-                MessageBox.Show(e.Message, rm.GetString("Msg_Tool_Groups_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                MessageBox.Show(ex.Message, rm.GetString("Msg_Tool_Groups_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
             }
             finally
             {
@@ -536,7 +474,7 @@ namespace GALNELIO {
         private static void TOOL_LIFE_MONITOR(
             [MarshalAs(UnmanagedType.U1)] bool start)
         {
-            double res;
+            double minutes;
             TimeSpan ts;
             DateTime dt;
 
@@ -567,10 +505,10 @@ namespace GALNELIO {
                             ts = dt.Subtract(ToolWorkStarted);
                             // For example, a start at 10:00:00 and a stop at 10:01:30 give a
                             // TimeSpan of 1:30, so 1.5 minutes are added to Used.
-                            res = ts.TotalMinutes;
+                            minutes = ts.TotalMinutes;
                             // The minutes go to the tool that is active when the stop call
                             // happens, which may not be the tool that was active at the start.
-                            GMainForm.tools[GMainForm.ActiveTool].Used = GMainForm.tools[GMainForm.ActiveTool].Used + res;
+                            GMainForm.tools[GMainForm.ActiveTool].Used = GMainForm.tools[GMainForm.ActiveTool].Used + minutes;
                             // The whole groups file is rewritten after every booked interval, so
                             // usage survives a restart.
                             GMainForm.TOOL_GROUPS_SAVE();
@@ -588,10 +526,9 @@ namespace GALNELIO {
 		        CurrentBatch.Files[CurrentBatch.FileStarted].CurrentLineA = staticCycleStep;
                 if (BatchJobs != null)
 		        {
-		            int step = staticCycleStep;
                     // Grid row n is assumed to be batch file n. Column 3 shows that file's current
                     // line.
-                    BatchJobs.dataGridView1.Rows[CurrentBatch.FileStarted].Cells[3].Value = step.ToString();
+                    BatchJobs.dataGridView1.Rows[CurrentBatch.FileStarted].Cells[3].Value = staticCycleStep.ToString();
 		        }
 		    }
                 
@@ -609,14 +546,11 @@ namespace GALNELIO {
             int pos;
             string temp = null;
 
-            int i;
-            string si;
-            int matchcount;
+            int entry;
 
             XmlWriterSettings ws = null;
             double d;
             int result;
-            Exception e = null;
 
             xmlW = null;
             try
@@ -660,9 +594,7 @@ namespace GALNELIO {
 
                     // The slot's array position goes into the number attribute, separate from the
                     // id element.
-                    i = pos; //Value
-                    si = i.ToString();
-                    xmlW.WriteAttributeString("number", si);
+                    xmlW.WriteAttributeString("number", pos.ToString());
                     // An unset id (-1) is replaced with the slot's position. This changes the
                     // in-memory tool as well as the file.
                     if (tools[pos].ID == -1)
@@ -688,10 +620,10 @@ namespace GALNELIO {
                     {
                         // Same CRLF join as the measure sequence, applied to each slot's get and
                         // put sequences.
-                        for (matchcount = 0; matchcount < tools[pos].GetSequence.Length - 1; matchcount++)
+                        for (entry = 0; entry < tools[pos].GetSequence.Length - 1; entry++)
                         {
-                            if (tools[pos].GetSequence[matchcount] != "")
-                                temp = temp + tools[pos].GetSequence[matchcount].ToString() + "\r\n";
+                            if (tools[pos].GetSequence[entry] != "")
+                                temp = temp + tools[pos].GetSequence[entry].ToString() + "\r\n";
                         }
                         if (tools[pos].GetSequence.Length > 0 && tools[pos].GetSequence[tools[pos].GetSequence.Length - 1] != "")
                             temp = temp + tools[pos].GetSequence[tools[pos].GetSequence.Length - 1].ToString();
@@ -700,10 +632,10 @@ namespace GALNELIO {
                     temp = "";
                     if (tools[pos].PutSequence != null)
                     {
-                        for (matchcount = 0; matchcount < tools[pos].PutSequence.Length - 1; matchcount++)
+                        for (entry = 0; entry < tools[pos].PutSequence.Length - 1; entry++)
                         {
-                            if (tools[pos].PutSequence[matchcount] != "")
-                                temp = temp + tools[pos].PutSequence[matchcount].ToString() + "\r\n";
+                            if (tools[pos].PutSequence[entry] != "")
+                                temp = temp + tools[pos].PutSequence[entry].ToString() + "\r\n";
                         }
                         if (tools[pos].PutSequence.Length > 0 && tools[pos].PutSequence[tools[pos].PutSequence.Length - 1] != "")
                             temp = temp + tools[pos].PutSequence[tools[pos].PutSequence.Length - 1].ToString();
@@ -782,10 +714,9 @@ namespace GALNELIO {
                 xmlW.Flush();
                 xmlW.Close();
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                e = eee;
-                MessageBox.Show(e.Message, rm.GetString("Msg_Tools_Table_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                MessageBox.Show(ex.Message, rm.GetString("Msg_Tools_Table_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
             }
             finally
             {

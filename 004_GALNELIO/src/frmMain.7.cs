@@ -73,14 +73,14 @@ namespace GALNELIO
 			// check always happens with it enabled.
 			TOOL_LIFE_MONITOR(false);
 			TOOL_LIFE_MONITOR(true);
-			int num;
+			int usableTool;
 			if (ToolNo <= 0)
 			{
-				num = ToolNo;
+				usableTool = ToolNo;
 			}
 			else if (ToolNo > toolsNo)
 			{
-				num = ToolNo;
+				usableTool = ToolNo;
 			}
 			else
 			{
@@ -111,11 +111,11 @@ namespace GALNELIO
 						}
 						// 0 means no tool in the group is usable; callers must treat it as "no
 						// tool", not as a tool number.
-						num = 0;
+						usableTool = 0;
 					}
 					else if (tools[ToolNo - 1].Used > -1.0)
 					{
-						num = ToolNo;
+						usableTool = ToolNo;
 					}
 					else
 					{
@@ -128,7 +128,7 @@ namespace GALNELIO
 								return i + 1;
 							}
 						}
-						num = 0;
+						usableTool = 0;
 					}
 				}
 				else if (ToolLifeMonitorON)
@@ -137,7 +137,7 @@ namespace GALNELIO
 					// here. Negative Used is always below a positive Life, so such a tool passes.
 					if (tools[ToolNo - 1].Life <= 0.0 || tools[ToolNo - 1].Life > tools[ToolNo - 1].Used)
 					{
-						num = ToolNo;
+						usableTool = ToolNo;
 					}
 					else
 					{
@@ -148,20 +148,20 @@ namespace GALNELIO
 								return j + 1;
 							}
 						}
-						num = 0;
+						usableTool = 0;
 					}
 				}
 				else
 				{
 					// With both monitors off, the requested tool is returned without looking at
 					// the table.
-					num = ToolNo;
+					usableTool = ToolNo;
 				}
 			}
 			// 0 for a tool in 1..toolsNo: no tool of its group is usable.
-			if (num == 0 && ToolNo > 0)
+			if (usableTool == 0 && ToolNo > 0)
 				MAIL_SEND("Txt_No_Tool_available");
-			return num;
+			return usableTool;
 		}
 
 		private void buttonOffsetSetX_Click(object sender, EventArgs e)
@@ -252,7 +252,7 @@ namespace GALNELIO
 				MCTL_CLASS.MCTL.UPDATE_AXIS_POS();
 				// When this flag is non-zero, continuous mode sends a short bounded move instead
 				// of the large continuous one.
-				if (*(int*)((byte*)MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
+				if (*(int*)(MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
 				{
 					// A factor of exactly 3600 selects whole-unit steps: x1 is 1 unit, x10 is 90
 					// and x100 is 180. With factor 3600, x10 sends 3600 * 90 = 324000 counts.
@@ -343,7 +343,7 @@ namespace GALNELIO
 			if (radioButtonArrowsContinuous.Checked)
 			{
 				MCTL_CLASS.MCTL.UPDATE_AXIS_POS();
-				if (*(int*)((byte*)MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
+				if (*(int*)(MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
 				{
 					if (MCTL_CLASS.MCTL_UNITS_FACTOR_X == 3600.0)
 					{
@@ -418,7 +418,7 @@ namespace GALNELIO
 			if (radioButtonArrowsContinuous.Checked)
 			{
 				MCTL_CLASS.MCTL.UPDATE_AXIS_POS();
-				if (*(int*)((byte*)MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
+				if (*(int*)(MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
 				{
 					if (MCTL_CLASS.MCTL_UNITS_FACTOR_Y == 3600.0)
 					{
@@ -493,7 +493,7 @@ namespace GALNELIO
 			if (radioButtonArrowsContinuous.Checked)
 			{
 				MCTL_CLASS.MCTL.UPDATE_AXIS_POS();
-				if (*(int*)((byte*)MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
+				if (*(int*)(MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
 				{
 					if (MCTL_CLASS.MCTL_UNITS_FACTOR_Y == 3600.0)
 					{
@@ -569,7 +569,7 @@ namespace GALNELIO
 			if (radioButtonArrowsContinuous.Checked)
 			{
 				MCTL_CLASS.MCTL.UPDATE_AXIS_POS();
-				if (*(int*)((byte*)MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
+				if (*(int*)(MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
 				{
 					if (MCTL_CLASS.MCTL_UNITS_FACTOR_Z == 3600.0)
 					{
@@ -643,7 +643,7 @@ namespace GALNELIO
 			if (radioButtonArrowsContinuous.Checked)
 			{
 				MCTL_CLASS.MCTL.UPDATE_AXIS_POS();
-				if (*(int*)((byte*)MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
+				if (*(int*)(MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
 				{
 					if (MCTL_CLASS.MCTL_UNITS_FACTOR_Z == 3600.0)
 					{
@@ -721,7 +721,7 @@ namespace GALNELIO
 			if (radioButtonArrowsContinuous.Checked)
 			{
 				MCTL_CLASS.MCTL.UPDATE_AXIS_POS();
-				if (*(int*)((byte*)MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
+				if (*(int*)(MCTL_CLASS.MCTL.PtrGlobalStatusStruct + 64) != 0)
 				{
 					if (MCTL_CLASS.MCTL_UNITS_FACTOR_A == 3600.0)
 					{

@@ -774,7 +774,7 @@ namespace GALNELIO
 		{
 			// The dialog result is not checked: soft limits are reloaded and both timers
 			// re-enabled however the panel closed.
-			DialogResult result = MotionControlPanel.ShowDialog(this);
+			MotionControlPanel.ShowDialog(this);
 			LoadSoftwareLimits();
 			timerStatusUpdate.Enabled = true;
 			timerProgramUpdate.Enabled = true;
@@ -788,13 +788,12 @@ namespace GALNELIO
 				// validates against the current MACHINE values.
 				MoveToPositionPanel.SetLimits(MachineSettings.MACHINE);
 				ToolLengthCompensation(1, 1, ActiveTool, true);
-				DialogResult result = MoveToPositionPanel.ShowDialog(this);
+				MoveToPositionPanel.ShowDialog(this);
 				// The feed override may be changed inside the dialog, so the track bar and label
 				// are re-read from the controller afterwards. TrackBar.Value throws if the
 				// returned value lies outside the bar's Minimum..Maximum.
 				trackBar1.Value = MCTL_CLASS.MCTL.GET_FEED_OVERATE();
-				int feedRate = trackBar1.Value;
-				labelFeedRateValue.Text = feedRate.ToString();
+				labelFeedRateValue.Text = trackBar1.Value.ToString();
 			}
 		}
 

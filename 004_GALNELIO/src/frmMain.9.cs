@@ -20,12 +20,12 @@ namespace GALNELIO
          int coord = comboBoxCoordSystem.SelectedIndex; //selected working coordinate system
 
          //OFFSETS-------------------------------------------------------------
-         double offx = *(offsets_ptr + (coord * 20 + 5221));
-         double offXA = *(offsets_ptr + (coord * 20 + 5222));
-         double offXB = *(offsets_ptr + (coord * 20 + 5223));
-         double offXC = *(offsets_ptr + (coord * 20 + 5224));
-         double offYA = *(offsets_ptr + (coord * 20 + 5225));
-         double offYB = *(offsets_ptr + (coord * 20 + 5226));
+         double offX = *(offsets_ptr + (coord * 20 + 5221));
+         double offY = *(offsets_ptr + (coord * 20 + 5222));
+         double offZ = *(offsets_ptr + (coord * 20 + 5223));
+         double offA = *(offsets_ptr + (coord * 20 + 5224));
+         double offB = *(offsets_ptr + (coord * 20 + 5225));
+         double offC = *(offsets_ptr + (coord * 20 + 5226));
          //END OFFSETS---------------------------------------------------------
 
          if (readPos == true)
@@ -37,21 +37,19 @@ namespace GALNELIO
 
          // GUI_UNITS selects the display format. Any value other than 0 or 1 matches no case, and
          // the labels stay unchanged.
-         int g20 = GUI_UNITS;
-         
-         switch (g20)
+         switch (GUI_UNITS)
          {  //UNITS = 0, INCHES
             case 0:
                // Raw counts are Int32 values four bytes apart (X at +0, Y +4, Z +8, A +12, B +16,
                // C +20). Each is divided by its axis factor to get units, and the work offset of
                // the selected system is subtracted. For example, 25400 counts with a factor of
                // 10000 and an offset of 1.2 give 2.54 - 1.2 = 1.34.
-               PosValueX = (*(Int32*)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct) / MCTL_CLASS.MCTL_UNITS_FACTOR_X - offx;
-               PosValueY = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y - offXA;
-               PosValueZ = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z - offXB;
-               PosValueA = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A - offXC;
-               PosValueB = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B - offYA;
-               PosValueC = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C - offYB;
+               PosValueX = (*(Int32*)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct) / MCTL_CLASS.MCTL_UNITS_FACTOR_X - offX;
+               PosValueY = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y - offY;
+               PosValueZ = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z - offZ;
+               PosValueA = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A - offA;
+               PosValueB = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B - offB;
+               PosValueC = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C - offC;
                
                      //part machine positions
                      PosValueX_off = (*(Int32*)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct) / MCTL_CLASS.MCTL_UNITS_FACTOR_X;
@@ -119,12 +117,12 @@ namespace GALNELIO
 
                //UNITS = 1, MM
                case 1:
-                  PosValueX = (*(Int32*)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct) / MCTL_CLASS.MCTL_UNITS_FACTOR_X - offx;
-                  PosValueY = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y - offXA;
-                  PosValueZ = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z - offXB;
-                  PosValueA = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A - offXC;
-                  PosValueB = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B - offYA;
-                  PosValueC = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C - offYB;
+                  PosValueX = (*(Int32*)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct) / MCTL_CLASS.MCTL_UNITS_FACTOR_X - offX;
+                  PosValueY = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 4)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Y - offY;
+                  PosValueZ = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 8)) / MCTL_CLASS.MCTL_UNITS_FACTOR_Z - offZ;
+                  PosValueA = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 12)) / MCTL_CLASS.MCTL_UNITS_FACTOR_A - offA;
+                  PosValueB = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 16)) / MCTL_CLASS.MCTL_UNITS_FACTOR_B - offB;
+                  PosValueC = (*(Int32*)((Int32)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 20)) / MCTL_CLASS.MCTL_UNITS_FACTOR_C - offC;
                   
                      //part machine positions
                      PosValueX_off = (*(Int32*)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct) / MCTL_CLASS.MCTL_UNITS_FACTOR_X;
@@ -187,7 +185,7 @@ namespace GALNELIO
                  
                   break;
 
-         } // switch (g20)
+         } // switch (GUI_UNITS)
 
       } // MOTION_POSITIONS_UPDATE_PART()
 
@@ -195,7 +193,7 @@ namespace GALNELIO
       //we work with the actual position in the specific axis
       unsafe private void OFFSETS_SET_FROM_JOG(int Axis) //set ORIGIN OFFSETS via JOG TAB
       {
-         double temp1;             //the machine position that becomes the origin offset of the selected coordinate system
+         double machinePos;        //the machine position that becomes the origin offset of the selected coordinate system
 
          double* p_vars = null;  // pointer to system global variables
 
@@ -208,32 +206,32 @@ namespace GALNELIO
          switch (Axis)
          {
             case 1:
-               temp1 = PosValueX_off;  //the final part position we want at this point
+               machinePos = PosValueX_off;  //the final part position we want at this point
 
                //Origin offset, either G52 (1st priority) or G92 (2nd priority) offsets
                //or G10 L2 P# (P0 = KO, P = 1 for G54, P2 for G55, etc.)
 
-               *(p_vars + (sCoord * 20 + 5221)) = temp1;
+               *(p_vars + (sCoord * 20 + 5221)) = machinePos;
                break;
             case 2:
-               temp1 = PosValueY_off;  //the final part position we want at this point
-               *(p_vars + (sCoord * 20 + 5222)) = temp1;
+               machinePos = PosValueY_off;  //the final part position we want at this point
+               *(p_vars + (sCoord * 20 + 5222)) = machinePos;
                break;
             case 3:
-               temp1 = PosValueZ_off;  //the final part position we want at this point
-               *(p_vars + (sCoord * 20 + 5223)) = temp1;
+               machinePos = PosValueZ_off;  //the final part position we want at this point
+               *(p_vars + (sCoord * 20 + 5223)) = machinePos;
                break;
             case 4:
-               temp1 = PosValueA_off;  //the final part position we want at this point
-               *(p_vars + (sCoord * 20 + 5224)) = temp1;
+               machinePos = PosValueA_off;  //the final part position we want at this point
+               *(p_vars + (sCoord * 20 + 5224)) = machinePos;
                break;
             case 5:
-               temp1 = PosValueB_off;  //the final part position we want at this point
-               *(p_vars + (sCoord * 20 + 5225)) = temp1;
+               machinePos = PosValueB_off;  //the final part position we want at this point
+               *(p_vars + (sCoord * 20 + 5225)) = machinePos;
                break;
             case 6:
-               temp1 = PosValueC_off;  //the final part position we want at this point
-               *(p_vars + (sCoord * 20 + 5226)) = temp1;
+               machinePos = PosValueC_off;  //the final part position we want at this point
+               *(p_vars + (sCoord * 20 + 5226)) = machinePos;
                break;
 
          } //END switch (Axis)
@@ -245,10 +243,10 @@ namespace GALNELIO
          Module1.rs274ngc_init();
 
          //read the variable file into memory
-         int r = Module1.rs274ngc_init();
+         int initError = Module1.rs274ngc_init();
          // A nonzero return from init is reported, and the method continues with tool length
          // compensation.
-         if (r != 0) REPORT_ERROR(r);
+         if (initError != 0) REPORT_ERROR(initError);
 
          // Tool length compensation is reapplied so that the active tool's offset matches the new
          // origin.
@@ -270,20 +268,20 @@ namespace GALNELIO
          p_vars = Module1.rs274get_pars_ptr();
 
          //OFFSETS-------------------------------------------------------------
-         double offx = *(p_vars + (sCoord * 20 + 5221));
-         double offXA = *(p_vars + (sCoord * 20 + 5222));
-         double offXB = *(p_vars + (sCoord * 20 + 5223));
-         double offXC = *(p_vars + (sCoord * 20 + 5224));
-         double offYA = *(p_vars + (sCoord * 20 + 5225));
-         double offYB = *(p_vars + (sCoord * 20 + 5226));
+         double offX = *(p_vars + (sCoord * 20 + 5221));
+         double offY = *(p_vars + (sCoord * 20 + 5222));
+         double offZ = *(p_vars + (sCoord * 20 + 5223));
+         double offA = *(p_vars + (sCoord * 20 + 5224));
+         double offB = *(p_vars + (sCoord * 20 + 5225));
+         double offC = *(p_vars + (sCoord * 20 + 5226));
          //END OFFSETS---------------------------------------------------------
 
-         labelOffsetX.Text = offx.ToString("000.000");
-         labelOffsetY.Text = offXA.ToString("000.000");
-         labelOffsetZ.Text = offXB.ToString("000.000");
-         labelOffsetA.Text = offXC.ToString("000.000");
-         labelOffsetB.Text = offYA.ToString("000.000");
-         labelOffsetC.Text = offYB.ToString("000.000");
+         labelOffsetX.Text = offX.ToString("000.000");
+         labelOffsetY.Text = offY.ToString("000.000");
+         labelOffsetZ.Text = offZ.ToString("000.000");
+         labelOffsetA.Text = offA.ToString("000.000");
+         labelOffsetB.Text = offB.ToString("000.000");
+         labelOffsetC.Text = offC.ToString("000.000");
       } //END OFFSETS_UPDATE_JOG_TAB()
 
 
@@ -297,15 +295,15 @@ namespace GALNELIO
          // underneath the write.
          if (ProgramIsRunning == true) return;
 
-         if (sender == (object)buttonOffset_X_SetFromJogTab)
+         if (sender == buttonOffset_X_SetFromJogTab)
          {
             OFFSETS_SET_FROM_JOG(1);
          }
-         else if (sender == (object)buttonOffset_Y_SetFromJogTab)
+         else if (sender == buttonOffset_Y_SetFromJogTab)
          {
             OFFSETS_SET_FROM_JOG(2);
          }
-         else if (sender == (object)buttonOffset_Z_SetFromJogTab)
+         else if (sender == buttonOffset_Z_SetFromJogTab)
          {
             // Setting Z also redefines the reference for the active tool. The tool label and the
             // tool table are refreshed so the GUI matches.
@@ -321,14 +319,14 @@ namespace GALNELIO
             }
             TOOL_TABLE_UPDATE_VALUES_FROM_GUI(); //of current tool
          }
-         else if (sender == (object)buttonOffset_XY_SetFromJogTab)
+         else if (sender == buttonOffset_XY_SetFromJogTab)
          {
             // Each axis call saves and reinitializes on its own, so setting XY performs two save
             // and reload cycles.
             OFFSETS_SET_FROM_JOG(1);
             OFFSETS_SET_FROM_JOG(2);
          }
-         else if (sender == (object)buttonOffset_ALL_SetFromJogTab)
+         else if (sender == buttonOffset_ALL_SetFromJogTab)
          {
             OFFSETS_SET_FROM_JOG(1);
             OFFSETS_SET_FROM_JOG(2);
@@ -353,8 +351,8 @@ namespace GALNELIO
          OFFSETS_UPDATE_JOG_TAB();
 
          //read the variable file into memory
-         int r = Module1.rs274ngc_init();
-         if (r != 0) REPORT_ERROR(r);
+         int initError = Module1.rs274ngc_init();
+         if (initError != 0) REPORT_ERROR(initError);
          
          // Moving focus away here keeps the coordinate combo box from taking the following
          // keystrokes.
@@ -470,7 +468,7 @@ namespace GALNELIO
          // running. Moves are also refused while the spindle turns.
          if ((tabControlMain.SelectedIndex == 0) && (MotionControlInitialized == true) && (ProgramIsRunning == false)) //jog keys only in JOG tab
          {
-            if (sender == (object)textBoxMDI) return; //EXIT, in MDI, arrows and numbers still are keyboard shortcuts otherwise
+            if (sender == textBoxMDI) return; //EXIT, in MDI, arrows and numbers still are keyboard shortcuts otherwise
 
             if (textBoxMDI.Focused == true) return; //EXIT, in MDI,  arrows and numbers still are keyboard shortcuts otherwise
 
@@ -542,7 +540,7 @@ namespace GALNELIO
             {
                if (e.KeyCode == Keys.D0 || e.KeyCode == Keys.NumPad0)
                {
-                  if ((this.ActiveControl != (Control)numericUpDownJogStepCustom) && (this.ActiveControl != (Control)comboBoxCoordSystem) && (this.ActiveControl != (Control)textBoxSpindleSpeed) && (this.ActiveControl != (Control)textBoxMDI))
+                  if ((this.ActiveControl != numericUpDownJogStepCustom) && (this.ActiveControl != comboBoxCoordSystem) && (this.ActiveControl != textBoxSpindleSpeed) && (this.ActiveControl != textBoxMDI))
                   {
                      // The first visible control wins: the ActiveX button, then the standard
                      // button, then the matching radio button. This way only one step selector
@@ -556,7 +554,7 @@ namespace GALNELIO
                }
                else if (e.KeyCode == Keys.D1 || e.KeyCode == Keys.NumPad1)
                {
-                  if ((this.ActiveControl != (Control)numericUpDownJogStepCustom) && (this.ActiveControl != (Control)comboBoxCoordSystem) && (this.ActiveControl != (Control)textBoxSpindleSpeed) && (this.ActiveControl != (Control)textBoxMDI))
+                  if ((this.ActiveControl != numericUpDownJogStepCustom) && (this.ActiveControl != comboBoxCoordSystem) && (this.ActiveControl != textBoxSpindleSpeed) && (this.ActiveControl != textBoxMDI))
                   {
                      if (axGXButtonJog1.Visible == true) axGXButtonJog1_ClickEvent(null, null);
                      //only active since visible is true control, otherwise one of the reserves, but no double reserves!
@@ -567,7 +565,7 @@ namespace GALNELIO
                }
                else if (e.KeyCode == Keys.D2 || e.KeyCode == Keys.NumPad2)
                {
-                  if ((this.ActiveControl != (Control)numericUpDownJogStepCustom) && (this.ActiveControl != (Control)comboBoxCoordSystem) && (this.ActiveControl != (Control)textBoxSpindleSpeed) && (this.ActiveControl != (Control)textBoxMDI))
+                  if ((this.ActiveControl != numericUpDownJogStepCustom) && (this.ActiveControl != comboBoxCoordSystem) && (this.ActiveControl != textBoxSpindleSpeed) && (this.ActiveControl != textBoxMDI))
                   {
                      if (axGXButtonJog2.Visible == true) axGXButtonJog2_ClickEvent(null, null);
                      //only active since visible is true control, otherwise one of the reserves, but no double reserves!
@@ -578,7 +576,7 @@ namespace GALNELIO
                }
                else if (e.KeyCode == Keys.D3 || e.KeyCode == Keys.NumPad3)
                {
-                  if ((this.ActiveControl != (Control)numericUpDownJogStepCustom) && (this.ActiveControl != (Control)comboBoxCoordSystem) && (this.ActiveControl != (Control)textBoxSpindleSpeed) && (this.ActiveControl != (Control)textBoxMDI))
+                  if ((this.ActiveControl != numericUpDownJogStepCustom) && (this.ActiveControl != comboBoxCoordSystem) && (this.ActiveControl != textBoxSpindleSpeed) && (this.ActiveControl != textBoxMDI))
                   {
                      if (axGXButtonJog3.Visible == true) axGXButtonJog3_ClickEvent(null, null);
                      //only active since visible is true control, otherwise one of the reserves, but no double reserves!
@@ -589,7 +587,7 @@ namespace GALNELIO
                }
                else if (e.KeyCode == Keys.D4 || e.KeyCode == Keys.NumPad4)
                {
-                  if ((this.ActiveControl != (Control)numericUpDownJogStepCustom) && (this.ActiveControl != (Control)comboBoxCoordSystem) && (this.ActiveControl != (Control)textBoxSpindleSpeed) && (this.ActiveControl != (Control)textBoxMDI))
+                  if ((this.ActiveControl != numericUpDownJogStepCustom) && (this.ActiveControl != comboBoxCoordSystem) && (this.ActiveControl != textBoxSpindleSpeed) && (this.ActiveControl != textBoxMDI))
                   {
                      if (axGXButtonJog4.Visible == true) axGXButtonJog4_ClickEvent(null, null);
                      //only active since visible is true control, otherwise one of the reserves, but no double reserves!
@@ -645,11 +643,11 @@ namespace GALNELIO
 
          if (radioButtonArrowsContinuous.Checked == false) return; //only in continuous mode not step mode; wait for drop callback; EXIT
 
-         if (sender == (object)textBoxMDI) return; //EXIT, in MDI
+         if (sender == textBoxMDI) return; //EXIT, in MDI
 
          if (textBoxMDI.Focused == true) return; //EXIT, in MDI
 
-         if (sender == (object)numericUpDownJogStepCustom) return; //EXIT, if in numeric updown, keys can be typed in
+         if (sender == numericUpDownJogStepCustom) return; //EXIT, if in numeric updown, keys can be typed in
 
          // Key values 48 to 57 are the top-row digits 0 to 9. They select a jog step, so their
          // release must not stop a jog.
@@ -681,13 +679,11 @@ namespace GALNELIO
             int.TryParse(textBoxSpindleSpeed.Text, out speed);
             if (speed > SpindleMaxRPM)
             {
-               int temp1 = SpindleMaxRPM;
-               textBoxSpindleSpeed.Text = temp1.ToString();
+               textBoxSpindleSpeed.Text = SpindleMaxRPM.ToString();
             }
             if (speed < SpindleMinRPM)
             {
-               int temp1 = SpindleMinRPM;
-               textBoxSpindleSpeed.Text = temp1.ToString();
+               textBoxSpindleSpeed.Text = SpindleMinRPM.ToString();
             }
          }
       }
