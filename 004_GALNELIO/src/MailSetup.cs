@@ -52,12 +52,12 @@ namespace GALNELIO
         private Container components;
 
         /// <summary>
-        /// If any step throws, the flag stays false and the form is disposed before the exception
+        /// If any step throws, initialized stays false and the form is disposed before the exception
         /// leaves the constructor.
         /// </summary>
         public MailSetup()
         {
-            bool flag = false;
+            bool initialized = false;
             try
             {
                 rm = new ResourceManager("GALNELIO", Assembly.GetExecutingAssembly());
@@ -72,11 +72,11 @@ namespace GALNELIO
                 EventStrings[3] = rm.GetString("Txt_Needs_attention");
                 EventStrings[4] = rm.GetString("Txt_Tool_changed");
                 EventStrings[5] = rm.GetString("Txt_No_Tool_available");
-                flag = true;
+                initialized = true;
             }
             finally
             {
-                if (!flag)
+                if (!initialized)
                 {
                     base.Dispose(true);
                 }
@@ -87,11 +87,7 @@ namespace GALNELIO
         {
             if (components != null)
             {
-                IDisposable disposable = components;
-                if (disposable != null)
-                {
-                    disposable.Dispose();
-                }
+                components.Dispose();
             }
         }
 
@@ -375,8 +371,8 @@ namespace GALNELIO
             // Settings are saved before sending so the test uses what is currently on screen.
             SaveSettingsToFile();
             // With no rows there is no current row and nothing to send: that is a failed send.
-            bool flag = dataGridView1.CurrentRow != null && MailSettings.SEND_EMAIL(dataGridView1.CurrentRow.Index, true);
-            if (flag)
+            bool sent = dataGridView1.CurrentRow != null && MailSettings.SEND_EMAIL(dataGridView1.CurrentRow.Index, true);
+            if (sent)
             {
                 MessageBox.Show(rm.GetString("Msg_The_message_has_been_succesfully_sent"), rm.GetString("Txt_eMail_SMS"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
             }

@@ -28,12 +28,12 @@ namespace GALNELIO
 
         public frmLogin()
         {
-            Label label1 = new Label();
+            Label labelPassword = new Label();
             Button buttonOK = new Button();
             Button buttonCancel = new Button();
             textBox2 = new TextBox();
-            label1.Text = "Password:";
-            label1.SetBounds(12, 15, 70, 20);
+            labelPassword.Text = "Password:";
+            labelPassword.SetBounds(12, 15, 70, 20);
             textBox2.SetBounds(90, 12, 160, 20);
             textBox2.PasswordChar = '*';
             buttonOK.Text = "OK";
@@ -42,7 +42,7 @@ namespace GALNELIO
             buttonCancel.Text = "Cancel";
             buttonCancel.DialogResult = DialogResult.Cancel;
             buttonCancel.SetBounds(175, 45, 75, 23);
-            Controls.AddRange(new Control[] { label1, textBox2, buttonOK, buttonCancel });
+            Controls.AddRange(new Control[] { labelPassword, textBox2, buttonOK, buttonCancel });
             AcceptButton = buttonOK;
             CancelButton = buttonCancel;
             ClientSize = new System.Drawing.Size(264, 80);

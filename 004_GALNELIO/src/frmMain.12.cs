@@ -118,8 +118,8 @@ namespace GALNELIO
 			OFS_CAL_READ_FROM_FILE();
 			TOOL_GROUPS_READ_FROM_FILE();
 			// read the variable file into memory and select its coordinate system
-			int r = Module1.rs274ngc_init();
-			if (r != 0) REPORT_ERROR(r);
+			int status = Module1.rs274ngc_init();
+			if (status != 0) REPORT_ERROR(status);
 			comboBoxCoordSystem.SelectedIndex = MCTL_CLASS.iCoordSystemNo;
 			TOOL_TABLE_FILL_FROM_FILE(false);
 			// the length check settings, which every update of the tool table takes, shown as the Tools tab shows them

@@ -157,8 +157,7 @@ namespace GALNELIO
 		// The interpreter reads a line as a zero-ended string of 8-bit characters.
 		private unsafe int INTERPRET_LINE_FOR_ERROR(string line)
 		{
-			byte[] text = Encoding.ASCII.GetBytes(line + "\0");
-			fixed (byte* p = text)
+			fixed (byte* p = Encoding.ASCII.GetBytes(line + "\0"))
 				return INTERPRET_LINE_FOR_ERROR((sbyte*)p);
 		}
 

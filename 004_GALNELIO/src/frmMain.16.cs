@@ -273,8 +273,7 @@ namespace GALNELIO
 
 		private unsafe int INTERPRET_TEXT_LINE(string line)
 		{
-			byte[] text = Encoding.ASCII.GetBytes(line + "\0");
-			fixed (byte* p = text)
+			fixed (byte* p = Encoding.ASCII.GetBytes(line + "\0"))
 				return INTERPRET_LINE((sbyte*)p);
 		}
 
@@ -302,9 +301,9 @@ namespace GALNELIO
 			string FileName = Program.MctlRoot + @"\PARMS\BATCHJOBS.SETUP";
 			if (!System.IO.File.Exists(FileName))
 				return;
-			System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(BATCH_JOB));
-			using (System.IO.StreamReader fichero = new System.IO.StreamReader(FileName))
-				CurrentBatch = (BATCH_JOB)x.Deserialize(fichero);
+			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(BATCH_JOB));
+			using (System.IO.StreamReader reader = new System.IO.StreamReader(FileName))
+				CurrentBatch = (BATCH_JOB)serializer.Deserialize(reader);
 		}
 
 		/// <summary>
@@ -315,9 +314,9 @@ namespace GALNELIO
 			string FileName = Program.MctlRoot + @"\STATS.TXT";
 			if (!System.IO.File.Exists(FileName))
 				return;
-			System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(STATISTICS));
-			using (System.IO.StreamReader fichero = new System.IO.StreamReader(FileName))
-				Stats = (STATISTICS)x.Deserialize(fichero);
+			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(STATISTICS));
+			using (System.IO.StreamReader reader = new System.IO.StreamReader(FileName))
+				Stats = (STATISTICS)serializer.Deserialize(reader);
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace GALNELIO
 		{
 			XmlTextReader xmlStream = null;
 			int pos;
-			string exePath = System.Environment.CurrentDirectory;
+			string previousDirectory = System.Environment.CurrentDirectory;
 			System.Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
 
 			try
@@ -107,7 +107,7 @@ namespace GALNELIO
 					xmlStream.Close();
 				}
 			}
-			System.Environment.CurrentDirectory = exePath;
+			System.Environment.CurrentDirectory = previousDirectory;
 
 			// The selectors' handlers find their tool already set and do nothing.
 			numericUpDownActiveTool.Value = ActiveTool + 1;
@@ -248,8 +248,7 @@ namespace GALNELIO
 			Module1.CANON_SET_INTERPRET_TO_RUN();
 			foreach (string line in sequence ?? new string[0])
 			{
-				byte[] text = Encoding.ASCII.GetBytes(line + "\0");
-				fixed (byte* p = text)
+				fixed (byte* p = Encoding.ASCII.GetBytes(line + "\0"))
 				{
 					ok = INTERPRET_LINE((sbyte*)p) == 0;
 				}

@@ -16,7 +16,7 @@ namespace GALNELIO
 		private unsafe void OFFSETS_SAVE_VALUES_TO_FILE()
 		{
 			double* RS274 = Module1.rs274get_pars_ptr();
-			string myPath = Environment.CurrentDirectory;
+			string previousDirectory = Environment.CurrentDirectory;
 			Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
 			using (StreamWriter writer = new StreamWriter(Module1.PARAMETER_FILE))
 			{
@@ -31,7 +31,7 @@ namespace GALNELIO
 					offsetIndex = (offsetIndex == 5210) ? 5220 : offsetIndex + 20;
 				}
 			}
-			Environment.CurrentDirectory = myPath;
+			Environment.CurrentDirectory = previousDirectory;
 		}
 
 		/// <summary>

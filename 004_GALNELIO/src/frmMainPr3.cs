@@ -18,7 +18,7 @@ namespace GALNELIO
         /// </summary>
         private unsafe void ModifyRefToolLength(double newlength)
         {
-            double* var_pars1;
+            double* pars;
             int index;
             double newLengthOffset;
             double offsetCorrected;
@@ -36,14 +36,14 @@ namespace GALNELIO
                     {
                         // Raw pointer into the interpreter's parameter array; writes here change
                         // the live offsets directly, so no bounds checks apply.
-                        var_pars1 = Module1.rs274get_pars_ptr();
+                        pars = Module1.rs274get_pars_ptr();
 
                         // Nine systems starting at parameter 5223, twenty parameters apart: 5223,
                         // 5243, ... 5383. Changing the stride or count touches other parameters.
                         for (index = 0; index < 9; index++)
                         {
-                            offsetCorrected = (*(var_pars1 + 5223 + index * 20)) + newLengthOffset;
-                            *(var_pars1 + 5223 + index * 20) = offsetCorrected;
+                            offsetCorrected = (*(pars + 5223 + index * 20)) + newLengthOffset;
+                            *(pars + 5223 + index * 20) = offsetCorrected;
                         }
 
 
@@ -51,8 +51,8 @@ namespace GALNELIO
                         // when the offsets were changed.
                         OFFSETS_SAVE_VALUES_TO_FILE();
                         //read the variable file into memory
-                        int r = Module1.rs274ngc_init();
-                        if (r != 0) REPORT_ERROR(r);
+                        int status = Module1.rs274ngc_init();
+                        if (status != 0) REPORT_ERROR(status);
                     }
                     // Stored after the offsets are shifted, because the delta above is computed
                     // from the old value.
@@ -79,18 +79,18 @@ namespace GALNELIO
                 newLengthOffset = newlength - tools[BaseTool].LengthManual;
                 if (TL_Use_Reference_Tool)
                 {
-                    var_pars1 = Module1.rs274get_pars_ptr();
+                    pars = Module1.rs274get_pars_ptr();
 
                     for (index = 0; index < 9; index++)
                     {
-                        offsetCorrected = (*(var_pars1 + 5223 + index * 20)) + newLengthOffset;
-                        *(var_pars1 + 5223 + index * 20) = offsetCorrected;
+                        offsetCorrected = (*(pars + 5223 + index * 20)) + newLengthOffset;
+                        *(pars + 5223 + index * 20) = offsetCorrected;
                     }
 
 
                     OFFSETS_SAVE_VALUES_TO_FILE();
-                    int r = Module1.rs274ngc_init();
-                    if (r != 0) REPORT_ERROR(r);
+                    int status = Module1.rs274ngc_init();
+                    if (status != 0) REPORT_ERROR(status);
                 }
                 TOOL_TABLE_UPDATE_VALUES_FROM_GUI();
                 TOOL_TABLE_FILL_FROM_FILE(false);
@@ -322,18 +322,18 @@ namespace GALNELIO
             string OriginalPath = null;
             string DefaultPath = null;
             string FileName = null;
-            System.Xml.Serialization.XmlSerializer x = null;
-            System.IO.StreamWriter fichero = null;
+            System.Xml.Serialization.XmlSerializer serializer = null;
+            System.IO.StreamWriter writer = null;
 
             FileName = "BATCHJOBS.SETUP";
             OriginalPath = System.Environment.CurrentDirectory;
             DefaultPath = Program.MctlRoot + @"\PARMS";
             System.Environment.CurrentDirectory = DefaultPath;
 
-            x = new System.Xml.Serialization.XmlSerializer(typeof(BATCH_JOB));
-            fichero = new System.IO.StreamWriter(FileName);
-            x.Serialize(fichero, CurrentBatch);
-            fichero.Close();
+            serializer = new System.Xml.Serialization.XmlSerializer(typeof(BATCH_JOB));
+            writer = new System.IO.StreamWriter(FileName);
+            serializer.Serialize(writer, CurrentBatch);
+            writer.Close();
 
             System.Environment.CurrentDirectory = OriginalPath;
         }
@@ -347,18 +347,18 @@ namespace GALNELIO
             string OriginalPath = null;
             string DefaultPath = null;
             string FileName = null;
-            System.Xml.Serialization.XmlSerializer x = null;
-            System.IO.StreamWriter fichero = null;
+            System.Xml.Serialization.XmlSerializer serializer = null;
+            System.IO.StreamWriter writer = null;
 
             FileName = "STATS.TXT";
             OriginalPath = System.Environment.CurrentDirectory;
             DefaultPath = Program.MctlRoot;
             System.Environment.CurrentDirectory = DefaultPath;
 
-            x = new System.Xml.Serialization.XmlSerializer(typeof(STATISTICS));
-            fichero = new System.IO.StreamWriter(FileName);
-            x.Serialize(fichero, Stats);
-            fichero.Close();
+            serializer = new System.Xml.Serialization.XmlSerializer(typeof(STATISTICS));
+            writer = new System.IO.StreamWriter(FileName);
+            serializer.Serialize(writer, Stats);
+            writer.Close();
 
             System.Environment.CurrentDirectory = OriginalPath;
         }
@@ -391,8 +391,7 @@ namespace GALNELIO
                 }
                 else if (!CurrentBatch.Started)
                 {
-                    var numerofarchivos = CurrentBatch.nFiles;
-                    result = MessageBox.Show(rm.GetString("Txt_Batch_job_includes") + " " + numerofarchivos.ToString() + " " + rm.GetString("Ask_files_Start_job"), rm.GetString("Msg_Batch_job"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                    result = MessageBox.Show(rm.GetString("Txt_Batch_job_includes") + " " + CurrentBatch.nFiles.ToString() + " " + rm.GetString("Ask_files_Start_job"), rm.GetString("Msg_Batch_job"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 }
                 else if ((CurrentBatch.FileStarted < CurrentBatch.nFiles) || (CurrentBatch.Interrupted))
                 {
@@ -756,13 +755,13 @@ namespace GALNELIO
         {
             if (dataGridView1 == null) return;
             if (dataGridView1.CurrentRow == null) return;
-            int pos = e.RowIndex;
+            int row = e.RowIndex;
             // Syncs the tool number to the selected row only on a real change. bFromdataGrid lets
             // the number handler know the change came from the grid and not move the grid back.
-            if (((decimal)(pos + 1)) != numericUpDownToolNo.Value)
+            if (((decimal)(row + 1)) != numericUpDownToolNo.Value)
             {
                 bFromdataGrid = true;
-                numericUpDownToolNo.Value = pos + 1;
+                numericUpDownToolNo.Value = row + 1;
                 bFromdataGrid = false;
             }
         }

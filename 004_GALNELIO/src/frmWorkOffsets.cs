@@ -16,16 +16,16 @@ namespace GALNELIO
 
         public frmWorkOffsets()
         {
-            Label label1 = new Label();
+            Label labelOffset = new Label();
             Button buttonOK = new Button();
             Button buttonCancel = new Button();
             comboBoxActiveOffset = new ComboBox();
-            label1.Text = "1. Work offset:";
-            label1.SetBounds(12, 15, 100, 20);
+            labelOffset.Text = "1. Work offset:";
+            labelOffset.SetBounds(12, 15, 100, 20);
             comboBoxActiveOffset.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBoxActiveOffset.Items.AddRange(new object[] { "G54", "G55", "G56", "G57", "G58", "G59", "G59.1", "G59.2", "G59.3" });
             comboBoxActiveOffset.SetBounds(120, 12, 100, 21);
-            Controls.AddRange(new Control[] { label1, comboBoxActiveOffset });
+            Controls.AddRange(new Control[] { labelOffset, comboBoxActiveOffset });
             labelOffsetValueX = AddAxisRow("X", 0);
             labelOffsetValueY = AddAxisRow("Y", 1);
             labelOffsetValueZ = AddAxisRow("Z", 2);
