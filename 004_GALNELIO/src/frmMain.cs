@@ -29,11 +29,11 @@ namespace GALNELIO
         {
             // Index of the highest axis shown, 0 = X up to 5 = C; nAxes is clamped so that 8 axes
             // still gives 5.
-            int num;
+            int lastAxis;
 
             if (startmode == 1)
             {
-                num = 2;
+                lastAxis = 2;
             }
             else
             {
@@ -45,88 +45,88 @@ namespace GALNELIO
                 }
                 if (MCTL_CLASS.MCTL.nAxes < 6)
                 {
-                    num = MCTL_CLASS.MCTL.nAxes - 1;
+                    lastAxis = MCTL_CLASS.MCTL.nAxes - 1;
                 }
                 else
                 {
-                    num = 5;
+                    lastAxis = 5;
                 }
 
             }
-            this.labelPosPartX.Visible = num >= 0;
-            this.labelPartX.Visible = num >= 0;
-            this.labelPosPartY.Visible = num >= 1;
-            this.labelPartY.Visible = num >= 1;
-            this.labelPosPartZ.Visible = num >= 2;
-            this.labelPartZ.Visible = num >= 2;
-            this.labelPosPartA.Visible = num >= 3;
-            this.labelPartA.Visible = num >= 3;
-            this.labelPosPartB.Visible = num >= 4;
-            this.labelPartB.Visible = num >= 4;
-            this.labelPosPartC.Visible = num >= 5;
-            this.labelPartC.Visible = num >= 5;
-            this.labelOffsetXlabel.Visible = num >= 0;
-            this.labelOffsetX.Visible = num >= 0;
-            this.labelOffsetYlabel.Visible = num >= 1;
-            this.labelOffsetY.Visible = num >= 1;
-            this.labelOffsetZlabel.Visible = num >= 2;
-            this.labelOffsetZ.Visible = num >= 2;
-            this.labelOffsetAlabel.Visible = num >= 3;
-            this.labelOffsetA.Visible = num >= 3;
-            this.labelOffsetBlabel.Visible = num >= 4;
-            this.labelOffsetB.Visible = num >= 4;
-            this.labelOffsetClabel.Visible = num >= 5;
-            this.labelOffsetC.Visible = num >= 5;
-            this.labelProgramLimitsXNeg.Visible = num >= 0;
-            this.labelProgramLimitsXNegLbl.Visible = num >= 0;
-            this.labelProgramLimitsXPos.Visible = num >= 0;
-            this.labelProgramLimitsXPosLbl.Visible = num >= 0;
-            this.labelProgramLimitsYNeg.Visible = num >= 1;
-            this.labelProgramLimitsYNegLbl.Visible = num >= 1;
-            this.labelProgramLimitsYPos.Visible = num >= 1;
-            this.labelProgramLimitsYPosLbl.Visible = num >= 1;
-            this.labelProgramLimitsZNeg.Visible = num >= 2;
-            this.labelProgramLimitsZNegLbl.Visible = num >= 2;
-            this.labelProgramLimitsZPos.Visible = num >= 2;
-            this.labelProgramLimitsZPosLbl.Visible = num >= 2;
-            this.labelProgramLimitsANeg.Visible = num >= 3;
-            this.labelProgramLimitsANegLbl.Visible = num >= 3;
-            this.labelProgramLimitsAPos.Visible = num >= 3;
-            this.labelProgramLimitsAPosLbl.Visible = num >= 3;
-            this.labelProgramLimitsBNeg.Visible = num >= 4;
-            this.labelProgramLimitsBNegLbl.Visible = num >= 4;
-            this.labelProgramLimitsBPos.Visible = num >= 4;
-            this.labelProgramLimitsBPosLbl.Visible = num >= 4;
-            this.labelProgramLimitsCNeg.Visible = num >= 5;
-            this.labelProgramLimitsCNegLbl.Visible = num >= 5;
-            this.labelProgramLimitsCPos.Visible = num >= 5;
-            this.labelProgramLimitsCPosLbl.Visible = num >= 5;
+            this.labelPosPartX.Visible = lastAxis >= 0;
+            this.labelPartX.Visible = lastAxis >= 0;
+            this.labelPosPartY.Visible = lastAxis >= 1;
+            this.labelPartY.Visible = lastAxis >= 1;
+            this.labelPosPartZ.Visible = lastAxis >= 2;
+            this.labelPartZ.Visible = lastAxis >= 2;
+            this.labelPosPartA.Visible = lastAxis >= 3;
+            this.labelPartA.Visible = lastAxis >= 3;
+            this.labelPosPartB.Visible = lastAxis >= 4;
+            this.labelPartB.Visible = lastAxis >= 4;
+            this.labelPosPartC.Visible = lastAxis >= 5;
+            this.labelPartC.Visible = lastAxis >= 5;
+            this.labelOffsetXlabel.Visible = lastAxis >= 0;
+            this.labelOffsetX.Visible = lastAxis >= 0;
+            this.labelOffsetYlabel.Visible = lastAxis >= 1;
+            this.labelOffsetY.Visible = lastAxis >= 1;
+            this.labelOffsetZlabel.Visible = lastAxis >= 2;
+            this.labelOffsetZ.Visible = lastAxis >= 2;
+            this.labelOffsetAlabel.Visible = lastAxis >= 3;
+            this.labelOffsetA.Visible = lastAxis >= 3;
+            this.labelOffsetBlabel.Visible = lastAxis >= 4;
+            this.labelOffsetB.Visible = lastAxis >= 4;
+            this.labelOffsetClabel.Visible = lastAxis >= 5;
+            this.labelOffsetC.Visible = lastAxis >= 5;
+            this.labelProgramLimitsXNeg.Visible = lastAxis >= 0;
+            this.labelProgramLimitsXNegLbl.Visible = lastAxis >= 0;
+            this.labelProgramLimitsXPos.Visible = lastAxis >= 0;
+            this.labelProgramLimitsXPosLbl.Visible = lastAxis >= 0;
+            this.labelProgramLimitsYNeg.Visible = lastAxis >= 1;
+            this.labelProgramLimitsYNegLbl.Visible = lastAxis >= 1;
+            this.labelProgramLimitsYPos.Visible = lastAxis >= 1;
+            this.labelProgramLimitsYPosLbl.Visible = lastAxis >= 1;
+            this.labelProgramLimitsZNeg.Visible = lastAxis >= 2;
+            this.labelProgramLimitsZNegLbl.Visible = lastAxis >= 2;
+            this.labelProgramLimitsZPos.Visible = lastAxis >= 2;
+            this.labelProgramLimitsZPosLbl.Visible = lastAxis >= 2;
+            this.labelProgramLimitsANeg.Visible = lastAxis >= 3;
+            this.labelProgramLimitsANegLbl.Visible = lastAxis >= 3;
+            this.labelProgramLimitsAPos.Visible = lastAxis >= 3;
+            this.labelProgramLimitsAPosLbl.Visible = lastAxis >= 3;
+            this.labelProgramLimitsBNeg.Visible = lastAxis >= 4;
+            this.labelProgramLimitsBNegLbl.Visible = lastAxis >= 4;
+            this.labelProgramLimitsBPos.Visible = lastAxis >= 4;
+            this.labelProgramLimitsBPosLbl.Visible = lastAxis >= 4;
+            this.labelProgramLimitsCNeg.Visible = lastAxis >= 5;
+            this.labelProgramLimitsCNegLbl.Visible = lastAxis >= 5;
+            this.labelProgramLimitsCPos.Visible = lastAxis >= 5;
+            this.labelProgramLimitsCPosLbl.Visible = lastAxis >= 5;
             // X and Y jog buttons are never hidden here; only Z and up depend on the axis count.
-            this.buttonOffset_Z_SetFromJogTab.Visible = num >= 2;
-            this.buttonJogZNeg.Visible = num >= 2;
-            this.buttonJogZPos.Visible = num >= 2;
-            this.buttonJogANeg.Visible = num >= 3;
-            this.buttonJogAPos.Visible = num >= 3;
-            this.buttonJogBNeg.Visible = num >= 4;
-            this.buttonJogBPos.Visible = num >= 4;
-            this.buttonJogCNeg.Visible = num >= 5;
-            this.buttonJogCPos.Visible = num >= 5;
+            this.buttonOffset_Z_SetFromJogTab.Visible = lastAxis >= 2;
+            this.buttonJogZNeg.Visible = lastAxis >= 2;
+            this.buttonJogZPos.Visible = lastAxis >= 2;
+            this.buttonJogANeg.Visible = lastAxis >= 3;
+            this.buttonJogAPos.Visible = lastAxis >= 3;
+            this.buttonJogBNeg.Visible = lastAxis >= 4;
+            this.buttonJogBPos.Visible = lastAxis >= 4;
+            this.buttonJogCNeg.Visible = lastAxis >= 5;
+            this.buttonJogCPos.Visible = lastAxis >= 5;
             // The rightmost slot (x 284/354) always holds the highest rotary axis, and lower ones
             // shift left into 0/70 and 142/212. With three axes or fewer no rotary button is
             // shown, so none are moved.
-            if (num == 3)
+            if (lastAxis == 3)
             {
                 this.buttonJogANeg.Location = new Point(284, 308);
                 this.buttonJogAPos.Location = new Point(354, 308);
             }
-            else if (num == 4)
+            else if (lastAxis == 4)
             {
                 this.buttonJogANeg.Location = new Point(0, 308);
                 this.buttonJogAPos.Location = new Point(70, 308);
                 this.buttonJogBNeg.Location = new Point(284, 308);
                 this.buttonJogBPos.Location = new Point(354, 308);
             }
-            else if (num == 5)
+            else if (lastAxis == 5)
             {
                 this.buttonJogANeg.Location = new Point(0, 308);
                 this.buttonJogAPos.Location = new Point(70, 308);
@@ -137,48 +137,48 @@ namespace GALNELIO
             }
             // These panel fields are disabled rather than hidden, so that panel keeps its layout
             // for any axis count.
-            MoveToPositionPanel.labelReadOutA.Enabled = num >= 3;
-            MoveToPositionPanel.label4.Enabled = num >= 3;
-            MoveToPositionPanel.labelReadOutB.Enabled = num >= 4;
-            MoveToPositionPanel.label5.Enabled = num >= 4;
-            MoveToPositionPanel.labelReadOutC.Enabled = num >= 5;
-            MoveToPositionPanel.label6.Enabled = num >= 5;
+            MoveToPositionPanel.labelReadOutA.Enabled = lastAxis >= 3;
+            MoveToPositionPanel.label4.Enabled = lastAxis >= 3;
+            MoveToPositionPanel.labelReadOutB.Enabled = lastAxis >= 4;
+            MoveToPositionPanel.label5.Enabled = lastAxis >= 4;
+            MoveToPositionPanel.labelReadOutC.Enabled = lastAxis >= 5;
+            MoveToPositionPanel.label6.Enabled = lastAxis >= 5;
             // The X and Y readouts are forced visible even if only one axis is installed,
             // overriding the lines above.
-            if (num <= 2)
+            if (lastAxis <= 2)
             {
-                int num4 = 1;
+                int rowGap = 1;
                 this.labelPosPartX.Visible = true;
                 this.labelPartX.Visible = true;
                 this.labelPosPartY.Visible = true;
                 this.labelPartY.Visible = true;
-                // With num4 = 1 the rows sit at y = 35 (X), 103 (Y) and 171 (Z), a 68-pixel step
+                // With rowGap = 1 the rows sit at y = 35 (X), 103 (Y) and 171 (Z), a 68-pixel step
                 // that spreads three rows over the same height as six.
-                this.labelPosPartX.Location = new Point(0x2f, num4 + 0x33 - 0x11);
-                this.labelPartX.Location = new Point(8, num4 + 0x33 - 0x11);
-                this.labelPosPartY.Location = new Point(0x2f, ((num4 + 0x21) * 3) + 0x12 - 0x11);
-                this.labelPartY.Location = new Point(8, ((num4 + 0x21) * 3) + 0x12 - 0x11);
-                this.labelPosPartZ.Location = new Point(0x2f, ((num4 + 0x21) * 5) + 0x12 - 0x11);
-                this.labelPartZ.Location = new Point(8, ((num4 + 0x21) * 5) + 0x12 - 0x11);
+                this.labelPosPartX.Location = new Point(47, rowGap + 51 - 17);
+                this.labelPartX.Location = new Point(8, rowGap + 51 - 17);
+                this.labelPosPartY.Location = new Point(47, ((rowGap + 33) * 3) + 18 - 17);
+                this.labelPartY.Location = new Point(8, ((rowGap + 33) * 3) + 18 - 17);
+                this.labelPosPartZ.Location = new Point(47, ((rowGap + 33) * 5) + 18 - 17);
+                this.labelPartZ.Location = new Point(8, ((rowGap + 33) * 5) + 18 - 17);
             }
             else
             {
-                // Integer division spreads the rows over about 170 pixels: num 3 gives num2 = 23
+                // Integer division spreads the rows over about 170 pixels: lastAxis 3 gives rowGap = 23
                 // and a 56-pixel step, 4 gives 9 and 42, and 5 gives 1 and 34, so C lands at y =
-                // 188. num is at least 3 here, so there is no division by zero.
-                int num2 = ((170 / num) - 0x21) / 1;
-                this.labelPosPartX.Location = new Point(0x2f, ((num2 + 0x21) * 0) + 0x12);
-                this.labelPartX.Location = new Point(8, ((num2 + 0x21) * 0) + 0x12);
-                this.labelPosPartY.Location = new Point(0x2f, num2 + 0x33);
-                this.labelPartY.Location = new Point(8, num2 + 0x33);
-                this.labelPosPartZ.Location = new Point(0x2f, ((num2 + 0x21) * 2) + 0x12);
-                this.labelPartZ.Location = new Point(8, ((num2 + 0x21) * 2) + 0x12);
-                this.labelPosPartA.Location = new Point(0x2f, ((num2 + 0x21) * 3) + 0x12);
-                this.labelPartA.Location = new Point(8, ((num2 + 0x21) * 3) + 0x12);
-                this.labelPosPartB.Location = new Point(0x2f, ((num2 + 0x21) * 4) + 0x12);
-                this.labelPartB.Location = new Point(8, ((num2 + 0x21) * 4) + 0x12);
-                this.labelPosPartC.Location = new Point(0x2f, ((num2 + 0x21) * 5) + 0x12);
-                this.labelPartC.Location = new Point(8, ((num2 + 0x21) * 5) + 0x12);
+                // 188. lastAxis is at least 3 here, so there is no division by zero.
+                int rowGap = (170 / lastAxis) - 33;
+                this.labelPosPartX.Location = new Point(47, ((rowGap + 33) * 0) + 18);
+                this.labelPartX.Location = new Point(8, ((rowGap + 33) * 0) + 18);
+                this.labelPosPartY.Location = new Point(47, rowGap + 51);
+                this.labelPartY.Location = new Point(8, rowGap + 51);
+                this.labelPosPartZ.Location = new Point(47, ((rowGap + 33) * 2) + 18);
+                this.labelPartZ.Location = new Point(8, ((rowGap + 33) * 2) + 18);
+                this.labelPosPartA.Location = new Point(47, ((rowGap + 33) * 3) + 18);
+                this.labelPartA.Location = new Point(8, ((rowGap + 33) * 3) + 18);
+                this.labelPosPartB.Location = new Point(47, ((rowGap + 33) * 4) + 18);
+                this.labelPartB.Location = new Point(8, ((rowGap + 33) * 4) + 18);
+                this.labelPosPartC.Location = new Point(47, ((rowGap + 33) * 5) + 18);
+                this.labelPartC.Location = new Point(8, ((rowGap + 33) * 5) + 18);
             }
         }
 
@@ -188,33 +188,33 @@ namespace GALNELIO
         /// </summary>
         public bool GetAllResources()
         {
-            string str = null;
-            CultureInfo info = null;
+            string message = null;
+            CultureInfo culture = null;
             ResourceManager manager = null;
-            info = null;
-            str = null;
+            culture = null;
+            message = null;
             manager = new ResourceManager("GALNELIO",Assembly.GetExecutingAssembly());
-            info = new CultureInfo("bg-BG");
+            culture = new CultureInfo("bg-BG");
             // ResourceManager falls back to the neutral resources when no bg-BG set is embedded.
-            str = manager.GetString("ErrPFileNotExist", info);
-            MessageBox.Show(str, "A string from app resources", MessageBoxButtons.OK);
+            message = manager.GetString("ErrPFileNotExist", culture);
+            MessageBox.Show(message, "A string from app resources", MessageBoxButtons.OK);
             // The second box shows the same key in the thread's current culture, for comparison
             // with the first.
-            info = Thread.CurrentThread.CurrentCulture;
-            str = manager.GetString("ErrPFileNotExist", info);
-            MessageBox.Show(str, "A string from app resources", MessageBoxButtons.OK);
+            culture = Thread.CurrentThread.CurrentCulture;
+            message = manager.GetString("ErrPFileNotExist", culture);
+            MessageBox.Show(message, "A string from app resources", MessageBoxButtons.OK);
             return true;
         }
 
         protected void SAVE_GLOBAL_VARIABLESP()
         {
-            string str;
+            string previousDirectory;
             string path = null;
             XmlSerializer serializer = null;
             StreamWriter writer = null;
             // A relative name, so it resolves against the directory set two lines below.
             path = "GLOBALSP.SETUP";
-            str = Environment.CurrentDirectory;
+            previousDirectory = Environment.CurrentDirectory;
             // This changes the working directory for the whole process, so other relative paths
             // opened meanwhile also resolve here. The original value is put back after the write.
             Environment.CurrentDirectory = Program.MctlRoot + "\\PARMS\\";
@@ -228,7 +228,7 @@ namespace GALNELIO
             finally
             {
                 if (writer != null) writer.Close();
-                Environment.CurrentDirectory = str;
+                Environment.CurrentDirectory = previousDirectory;
             }
         }
         /// <summary>
@@ -236,12 +236,12 @@ namespace GALNELIO
         /// </summary>
         protected void SAVE_GLOBAL_VARIABLESQ()
         {
-            string str;
+            string previousDirectory;
             string path = null;
             XmlSerializer serializer = null;
             StreamWriter writer = null;
             path = "GLOBALSQ.SETUP";
-            str = Environment.CurrentDirectory;
+            previousDirectory = Environment.CurrentDirectory;
             Environment.CurrentDirectory = Program.MctlRoot + "\\PARMS\\";
             serializer = new XmlSerializer(typeof(GlobalVars));
             try
@@ -252,7 +252,7 @@ namespace GALNELIO
             finally
             {
                 if (writer != null) writer.Close();
-                Environment.CurrentDirectory = str;
+                Environment.CurrentDirectory = previousDirectory;
             }
         }
     }
