@@ -343,12 +343,12 @@ namespace GALNELIO
 		{
 			int iNextTool;
 			int iCurrentText;
-			char sNextTool;		// '0'...'9'
-			int i;
+			char charAfterM6;	// a digit means another M code, such as M60
+			int searchStart;
 			
 			iCurrentText = this.richTextBox1.SelectionStart + this.richTextBox1.SelectionLength;
 			// integer to remember beginning of search byte
-			i = iCurrentText;		// we need to reset if nothing found
+			searchStart = iCurrentText;		// we need to reset if nothing found
 	
 			iNextTool = -1;
 			while (iNextTool < 0)
@@ -361,9 +361,9 @@ namespace GALNELIO
 				{
 					// Index two past M6 is checked to skip matches such as M60 whose next
 					// character is a digit; past the end of text counts as a space.
-					sNextTool = iNextTool + 2 < this.richTextBox1.Text.Length ? this.richTextBox1.Text[iNextTool + 2] : ' ';
+					charAfterM6 = iNextTool + 2 < this.richTextBox1.Text.Length ? this.richTextBox1.Text[iNextTool + 2] : ' ';
 					// search again if m6 has not been found
-					if (Char.IsDigit(sNextTool))    
+					if (Char.IsDigit(charAfterM6))    
 					{
 						// Restarting one character after the rejected match lets Find move on to
 						// the next M6.
@@ -376,7 +376,7 @@ namespace GALNELIO
 			}	// end of while
 			
 			// if nothing found from current position we find from 0
-			if (iNextTool < 0 && i > 0)
+			if (iNextTool < 0 && searchStart > 0)
 			{
 				// go from beginning
 				iCurrentText = 0;
@@ -386,9 +386,9 @@ namespace GALNELIO
 					iNextTool = this.richTextBox1.Find("M6", iCurrentText, -1, RichTextBoxFinds.NoHighlight);
 					if (iNextTool > 0)
 					{
-						sNextTool = iNextTool + 2 < this.richTextBox1.Text.Length ? this.richTextBox1.Text[iNextTool + 2] : ' ';
+						charAfterM6 = iNextTool + 2 < this.richTextBox1.Text.Length ? this.richTextBox1.Text[iNextTool + 2] : ' ';
 						// search again if m6 has not been found
-						if (Char.IsDigit(sNextTool))    
+						if (Char.IsDigit(charAfterM6))    
 						{
 							iCurrentText = iNextTool + 1; 
 							iNextTool = -1;
@@ -471,30 +471,30 @@ namespace GALNELIO
 		{
 			MCTL_CLASS.MCTL.G_Get_Velocity();
 			
-			decimal temp;
+			decimal velocity;
 
 			// accessing individual struct fields by their offsets: workVel at 0, fastVel at 8, teachVel at 16
-			temp = (decimal)*(int*)(MCTL_CLASS.MCTL.PtrMainVelocityStruct);
-			this.numericUpDownWorkVel.Value = temp;
+			velocity = *(int*)(MCTL_CLASS.MCTL.PtrMainVelocityStruct);
+			this.numericUpDownWorkVel.Value = velocity;
 			// Fields are read at byte offsets 0, 8 and 16 of the native velocity block, so each
 			// value occupies an 8-byte slot of which only the low int is read here; the same
 			// offsets are used by the setter and by MOTION_INIT.
-			temp = *(int*)((int)MCTL_CLASS.MCTL.PtrMainVelocityStruct + 8);
-			this.numericUpDownFastVel.Value = temp;
-			temp = *(int*)((int)MCTL_CLASS.MCTL.PtrMainVelocityStruct + 16);
-			this.numericUpDownTeachVel.Value = temp;
+			velocity = *(int*)((int)MCTL_CLASS.MCTL.PtrMainVelocityStruct + 8);
+			this.numericUpDownFastVel.Value = velocity;
+			velocity = *(int*)((int)MCTL_CLASS.MCTL.PtrMainVelocityStruct + 16);
+			this.numericUpDownTeachVel.Value = velocity;
 		}
 		
 		private unsafe void btnSetVelocity_Click(object sender, EventArgs e)
 		{
-			decimal temp;
+			decimal velocity;
 			
-			temp = numericUpDownWorkVel.Value;
-			*(int*)MCTL_CLASS.MCTL.PtrMainVelocityStruct = decimal.ToInt32(temp);
-			temp = numericUpDownFastVel.Value;
-			*(int*)((int)MCTL_CLASS.MCTL.PtrMainVelocityStruct + 8) = decimal.ToInt32(temp);
-			temp = numericUpDownTeachVel.Value;
-			*(int*)((int)MCTL_CLASS.MCTL.PtrMainVelocityStruct + 16) = decimal.ToInt32(temp);
+			velocity = numericUpDownWorkVel.Value;
+			*(int*)MCTL_CLASS.MCTL.PtrMainVelocityStruct = decimal.ToInt32(velocity);
+			velocity = numericUpDownFastVel.Value;
+			*(int*)((int)MCTL_CLASS.MCTL.PtrMainVelocityStruct + 8) = decimal.ToInt32(velocity);
+			velocity = numericUpDownTeachVel.Value;
+			*(int*)((int)MCTL_CLASS.MCTL.PtrMainVelocityStruct + 16) = decimal.ToInt32(velocity);
 			
 			// Sends the whole block at once, so all three velocities written above take effect
 			// together.
@@ -628,12 +628,12 @@ namespace GALNELIO
 			this.axTChart1.Series(2).Clear();
 
 			// update buffer size for animate buttons
-			decimal temp;
-			temp = this.numericUpDownFeedBufferSize.Value;
+			decimal bufferSize;
+			bufferSize = this.numericUpDownFeedBufferSize.Value;
 			
 			// The buffer size takes effect only after the motion session is reopened by the next
 			// call.
-			MCTL_CLASS.MCTL.MCTL_DLL_BUFFER_SIZE = (int) temp;
+			MCTL_CLASS.MCTL.MCTL_DLL_BUFFER_SIZE = (int) bufferSize;
 			
 			// reopen motion session for buffer size and setup nAxes for frontend arrays
 			MCTL_CLASS.MCTL.MctlDLL_Buffer_Mode_Init();
@@ -670,7 +670,7 @@ namespace GALNELIO
 			uint WhiteColor    = 0x00FFFFFF;
 			uint RedColor      = 0x00ff0000;
             
-			double i;
+			double angle;
             
 			this.axTChart1.Series(0).Color = RedColor;
 			this.axTChart1.Series(0).asPoint3D.LinePen.Color = RedColor;
@@ -681,14 +681,14 @@ namespace GALNELIO
             
 			// Draws two arcs of radius 50 around the origin, from -4 to 0 and from 0 to 4 radians
 			// in steps of 0.01, about 400 points each.
-			for (i = -4 ; i <= 0 ; i += 0.01)
+			for (angle = -4 ; angle <= 0 ; angle += 0.01)
 			{
-				this.axTChart1.Series(2).asPoint3D.AddXYZ(System.Math.Sin(i) * 50, System.Math.Cos(i) * 50, 0, "", WhiteColor);
+				this.axTChart1.Series(2).asPoint3D.AddXYZ(System.Math.Sin(angle) * 50, System.Math.Cos(angle) * 50, 0, "", WhiteColor);
 			}
 			
-			for (i = 0 ; i <= 4 ; i += 0.01)
+			for (angle = 0 ; angle <= 4 ; angle += 0.01)
 			{
-				this.axTChart1.Series(0).asPoint3D.AddXYZ(System.Math.Sin(i) * 50, System.Math.Cos(i) * 50, 0, "", WhiteColor);
+				this.axTChart1.Series(0).asPoint3D.AddXYZ(System.Math.Sin(angle) * 50, System.Math.Cos(angle) * 50, 0, "", WhiteColor);
 			}
 		}
 
@@ -1089,7 +1089,7 @@ namespace GALNELIO
 			int iRetVal;
 			
 			// Load MCTL_CLASS.MCTL.DLL :
-			iRetVal = (int) MCTL_CLASS.MCTL.DLL_LOAD ("Mctl_Selbetro1.dll");	
+			iRetVal = MCTL_CLASS.MCTL.DLL_LOAD ("Mctl_Selbetro1.dll");	
 
 			// The spindle driver is loaded only after the motion driver succeeds; either failure
 			// disables the motion tab.
@@ -1117,11 +1117,10 @@ namespace GALNELIO
 		
 		private unsafe void MOTION_INIT()
 		{
-			bool tempBool = true ;
 			int RetVal;
 			
 			// make sure driver is loaded
-			if (MCTL_CLASS.MCTL.MCTL_DLL_STATUS != tempBool)
+			if (MCTL_CLASS.MCTL.MCTL_DLL_STATUS != true)
 				return;
 			
 			// The ini under PARMS takes priority over the one in C:\MCTL.

@@ -182,61 +182,61 @@ namespace GALNELIO
             MOTION_POSITIONS_UPDATE_PART(true);
             RS274 = Module1.rs274get_pars_ptr();
 
-            double temp;
+            double enteredValue;
             double offsetCommand;
             double curentOffset;
             switch (Axis)
             {
                 case 1:
                     {
-                        temp = ExperssionResult;
+                        enteredValue = ExperssionResult;
                         // The row index picks the coordinate system block, matching the
                         // 20-parameter spacing used when filling the grid.
                         curentOffset = RS274[(index * 20) + 5221];
                         // The new offset is chosen so the current position reads as the entered
                         // value in this coordinate system. Example: position 120.0 with an entered
                         // value of 20.0 stores 100.0.
-                        offsetCommand = PosValueX_off - temp;
+                        offsetCommand = PosValueX_off - enteredValue;
                         RS274[(index * 20) + 5221] = offsetCommand;
                         break;
                     }
                 case 2:
                     {
-                        temp = ExperssionResult;
+                        enteredValue = ExperssionResult;
                         curentOffset = RS274[(index * 20) + 5222];
-                        offsetCommand = PosValueY_off - temp;
+                        offsetCommand = PosValueY_off - enteredValue;
                         RS274[(index * 20) + 5222] = offsetCommand;
                         break;
                     }
                 case 3:
                     {
-                        temp = ExperssionResult;
+                        enteredValue = ExperssionResult;
                         curentOffset = RS274[(index * 20) + 5223];
-                        offsetCommand = PosValueZ_off - temp;
+                        offsetCommand = PosValueZ_off - enteredValue;
                         RS274[(index * 20) + 5223] = offsetCommand;
                         break;
                     }
                 case 4:
                     {
-                        temp = ExperssionResult;
+                        enteredValue = ExperssionResult;
                         curentOffset = RS274[(index * 20) + 5224];
-                        offsetCommand = PosValueA_off - temp;
+                        offsetCommand = PosValueA_off - enteredValue;
                         RS274[(index * 20) + 5224] = offsetCommand;
                         break;
                     }
                 case 5:
                     {
-                        temp = ExperssionResult;
+                        enteredValue = ExperssionResult;
                         curentOffset = RS274[(index * 20) + 5225];
-                        offsetCommand = PosValueB_off - temp;
+                        offsetCommand = PosValueB_off - enteredValue;
                         RS274[(index * 20) + 5225] = offsetCommand;
                         break;
                     }
                 case 6:
                     {
-                        temp = ExperssionResult;
+                        enteredValue = ExperssionResult;
                         curentOffset = RS274[(index * 20) + 5226];
-                        offsetCommand = PosValueC_off - temp;
+                        offsetCommand = PosValueC_off - enteredValue;
                         RS274[(index * 20) + 5226] = offsetCommand;
                         break;
                     }
@@ -262,14 +262,14 @@ namespace GALNELIO
             // parameters.
             while (rows < 9)
             {
-                object[] aa = new object[6];
-                aa[0] = "0.0000";
-                aa[1] = "0.0000";
-                aa[2] = "0.0000";
-                aa[3] = "0.0000";
-                aa[4] = "0.0000";
-                aa[5] = "0.0000";
-                dataGridViewWorkOffsets.Rows.Add(aa);
+                object[] row = new object[6];
+                row[0] = "0.0000";
+                row[1] = "0.0000";
+                row[2] = "0.0000";
+                row[3] = "0.0000";
+                row[4] = "0.0000";
+                row[5] = "0.0000";
+                dataGridViewWorkOffsets.Rows.Add(row);
                 rows = rows + 1;
             }
         }
@@ -354,7 +354,7 @@ namespace GALNELIO
             if (status != (int)(Canon.CANON_SUCCESS))
             {
                 REPORT_ERROR(status);
-                retval = (int)status;
+                retval = status;
             }
             else
             {
@@ -395,7 +395,7 @@ namespace GALNELIO
                         // expected, so it is returned without being reported.
                         if (!CancelProgramRequest && !CancelBatchRequest)
                             REPORT_ERROR(status);
-                        retval = (int)status;
+                        retval = status;
                         break;
                 }
             }
@@ -418,7 +418,7 @@ namespace GALNELIO
                     break;
                 default:
                     REPORT_ERROR(status);
-                    return (int)status;
+                    return status;
             }
 
             if (status == (int)Canon.MPX_RS274NGC_ERROR_INVALID_INPUT)
@@ -440,7 +440,7 @@ namespace GALNELIO
                         break;
                     default:
                         REPORT_ERROR(status);
-                        retval = (int)status;
+                        retval = status;
                         break;
                 }
             }

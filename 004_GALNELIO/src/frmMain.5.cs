@@ -44,7 +44,7 @@ namespace GALNELIO
 			XmlTextReader textReader = null;
 			try
 			{
-				string  tempText    = null;
+				string  axisLetter  = null;
 				bool startedOK = false;
 				try
 				{
@@ -93,15 +93,15 @@ namespace GALNELIO
 					textReader.ReadToFollowing("Axis1");
 					try
 					{
-						tempText = textReader.ReadElementContentAsString();
+						axisLetter = textReader.ReadElementContentAsString();
 						// Axis letters map to 1 to 6 (X, Y, Z, A, B, C). Comparison is exact and
 						// case-sensitive, so "x" is rejected. 0 means no axis.
-						if (tempText == "X") Cal4AxisAxis1 = 1;
-						else if (tempText == "Y") Cal4AxisAxis1 = 2;
-						else if (tempText == "Z") Cal4AxisAxis1 = 3;
-						else if (tempText == "A") Cal4AxisAxis1 = 4;
-						else if (tempText == "B") Cal4AxisAxis1 = 5;
-						else if (tempText == "C") Cal4AxisAxis1 = 6;
+						if (axisLetter == "X") Cal4AxisAxis1 = 1;
+						else if (axisLetter == "Y") Cal4AxisAxis1 = 2;
+						else if (axisLetter == "Z") Cal4AxisAxis1 = 3;
+						else if (axisLetter == "A") Cal4AxisAxis1 = 4;
+						else if (axisLetter == "B") Cal4AxisAxis1 = 5;
+						else if (axisLetter == "C") Cal4AxisAxis1 = 6;
 						else
 						{
 							if (!errorOccurred)
@@ -200,13 +200,13 @@ namespace GALNELIO
 					textReader.ReadToFollowing("Axis2");
 					try
 					{
-						tempText = textReader.ReadElementContentAsString();
-						if (tempText == "X") Cal4AxisAxis2 = 1;
-						else if (tempText == "Y") Cal4AxisAxis2 = 2;
-						else if (tempText == "Z") Cal4AxisAxis2 = 3;
-						else if (tempText == "A") Cal4AxisAxis2 = 4;
-						else if (tempText == "B") Cal4AxisAxis2 = 5;
-						else if (tempText == "C") Cal4AxisAxis2 = 6;
+						axisLetter = textReader.ReadElementContentAsString();
+						if (axisLetter == "X") Cal4AxisAxis2 = 1;
+						else if (axisLetter == "Y") Cal4AxisAxis2 = 2;
+						else if (axisLetter == "Z") Cal4AxisAxis2 = 3;
+						else if (axisLetter == "A") Cal4AxisAxis2 = 4;
+						else if (axisLetter == "B") Cal4AxisAxis2 = 5;
+						else if (axisLetter == "C") Cal4AxisAxis2 = 6;
 						else
 						{
 							if (!errorOccurred)
