@@ -108,13 +108,13 @@ namespace GALNELIO
 				if (MCTL_CLASS.MCTL.PtrMCTLAxisLimPos == null) return;
 				if (MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg == null) return;
 
-				// An axis whose units factor is exactly 3600.0 is scaled through GUI_UNUTS_FACTOR
+				// An axis whose units factor is exactly 3600.0 is scaled through GUI_UNITS_FACTOR
 				// and multiplied by 360 instead of being divided by its own factor. The exact
 				// double comparison means a factor like 3600.0001 takes the other branch.
 				if (MCTL_CLASS.MCTL_UNITS_FACTOR_X == 3600.0)
 				{
-					this.SoftwareLimits.X_POS = (*(int*)MCTL_CLASS.MCTL.PtrMCTLAxisLimPos) / this.GUI_UNUTS_FACTOR * 360.0;
-					this.SoftwareLimits.X_NEG = (*(int*)MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg) / this.GUI_UNUTS_FACTOR * 360.0;
+					this.SoftwareLimits.X_POS = (*(int*)MCTL_CLASS.MCTL.PtrMCTLAxisLimPos) / this.GUI_UNITS_FACTOR * 360.0;
+					this.SoftwareLimits.X_NEG = (*(int*)MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg) / this.GUI_UNITS_FACTOR * 360.0;
 				}
 				else
 				{
@@ -127,8 +127,8 @@ namespace GALNELIO
 
 				if (MCTL_CLASS.MCTL_UNITS_FACTOR_Y == 3600.0)
 				{
-					this.SoftwareLimits.Y_POS = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimPos + 4)) / this.GUI_UNUTS_FACTOR * 360.0;
-					this.SoftwareLimits.Y_NEG = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg + 4)) / this.GUI_UNUTS_FACTOR * 360.0;
+					this.SoftwareLimits.Y_POS = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimPos + 4)) / this.GUI_UNITS_FACTOR * 360.0;
+					this.SoftwareLimits.Y_NEG = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg + 4)) / this.GUI_UNITS_FACTOR * 360.0;
 				}
 				else
 				{
@@ -143,8 +143,8 @@ namespace GALNELIO
 				{
 					if (MCTL_CLASS.MCTL_UNITS_FACTOR_Z == 3600.0)
 					{
-						this.SoftwareLimits.Z_POS = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimPos + 8)) / this.GUI_UNUTS_FACTOR * 360.0;
-						this.SoftwareLimits.Z_NEG = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg + 8)) / this.GUI_UNUTS_FACTOR * 360.0;
+						this.SoftwareLimits.Z_POS = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimPos + 8)) / this.GUI_UNITS_FACTOR * 360.0;
+						this.SoftwareLimits.Z_NEG = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg + 8)) / this.GUI_UNITS_FACTOR * 360.0;
 					}
 					else
 					{
@@ -163,8 +163,8 @@ namespace GALNELIO
 				{
 					if (MCTL_CLASS.MCTL_UNITS_FACTOR_A == 3600.0)
 					{
-						this.SoftwareLimits.A_POS = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimPos + 12)) / this.GUI_UNUTS_FACTOR * 360.0;
-						this.SoftwareLimits.A_NEG = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg + 12)) / this.GUI_UNUTS_FACTOR * 360.0;
+						this.SoftwareLimits.A_POS = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimPos + 12)) / this.GUI_UNITS_FACTOR * 360.0;
+						this.SoftwareLimits.A_NEG = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg + 12)) / this.GUI_UNITS_FACTOR * 360.0;
 					}
 					else
 					{
@@ -185,8 +185,8 @@ namespace GALNELIO
 				{
 					if (MCTL_CLASS.MCTL_UNITS_FACTOR_B == 3600.0)
 					{
-						this.SoftwareLimits.B_POS = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimPos + 16)) / this.GUI_UNUTS_FACTOR * 360.0;
-						this.SoftwareLimits.B_NEG = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg + 16)) / this.GUI_UNUTS_FACTOR * 360.0;
+						this.SoftwareLimits.B_POS = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimPos + 16)) / this.GUI_UNITS_FACTOR * 360.0;
+						this.SoftwareLimits.B_NEG = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg + 16)) / this.GUI_UNITS_FACTOR * 360.0;
 					}
 					else
 					{
@@ -205,8 +205,8 @@ namespace GALNELIO
 				{
 					if (MCTL_CLASS.MCTL_UNITS_FACTOR_C == 3600.0)
 					{
-						this.SoftwareLimits.C_POS = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimPos + 20)) / this.GUI_UNUTS_FACTOR * 360.0;
-						this.SoftwareLimits.C_NEG = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg + 20)) / this.GUI_UNUTS_FACTOR * 360.0;
+						this.SoftwareLimits.C_POS = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimPos + 20)) / this.GUI_UNITS_FACTOR * 360.0;
+						this.SoftwareLimits.C_NEG = (*(int*)(MCTL_CLASS.MCTL.PtrMCTLAxisLimNeg + 20)) / this.GUI_UNITS_FACTOR * 360.0;
 					}
 					else
 					{
@@ -268,7 +268,7 @@ namespace GALNELIO
 							// Bit layout for both masks: two bits per axis, negative then
 							// positive, in the order X, Y, Z, A, B, C. For example, Y negative is
 							// 0x4 and C positive is 0x800.
-							this.bitSoftwafeLimits |= 0x00000001;
+							this.bitSoftwareLimits |= 0x00000001;
 						}
 
 						if (this.ProgramLimits.X_NEG < MachineSettings.MACHINE.WORK_ENVELOPE.X_NEG)
@@ -287,7 +287,7 @@ namespace GALNELIO
 						{
 							if (this.GCodeErrorLine < 0)
 							{ this.GCodeErrorLine = lineNo; this.GCodeSelectStart = SelectStart; this.GCodeSelectLength = SelectLength; this.GCodeErrorAxis = frmMain.rm.GetString("Err_Software_X_P"); }
-							this.bitSoftwafeLimits |= 0x00000002;
+							this.bitSoftwareLimits |= 0x00000002;
 						}
 
 						if (this.ProgramLimits.X_POS > MachineSettings.MACHINE.WORK_ENVELOPE.X_POS)
@@ -309,7 +309,7 @@ namespace GALNELIO
 						{
 							if (this.GCodeErrorLine < 0)
 							{ this.GCodeErrorLine = lineNo; this.GCodeSelectStart = SelectStart; this.GCodeSelectLength = SelectLength; this.GCodeErrorAxis = frmMain.rm.GetString("Err_Software_Y_N"); }
-							this.bitSoftwafeLimits |= 0x00000004;
+							this.bitSoftwareLimits |= 0x00000004;
 						}
 
 						if (this.ProgramLimits.Y_NEG < MachineSettings.MACHINE.WORK_ENVELOPE.Y_NEG)
@@ -327,7 +327,7 @@ namespace GALNELIO
 						{
 							if (this.GCodeErrorLine < 0)
 							{ this.GCodeErrorLine = lineNo; this.GCodeSelectStart = SelectStart; this.GCodeSelectLength = SelectLength; this.GCodeErrorAxis = frmMain.rm.GetString("Err_Software_Y_P"); }
-							this.bitSoftwafeLimits |= 0x00000008;
+							this.bitSoftwareLimits |= 0x00000008;
 						}
 
 						if (this.ProgramLimits.Y_POS > MachineSettings.MACHINE.WORK_ENVELOPE.Y_POS)
@@ -353,7 +353,7 @@ namespace GALNELIO
 						{
 							if (this.GCodeErrorLine < 0)
 							{ this.GCodeErrorLine = lineNo; this.GCodeSelectStart = SelectStart; this.GCodeSelectLength = SelectLength; this.GCodeErrorAxis = frmMain.rm.GetString("Err_Software_Z_N"); }
-							this.bitSoftwafeLimits |= 0x00000010;
+							this.bitSoftwareLimits |= 0x00000010;
 						}
 
 						if (this.ProgramLimits.Z_NEG < MachineSettings.MACHINE.WORK_ENVELOPE.Z_NEG)
@@ -371,7 +371,7 @@ namespace GALNELIO
 						{
 							if (this.GCodeErrorLine < 0)
 							{ this.GCodeErrorLine = lineNo; this.GCodeSelectStart = SelectStart; this.GCodeSelectLength = SelectLength; this.GCodeErrorAxis = frmMain.rm.GetString("Err_Software_Z_P"); }
-							this.bitSoftwafeLimits |= 0x00000020;
+							this.bitSoftwareLimits |= 0x00000020;
 						}
 
 						if (this.ProgramLimits.Z_POS > MachineSettings.MACHINE.WORK_ENVELOPE.Z_POS)
@@ -395,7 +395,7 @@ namespace GALNELIO
 						{
 							if (this.GCodeErrorLine < 0)
 							{ this.GCodeErrorLine = lineNo; this.GCodeSelectStart = SelectStart; this.GCodeSelectLength = SelectLength; this.GCodeErrorAxis = frmMain.rm.GetString("Err_Software_A_N"); }
-							this.bitSoftwafeLimits |= 0x00000040;
+							this.bitSoftwareLimits |= 0x00000040;
 						}
 
 						if (this.ProgramLimits.A_NEG < MachineSettings.MACHINE.WORK_ENVELOPE.A_NEG)
@@ -413,7 +413,7 @@ namespace GALNELIO
 						{
 							if (this.GCodeErrorLine < 0)
 							{ this.GCodeErrorLine = lineNo; this.GCodeSelectStart = SelectStart; this.GCodeSelectLength = SelectLength; this.GCodeErrorAxis = frmMain.rm.GetString("Err_Software_A_P"); }
-							this.bitSoftwafeLimits |= 0x00000080;
+							this.bitSoftwareLimits |= 0x00000080;
 						}
 
 						if (this.ProgramLimits.A_POS > MachineSettings.MACHINE.WORK_ENVELOPE.A_POS)
@@ -437,7 +437,7 @@ namespace GALNELIO
 						{
 							if (this.GCodeErrorLine < 0)
 							{ this.GCodeErrorLine = lineNo; this.GCodeSelectStart = SelectStart; this.GCodeSelectLength = SelectLength; this.GCodeErrorAxis = frmMain.rm.GetString("Err_Software_B_N"); }
-							this.bitSoftwafeLimits |= 0x00000100;
+							this.bitSoftwareLimits |= 0x00000100;
 						}
 
 						if (this.ProgramLimits.B_NEG < MachineSettings.MACHINE.WORK_ENVELOPE.B_NEG)
@@ -455,7 +455,7 @@ namespace GALNELIO
 						{
 							if (this.GCodeErrorLine < 0)
 							{ this.GCodeErrorLine = lineNo; this.GCodeSelectStart = SelectStart; this.GCodeSelectLength = SelectLength; this.GCodeErrorAxis = frmMain.rm.GetString("Err_Software_B_P"); }
-							this.bitSoftwafeLimits |= 0x00000200;
+							this.bitSoftwareLimits |= 0x00000200;
 						}
 
 						if (this.ProgramLimits.B_POS > MachineSettings.MACHINE.WORK_ENVELOPE.B_POS)
@@ -479,7 +479,7 @@ namespace GALNELIO
 						{
 							if (this.GCodeErrorLine < 0)
 							{ this.GCodeErrorLine = lineNo; this.GCodeSelectStart = SelectStart; this.GCodeSelectLength = SelectLength; this.GCodeErrorAxis = frmMain.rm.GetString("Err_Software_C_N"); }
-							this.bitSoftwafeLimits |= 0x00000400;
+							this.bitSoftwareLimits |= 0x00000400;
 						}
 
 						if (this.ProgramLimits.C_NEG < MachineSettings.MACHINE.WORK_ENVELOPE.C_NEG)
@@ -497,7 +497,7 @@ namespace GALNELIO
 						{
 							if (this.GCodeErrorLine < 0)
 							{ this.GCodeErrorLine = lineNo; this.GCodeSelectStart = SelectStart; this.GCodeSelectLength = SelectLength; this.GCodeErrorAxis = frmMain.rm.GetString("Err_Software_C_P"); }
-							this.bitSoftwafeLimits |= 0x00000800;
+							this.bitSoftwareLimits |= 0x00000800;
 						}
 
 						if (this.ProgramLimits.C_POS > MachineSettings.MACHINE.WORK_ENVELOPE.C_POS)

@@ -145,7 +145,7 @@ namespace GALNELIO
             // software or the machine mask turns the label red.
             if (checklimits)
             {
-                if ((this.bitSoftwafeLimits & 1) != 0 || (this.bitMachineLimits & 1) != 0)
+                if ((this.bitSoftwareLimits & 1) != 0 || (this.bitMachineLimits & 1) != 0)
                 {
                     this.labelProgramLimitsXNeg.ForeColor = Color.Red;
                 }
@@ -153,7 +153,7 @@ namespace GALNELIO
                 {
                     this.labelProgramLimitsXNeg.ForeColor = Color.Black;
                 }
-                if ((this.bitSoftwafeLimits & 2) != 0 || (this.bitMachineLimits & 2) != 0)
+                if ((this.bitSoftwareLimits & 2) != 0 || (this.bitMachineLimits & 2) != 0)
                 {
                     this.labelProgramLimitsXPos.ForeColor = Color.Red;
                 }
@@ -161,7 +161,7 @@ namespace GALNELIO
                 {
                     this.labelProgramLimitsXPos.ForeColor = Color.Black;
                 }
-                if ((this.bitSoftwafeLimits & 4) != 0 || (this.bitMachineLimits & 4) != 0)
+                if ((this.bitSoftwareLimits & 4) != 0 || (this.bitMachineLimits & 4) != 0)
                 {
                     this.labelProgramLimitsYNeg.ForeColor = Color.Red;
                 }
@@ -169,7 +169,7 @@ namespace GALNELIO
                 {
                     this.labelProgramLimitsYNeg.ForeColor = Color.Black;
                 }
-                if ((this.bitSoftwafeLimits & 8) != 0 || (this.bitMachineLimits & 8) != 0)
+                if ((this.bitSoftwareLimits & 8) != 0 || (this.bitMachineLimits & 8) != 0)
                 {
                     this.labelProgramLimitsYPos.ForeColor = Color.Red;
                 }
@@ -177,7 +177,7 @@ namespace GALNELIO
                 {
                     this.labelProgramLimitsYPos.ForeColor = Color.Black;
                 }
-                if ((this.bitSoftwafeLimits & 16) != 0 || (this.bitMachineLimits & 16) != 0)
+                if ((this.bitSoftwareLimits & 16) != 0 || (this.bitMachineLimits & 16) != 0)
                 {
                     this.labelProgramLimitsZNeg.ForeColor = Color.Red;
                 }
@@ -185,7 +185,7 @@ namespace GALNELIO
                 {
                     this.labelProgramLimitsZNeg.ForeColor = Color.Black;
                 }
-                if ((this.bitSoftwafeLimits & 32) != 0 || (this.bitMachineLimits & 32) != 0)
+                if ((this.bitSoftwareLimits & 32) != 0 || (this.bitMachineLimits & 32) != 0)
                 {
                     this.labelProgramLimitsZPos.ForeColor = Color.Red;
                 }
@@ -193,7 +193,7 @@ namespace GALNELIO
                 {
                     this.labelProgramLimitsZPos.ForeColor = Color.Black;
                 }
-                if ((this.bitSoftwafeLimits & 64) != 0 || (this.bitMachineLimits & 64) != 0)
+                if ((this.bitSoftwareLimits & 64) != 0 || (this.bitMachineLimits & 64) != 0)
                 {
                     this.labelProgramLimitsANeg.ForeColor = Color.Red;
                 }
@@ -201,7 +201,7 @@ namespace GALNELIO
                 {
                     this.labelProgramLimitsANeg.ForeColor = Color.Black;
                 }
-                if ((this.bitSoftwafeLimits & 128) != 0 || (this.bitMachineLimits & 128) != 0)
+                if ((this.bitSoftwareLimits & 128) != 0 || (this.bitMachineLimits & 128) != 0)
                 {
                     this.labelProgramLimitsAPos.ForeColor = Color.Red;
                 }
@@ -209,7 +209,7 @@ namespace GALNELIO
                 {
                     this.labelProgramLimitsAPos.ForeColor = Color.Black;
                 }
-                if ((this.bitSoftwafeLimits & 256) != 0 || (this.bitMachineLimits & 256) != 0)
+                if ((this.bitSoftwareLimits & 256) != 0 || (this.bitMachineLimits & 256) != 0)
                 {
                     this.labelProgramLimitsBNeg.ForeColor = Color.Red;
                 }
@@ -217,7 +217,7 @@ namespace GALNELIO
                 {
                     this.labelProgramLimitsBNeg.ForeColor = Color.Black;
                 }
-                if ((this.bitSoftwafeLimits & 512) != 0 || (this.bitMachineLimits & 512) != 0)
+                if ((this.bitSoftwareLimits & 512) != 0 || (this.bitMachineLimits & 512) != 0)
                 {
                     this.labelProgramLimitsBPos.ForeColor = Color.Red;
                 }
@@ -225,7 +225,7 @@ namespace GALNELIO
                 {
                     this.labelProgramLimitsBPos.ForeColor = Color.Black;
                 }
-                if ((this.bitSoftwafeLimits & 1024) != 0 || (this.bitMachineLimits & 1024) != 0)
+                if ((this.bitSoftwareLimits & 1024) != 0 || (this.bitMachineLimits & 1024) != 0)
                 {
                     this.labelProgramLimitsCNeg.ForeColor = Color.Red;
                 }
@@ -233,7 +233,7 @@ namespace GALNELIO
                 {
                     this.labelProgramLimitsCNeg.ForeColor = Color.Black;
                 }
-                if ((this.bitSoftwafeLimits & 2048) != 0 || (this.bitMachineLimits & 2048) != 0)
+                if ((this.bitSoftwareLimits & 2048) != 0 || (this.bitMachineLimits & 2048) != 0)
                 {
                     this.labelProgramLimitsCPos.ForeColor = Color.Red;
                 }
@@ -286,7 +286,7 @@ namespace GALNELIO
 			int selectedIndex = this.comboBoxCoordSystem.SelectedIndex;
 			// Clears the violation masks and error line, so no stale warning is shown after the
 			// next scan.
-			this.bitSoftwafeLimits = 0;
+			this.bitSoftwareLimits = 0;
 			this.bitMachineLimits = 0;
 			this.GCodeErrorLine = -1;
 			((int*)MCTL_CLASS.PtrTempAxisPosStruct)[0] = (int)(0.0 * MCTL_CLASS.MCTL_UNITS_FACTOR_X);

@@ -32,8 +32,8 @@ namespace GALNELIO
 		public string openFileName = "", MDILine = "";
 		public string[] ArrayRichTextBox_Lines;
 		public GCODE_LINE[] GCodeLines = new GCODE_LINE[0];
-		public double GUI_UNUTS_FACTOR = 1000.0;
-		public double ExperssionResult;
+		public double GUI_UNITS_FACTOR = 1000.0;
+		public double ExpressionResult;
 
 		// Positions shown in the readouts: in the active work offset, and in machine coordinates
 		public double PosValueX, PosValueY, PosValueZ, PosValueA, PosValueB, PosValueC;
@@ -48,7 +48,7 @@ namespace GALNELIO
 		public LIMITS_STRUCT ProgramLimits, SoftwareLimits;
 		public double MinFeedRate, MaxFeedRate;
 		public long bitWiseToolsUsed;
-		public int bitMachineLimits, bitSoftwafeLimits;
+		public int bitMachineLimits, bitSoftwareLimits;
 		public int GCodeErrorLine, GCodeSelectStart, GCodeSelectLength;
 		public string GCodeErrorAxis;
 

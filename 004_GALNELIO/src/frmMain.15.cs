@@ -151,7 +151,7 @@ namespace GALNELIO
 			}
 
 			fileNoErrors = status <= (int)Canon.CANON_EXIT && !bCancelFileCheck &&
-				bitMachineLimits == 0 && bitSoftwafeLimits == 0 && toolLifeError == 0;
+				bitMachineLimits == 0 && bitSoftwareLimits == 0 && toolLifeError == 0;
 		}
 
 		// The interpreter reads a line as a zero-ended string of 8-bit characters.
@@ -174,7 +174,7 @@ namespace GALNELIO
 
 		/// <summary>
 		/// Draws the checked program's tool path: the program is run again in check mode and the
-		/// end point of each move goes into the path series through TOOLPATH_ADD_TO_CHAR.
+		/// end point of each move goes into the path series through TOOLPATH_ADD_TO_CHART.
 		/// </summary>
 		private unsafe void PLOT_GCODE()
 		{
@@ -201,7 +201,7 @@ namespace GALNELIO
 				pos[0] = 1234567890;
 				status = INTERPRET_LINE_FOR_ERROR(lines[i]);
 				if (pos[0] < 1234567890)
-					TOOLPATH_ADD_TO_CHAR(pos[0] / MCTL_CLASS.MCTL_UNITS_FACTOR_X, pos[1] / MCTL_CLASS.MCTL_UNITS_FACTOR_Y, pos[2] / MCTL_CLASS.MCTL_UNITS_FACTOR_Z);
+					TOOLPATH_ADD_TO_CHART(pos[0] / MCTL_CLASS.MCTL_UNITS_FACTOR_X, pos[1] / MCTL_CLASS.MCTL_UNITS_FACTOR_Y, pos[2] / MCTL_CLASS.MCTL_UNITS_FACTOR_Z);
 
 				// lets the Cancel button of the panel be clicked
 				Application.DoEvents();

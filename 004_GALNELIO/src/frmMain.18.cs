@@ -121,8 +121,8 @@ namespace GALNELIO
 				offsetsEdit.textBoxAxisReadOut.Text = positions[axis - 1].ToString("0.0000");
 				DialogResult result = offsetsEdit.ShowDialog(this);
 				if (result == DialogResult.Yes)
-					ExperssionResult = positions[axis - 1] / 2.0;
-				else if (result != DialogResult.OK || !double.TryParse(offsetsEdit.textBoxAxisReadOut.Text, out ExperssionResult))
+					ExpressionResult = positions[axis - 1] / 2.0;
+				else if (result != DialogResult.OK || !double.TryParse(offsetsEdit.textBoxAxisReadOut.Text, out ExpressionResult))
 					return;
 			}
 			OFFSETS_EDIT_FROM_JOG(axis);

@@ -665,7 +665,7 @@ namespace GALNELIO
 		
 		//*****************************************/    CHART FUNCTIONS HANDLER          //*****************************************//	
 		
-		private void INITIALAZE_CHART()
+		private void INITIALIZE_CHART()
 		{
 			uint WhiteColor    = 0x00FFFFFF;
 			uint RedColor      = 0x00ff0000;

@@ -20,7 +20,7 @@ namespace GALNELIO
     public partial class frmMain : System.Windows.Forms.Form
     {
         //****************************************************************************
-        // Rountines : Motion 
+        // Routines : Motion 
 
         private unsafe void MOTION_HOME()
         {
@@ -51,7 +51,7 @@ namespace GALNELIO
             return (ProgramBufferIn);
         }
 
-        // Rountines : IO
+        // Routines : IO
         //*******************
         private void UPDATE_IO_GUI()
         {
@@ -77,7 +77,7 @@ namespace GALNELIO
         {
         }
 
-        // Rountines : Offsets
+        // Routines : Offsets
         //********************
         public unsafe void OFFSETS_FILL_FROM_STRUCT()
         {
@@ -120,8 +120,8 @@ namespace GALNELIO
 
             // read current offsets
             //
-            // X = RS247 (5211)
-            // Y = RS247 (5212)
+            // X = RS274 (5211)
+            // Y = RS274 (5212)
             dataGridViewG92.Rows.Clear();
             // The G92 offset lives in six consecutive parameters starting at 5211, read here as a
             // single row.
@@ -189,7 +189,7 @@ namespace GALNELIO
             {
                 case 1:
                     {
-                        enteredValue = ExperssionResult;
+                        enteredValue = ExpressionResult;
                         // The row index picks the coordinate system block, matching the
                         // 20-parameter spacing used when filling the grid.
                         curentOffset = RS274[(index * 20) + 5221];
@@ -202,7 +202,7 @@ namespace GALNELIO
                     }
                 case 2:
                     {
-                        enteredValue = ExperssionResult;
+                        enteredValue = ExpressionResult;
                         curentOffset = RS274[(index * 20) + 5222];
                         offsetCommand = PosValueY_off - enteredValue;
                         RS274[(index * 20) + 5222] = offsetCommand;
@@ -210,7 +210,7 @@ namespace GALNELIO
                     }
                 case 3:
                     {
-                        enteredValue = ExperssionResult;
+                        enteredValue = ExpressionResult;
                         curentOffset = RS274[(index * 20) + 5223];
                         offsetCommand = PosValueZ_off - enteredValue;
                         RS274[(index * 20) + 5223] = offsetCommand;
@@ -218,7 +218,7 @@ namespace GALNELIO
                     }
                 case 4:
                     {
-                        enteredValue = ExperssionResult;
+                        enteredValue = ExpressionResult;
                         curentOffset = RS274[(index * 20) + 5224];
                         offsetCommand = PosValueA_off - enteredValue;
                         RS274[(index * 20) + 5224] = offsetCommand;
@@ -226,7 +226,7 @@ namespace GALNELIO
                     }
                 case 5:
                     {
-                        enteredValue = ExperssionResult;
+                        enteredValue = ExpressionResult;
                         curentOffset = RS274[(index * 20) + 5225];
                         offsetCommand = PosValueB_off - enteredValue;
                         RS274[(index * 20) + 5225] = offsetCommand;
@@ -234,7 +234,7 @@ namespace GALNELIO
                     }
                 case 6:
                     {
-                        enteredValue = ExperssionResult;
+                        enteredValue = ExpressionResult;
                         curentOffset = RS274[(index * 20) + 5226];
                         offsetCommand = PosValueC_off - enteredValue;
                         RS274[(index * 20) + 5226] = offsetCommand;
@@ -274,7 +274,7 @@ namespace GALNELIO
             }
         }
 
-        // Rountines : Tool Path
+        // Routines : Tool Path
         //**********************
 
         private unsafe void DisplayToolPosition()
@@ -283,7 +283,7 @@ namespace GALNELIO
             {
                 // Raw position counts are read as ints: X at byte offset 0, Y at 4, Z at 8. The
                 // chart plots X horizontally, Z vertically and Y as depth, the same axis swap used
-                // in TOOLPATH_ADD_TO_CHAR.
+                // in TOOLPATH_ADD_TO_CHART.
                 axTChart1.Series(1).XValues.set_Value(0, ((*((int*)((int)MCTL_CLASS.MCTL.PtrGlobAxisPosStruct + 0)) / MCTL_CLASS.MCTL_UNITS_FACTOR_X) * MCTL_CLASS.TCHART_UNITS_FACTOR));
                 // The marker is drawn 2 units above the Z position; DisplayPathDone subtracts the
                 // same 2, so both must change together.
@@ -307,15 +307,15 @@ namespace GALNELIO
 
         private void EditorTabControls_Disable()
         {
-            groupBoxErrorChekStatus.Visible = true;
-            groupBoxErrorChekStatus.BringToFront();
-            groupBoxErrorChekStatus.Focus();
+            groupBoxErrorCheckStatus.Visible = true;
+            groupBoxErrorCheckStatus.BringToFront();
+            groupBoxErrorCheckStatus.Focus();
             btnRemoveBlock.Enabled = false;
         }
 
         private void EditorTabControls_Enable()
         {
-            groupBoxErrorChekStatus.Visible = false;
+            groupBoxErrorCheckStatus.Visible = false;
             btnRemoveBlock.Enabled = true;
             richTextBox1.Enabled = true;
             ProgramLimitsUpdate(true);
@@ -324,13 +324,13 @@ namespace GALNELIO
         private void ToolPathControls_Disable()
         {
             axTChart1.Visible = false;
-            groupBoxErrorChekStatus.Visible = true;
+            groupBoxErrorCheckStatus.Visible = true;
         }
 
         private void ToolPathControls_Enable()
         {
             axTChart1.Visible = true;
-            groupBoxErrorChekStatus.Visible = false;
+            groupBoxErrorCheckStatus.Visible = false;
         }
 
         private void MotionTabControls_Disable()
@@ -459,7 +459,7 @@ namespace GALNELIO
         //********************************
         // Tool Path Plotting Initializer
         //********************************
-        private void TOOLPATH_ADD_TO_CHAR(double x, double y, double z)
+        private void TOOLPATH_ADD_TO_CHART(double x, double y, double z)
         {
             // Arguments are passed as x, z, y so the chart's vertical axis shows machine Z and
             // depth shows Y.

@@ -57,7 +57,7 @@ namespace GALNELIO
         protected System.Windows.Forms.ToolStripButton toolStripButtonRedo;
         protected System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
         protected System.Windows.Forms.ToolStripButton toolStripButtonNextTool;
-        protected System.Windows.Forms.GroupBox groupBoxErrorChekStatus;
+        protected System.Windows.Forms.GroupBox groupBoxErrorCheckStatus;
         protected System.Windows.Forms.Label labelCheckStatus;
         protected System.Windows.Forms.Button buttonGCodeCheckCancel;
         protected System.Windows.Forms.TabPage tabJog;
@@ -338,7 +338,7 @@ namespace GALNELIO
             this.toolStripButtonRedo = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonNextTool = new System.Windows.Forms.ToolStripButton();
-            this.groupBoxErrorChekStatus = new System.Windows.Forms.GroupBox();
+            this.groupBoxErrorCheckStatus = new System.Windows.Forms.GroupBox();
             this.labelCheckStatus = new System.Windows.Forms.Label();
             this.buttonGCodeCheckCancel = new System.Windows.Forms.Button();
             this.tabControlMain = new System.Windows.Forms.TabControl();
@@ -616,7 +616,7 @@ namespace GALNELIO
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewG92)).BeginInit();
             this.menuStrip1.SuspendLayout();
             this.toolStrip1.SuspendLayout();
-            this.groupBoxErrorChekStatus.SuspendLayout();
+            this.groupBoxErrorCheckStatus.SuspendLayout();
             this.tabControlMain.SuspendLayout();
             this.tabJog.SuspendLayout();
             this.tabGCode.SuspendLayout();
@@ -1055,16 +1055,16 @@ namespace GALNELIO
             this.toolStripButtonNextTool.Text = "Next tool";
             this.toolStripButtonNextTool.Click += new System.EventHandler(this.toolStripButtonNextTool_Click);
             // 
-            // groupBoxErrorChekStatus
+            // groupBoxErrorCheckStatus
             // 
-            this.groupBoxErrorChekStatus.Controls.Add(this.labelCheckStatus);
-            this.groupBoxErrorChekStatus.Controls.Add(this.buttonGCodeCheckCancel);
-            this.groupBoxErrorChekStatus.Visible = false;
-            this.groupBoxErrorChekStatus.Location = new System.Drawing.Point(304, 250);
-            this.groupBoxErrorChekStatus.Name = "groupBoxErrorChekStatus";
-            this.groupBoxErrorChekStatus.Size = new System.Drawing.Size(400, 90);
-            this.groupBoxErrorChekStatus.TabIndex = 2;
-            this.groupBoxErrorChekStatus.Text = "Checking the program";
+            this.groupBoxErrorCheckStatus.Controls.Add(this.labelCheckStatus);
+            this.groupBoxErrorCheckStatus.Controls.Add(this.buttonGCodeCheckCancel);
+            this.groupBoxErrorCheckStatus.Visible = false;
+            this.groupBoxErrorCheckStatus.Location = new System.Drawing.Point(304, 250);
+            this.groupBoxErrorCheckStatus.Name = "groupBoxErrorCheckStatus";
+            this.groupBoxErrorCheckStatus.Size = new System.Drawing.Size(400, 90);
+            this.groupBoxErrorCheckStatus.TabIndex = 2;
+            this.groupBoxErrorCheckStatus.Text = "Checking the program";
             // 
             // labelCheckStatus
             // 
@@ -3564,7 +3564,7 @@ namespace GALNELIO
             // 
             // frmMain
             // 
-            this.Controls.Add(this.groupBoxErrorChekStatus);
+            this.Controls.Add(this.groupBoxErrorCheckStatus);
             this.Controls.Add(this.tabControlMain);
             this.Controls.Add(this.panelMachine);
             this.Controls.Add(this.toolStrip1);
@@ -3606,8 +3606,8 @@ namespace GALNELIO
             this.menuStrip1.PerformLayout();
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
-            this.groupBoxErrorChekStatus.ResumeLayout(false);
-            this.groupBoxErrorChekStatus.PerformLayout();
+            this.groupBoxErrorCheckStatus.ResumeLayout(false);
+            this.groupBoxErrorCheckStatus.PerformLayout();
             this.tabControlMain.ResumeLayout(false);
             this.tabJog.ResumeLayout(false);
             this.tabJog.PerformLayout();
