@@ -1,259 +1,134 @@
 using System;
-using System.Drawing;
-using System.Globalization;
-using System.IO;
+using System.ComponentModel;
 using System.Reflection;
 using System.Resources;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 
 namespace GALNELIO
 {
-    public partial class frmMain : Form
-    {
-        // Methods
-        protected sealed override bool IsInputKey(Keys keyData)
-        {
-            // Returning true on every tab except the first lets arrow and Tab keys reach the
-            // focused control there instead of moving focus.
-            return this.tabControlMain.SelectedIndex != 0;
-        }
+	public partial class frmMain : Form
+	{
+		// The main window, for the static tool life monitor and the dialogs.
+		public static frmMain GMainForm;
+		public static frmBatchJobs BatchJobs;
+		public static frmSpindleSettings SpindleSettings;
+		public static BATCH_JOB CurrentBatch;
+		public static bool CurrentBatchIsRunning;
+		public static int staticCycleStep;
+		public static int ToolLifeMonitorState;
+		public static DateTime ToolWorkStarted;
+		public static int SpindleDirState;
 
-        /// <summary>
-        /// Shows, hides and positions each axis's readouts, offsets, limits and jog buttons.
-        /// startmode 1 forces a three-axis (X, Y, Z) layout whatever MCTL reports.
-        /// </summary>
-        public void SetupNAxesParameters(int startmode)
-        {
-            // Index of the highest axis shown, 0 = X up to 5 = C; nAxes is clamped so that 8 axes
-            // still gives 5.
-            int lastAxis;
+		// Program state
+		public bool ApplicationCancelRequest, CancelBatchRequest, CancelProgramRequest, DummyRun, GUI_Loaded;
+		public bool MotionControlInitialized, MotionControlIOInitialized, PlotIsCurrent, ManualToolChanging;
+		public bool fileOpened, fileNoErrors, fileIsHuge, fileContentChanged, bCancelFileCheck;
+		public bool CycleFeedHold, CycleFeedNext, bFileRunModeChanging, bFromdataGrid, bProgramEnd;
+		public bool bMDIDone, bRunMDILine, bUse_G49_in_MDI, DisplayMachineCoordinates, IsDentalMachine;
+		public bool GCodeFileMainCoordinateSystemAsk, SpindleRunning, MeasureLength, UseFirstSequence;
+		public int CYCLE_STATE, CycleMaxSteps, FileRunMode, GCodeStartLine, GCodeFileMainCoordinateSystem, LastError;
+		public int iRichTextBox1_Lines, GUI_UNITS, CurrentTool, BaseTool = -1, toolLifeError;
+		public int iImageJogFast = 0, iImageJogSlow = 1;
+		public string openFileName = "", MDILine = "";
+		public string[] ArrayRichTextBox_Lines;
+		public GCODE_LINE[] GCodeLines = new GCODE_LINE[0];
+		public double GUI_UNITS_FACTOR = 1000.0;
+		public double ExpressionResult;
 
-            if (startmode == 1)
-            {
-                lastAxis = 2;
-            }
-            else
-            {
-                if (MCTL_CLASS.MCTL.nAxes <= 0)
-                {
-                    // With no axes reported, every control keeps its current visibility and
-                    // position.
-                    return;
-                }
-                if (MCTL_CLASS.MCTL.nAxes < 6)
-                {
-                    lastAxis = MCTL_CLASS.MCTL.nAxes - 1;
-                }
-                else
-                {
-                    lastAxis = 5;
-                }
+		// Positions shown in the readouts: in the active work offset, and in machine coordinates
+		public double PosValueX, PosValueY, PosValueZ, PosValueA, PosValueB, PosValueC;
+		public double PosValueX_off, PosValueY_off, PosValueZ_off, PosValueA_off, PosValueB_off, PosValueC_off;
 
-            }
-            this.labelPosPartX.Visible = lastAxis >= 0;
-            this.labelPartX.Visible = lastAxis >= 0;
-            this.labelPosPartY.Visible = lastAxis >= 1;
-            this.labelPartY.Visible = lastAxis >= 1;
-            this.labelPosPartZ.Visible = lastAxis >= 2;
-            this.labelPartZ.Visible = lastAxis >= 2;
-            this.labelPosPartA.Visible = lastAxis >= 3;
-            this.labelPartA.Visible = lastAxis >= 3;
-            this.labelPosPartB.Visible = lastAxis >= 4;
-            this.labelPartB.Visible = lastAxis >= 4;
-            this.labelPosPartC.Visible = lastAxis >= 5;
-            this.labelPartC.Visible = lastAxis >= 5;
-            this.labelOffsetXlabel.Visible = lastAxis >= 0;
-            this.labelOffsetX.Visible = lastAxis >= 0;
-            this.labelOffsetYlabel.Visible = lastAxis >= 1;
-            this.labelOffsetY.Visible = lastAxis >= 1;
-            this.labelOffsetZlabel.Visible = lastAxis >= 2;
-            this.labelOffsetZ.Visible = lastAxis >= 2;
-            this.labelOffsetAlabel.Visible = lastAxis >= 3;
-            this.labelOffsetA.Visible = lastAxis >= 3;
-            this.labelOffsetBlabel.Visible = lastAxis >= 4;
-            this.labelOffsetB.Visible = lastAxis >= 4;
-            this.labelOffsetClabel.Visible = lastAxis >= 5;
-            this.labelOffsetC.Visible = lastAxis >= 5;
-            this.labelProgramLimitsXNeg.Visible = lastAxis >= 0;
-            this.labelProgramLimitsXNegLbl.Visible = lastAxis >= 0;
-            this.labelProgramLimitsXPos.Visible = lastAxis >= 0;
-            this.labelProgramLimitsXPosLbl.Visible = lastAxis >= 0;
-            this.labelProgramLimitsYNeg.Visible = lastAxis >= 1;
-            this.labelProgramLimitsYNegLbl.Visible = lastAxis >= 1;
-            this.labelProgramLimitsYPos.Visible = lastAxis >= 1;
-            this.labelProgramLimitsYPosLbl.Visible = lastAxis >= 1;
-            this.labelProgramLimitsZNeg.Visible = lastAxis >= 2;
-            this.labelProgramLimitsZNegLbl.Visible = lastAxis >= 2;
-            this.labelProgramLimitsZPos.Visible = lastAxis >= 2;
-            this.labelProgramLimitsZPosLbl.Visible = lastAxis >= 2;
-            this.labelProgramLimitsANeg.Visible = lastAxis >= 3;
-            this.labelProgramLimitsANegLbl.Visible = lastAxis >= 3;
-            this.labelProgramLimitsAPos.Visible = lastAxis >= 3;
-            this.labelProgramLimitsAPosLbl.Visible = lastAxis >= 3;
-            this.labelProgramLimitsBNeg.Visible = lastAxis >= 4;
-            this.labelProgramLimitsBNegLbl.Visible = lastAxis >= 4;
-            this.labelProgramLimitsBPos.Visible = lastAxis >= 4;
-            this.labelProgramLimitsBPosLbl.Visible = lastAxis >= 4;
-            this.labelProgramLimitsCNeg.Visible = lastAxis >= 5;
-            this.labelProgramLimitsCNegLbl.Visible = lastAxis >= 5;
-            this.labelProgramLimitsCPos.Visible = lastAxis >= 5;
-            this.labelProgramLimitsCPosLbl.Visible = lastAxis >= 5;
-            // X and Y jog buttons are never hidden here; only Z and up depend on the axis count.
-            this.buttonOffset_Z_SetFromJogTab.Visible = lastAxis >= 2;
-            this.buttonJogZNeg.Visible = lastAxis >= 2;
-            this.buttonJogZPos.Visible = lastAxis >= 2;
-            this.buttonJogANeg.Visible = lastAxis >= 3;
-            this.buttonJogAPos.Visible = lastAxis >= 3;
-            this.buttonJogBNeg.Visible = lastAxis >= 4;
-            this.buttonJogBPos.Visible = lastAxis >= 4;
-            this.buttonJogCNeg.Visible = lastAxis >= 5;
-            this.buttonJogCPos.Visible = lastAxis >= 5;
-            // The rightmost slot (x 284/354) always holds the highest rotary axis, and lower ones
-            // shift left into 0/70 and 142/212. With three axes or fewer no rotary button is
-            // shown, so none are moved.
-            if (lastAxis == 3)
-            {
-                this.buttonJogANeg.Location = new Point(284, 308);
-                this.buttonJogAPos.Location = new Point(354, 308);
-            }
-            else if (lastAxis == 4)
-            {
-                this.buttonJogANeg.Location = new Point(0, 308);
-                this.buttonJogAPos.Location = new Point(70, 308);
-                this.buttonJogBNeg.Location = new Point(284, 308);
-                this.buttonJogBPos.Location = new Point(354, 308);
-            }
-            else if (lastAxis == 5)
-            {
-                this.buttonJogANeg.Location = new Point(0, 308);
-                this.buttonJogAPos.Location = new Point(70, 308);
-                this.buttonJogBNeg.Location = new Point(142, 308);
-                this.buttonJogBPos.Location = new Point(212, 308);
-                this.buttonJogCNeg.Location = new Point(284, 308);
-                this.buttonJogCPos.Location = new Point(354, 308);
-            }
-            // These panel fields are disabled rather than hidden, so that panel keeps its layout
-            // for any axis count.
-            MoveToPositionPanel.labelReadOutA.Enabled = lastAxis >= 3;
-            MoveToPositionPanel.label4.Enabled = lastAxis >= 3;
-            MoveToPositionPanel.labelReadOutB.Enabled = lastAxis >= 4;
-            MoveToPositionPanel.label5.Enabled = lastAxis >= 4;
-            MoveToPositionPanel.labelReadOutC.Enabled = lastAxis >= 5;
-            MoveToPositionPanel.label6.Enabled = lastAxis >= 5;
-            // The X and Y readouts are forced visible even if only one axis is installed,
-            // overriding the lines above.
-            if (lastAxis <= 2)
-            {
-                int rowGap = 1;
-                this.labelPosPartX.Visible = true;
-                this.labelPartX.Visible = true;
-                this.labelPosPartY.Visible = true;
-                this.labelPartY.Visible = true;
-                // With rowGap = 1 the rows sit at y = 35 (X), 103 (Y) and 171 (Z), a 68-pixel step
-                // that spreads three rows over the same height as six.
-                this.labelPosPartX.Location = new Point(47, rowGap + 51 - 17);
-                this.labelPartX.Location = new Point(8, rowGap + 51 - 17);
-                this.labelPosPartY.Location = new Point(47, ((rowGap + 33) * 3) + 18 - 17);
-                this.labelPartY.Location = new Point(8, ((rowGap + 33) * 3) + 18 - 17);
-                this.labelPosPartZ.Location = new Point(47, ((rowGap + 33) * 5) + 18 - 17);
-                this.labelPartZ.Location = new Point(8, ((rowGap + 33) * 5) + 18 - 17);
-            }
-            else
-            {
-                // Integer division spreads the rows over about 170 pixels: lastAxis 3 gives rowGap = 23
-                // and a 56-pixel step, 4 gives 9 and 42, and 5 gives 1 and 34, so C lands at y =
-                // 188. lastAxis is at least 3 here, so there is no division by zero.
-                int rowGap = (170 / lastAxis) - 33;
-                this.labelPosPartX.Location = new Point(47, ((rowGap + 33) * 0) + 18);
-                this.labelPartX.Location = new Point(8, ((rowGap + 33) * 0) + 18);
-                this.labelPosPartY.Location = new Point(47, rowGap + 51);
-                this.labelPartY.Location = new Point(8, rowGap + 51);
-                this.labelPosPartZ.Location = new Point(47, ((rowGap + 33) * 2) + 18);
-                this.labelPartZ.Location = new Point(8, ((rowGap + 33) * 2) + 18);
-                this.labelPosPartA.Location = new Point(47, ((rowGap + 33) * 3) + 18);
-                this.labelPartA.Location = new Point(8, ((rowGap + 33) * 3) + 18);
-                this.labelPosPartB.Location = new Point(47, ((rowGap + 33) * 4) + 18);
-                this.labelPartB.Location = new Point(8, ((rowGap + 33) * 4) + 18);
-                this.labelPosPartC.Location = new Point(47, ((rowGap + 33) * 5) + 18);
-                this.labelPartC.Location = new Point(8, ((rowGap + 33) * 5) + 18);
-            }
-        }
+		// Spindle
+		public int SpindleMinRPM = 1000, SpindleMaxRPM = 24000, SpindleDefRPM = 12000, SpindleOverride = 100;
+		public int l_flood, l_mist, l_spindle_turning;
+		public double l_spindle_speed;
 
-        /// <summary>
-        /// Always returns true. The base name must match the embedded resource name, or GetString
-        /// throws MissingManifestResourceException.
-        /// </summary>
-        public bool GetAllResources()
-        {
-            string message = null;
-            CultureInfo culture = null;
-            ResourceManager manager = null;
-            culture = null;
-            message = null;
-            manager = new ResourceManager("GALNELIO",Assembly.GetExecutingAssembly());
-            culture = new CultureInfo("bg-BG");
-            // ResourceManager falls back to the neutral resources when no bg-BG set is embedded.
-            message = manager.GetString("ErrPFileNotExist", culture);
-            MessageBox.Show(message, "A string from app resources", MessageBoxButtons.OK);
-            // The second box shows the same key in the thread's current culture, for comparison
-            // with the first.
-            culture = Thread.CurrentThread.CurrentCulture;
-            message = manager.GetString("ErrPFileNotExist", culture);
-            MessageBox.Show(message, "A string from app resources", MessageBoxButtons.OK);
-            return true;
-        }
+		// Program check results
+		public LIMITS_STRUCT ProgramLimits, SoftwareLimits;
+		public double MinFeedRate, MaxFeedRate;
+		public long bitWiseToolsUsed;
+		public int bitMachineLimits, bitSoftwareLimits;
+		public int GCodeErrorLine, GCodeSelectStart, GCodeSelectLength;
+		public string GCodeErrorAxis;
 
-        protected void SAVE_GLOBAL_VARIABLESP()
-        {
-            string previousDirectory;
-            string path = null;
-            XmlSerializer serializer = null;
-            StreamWriter writer = null;
-            // A relative name, so it resolves against the directory set two lines below.
-            path = "GLOBALSP.SETUP";
-            previousDirectory = Environment.CurrentDirectory;
-            // This changes the working directory for the whole process, so other relative paths
-            // opened meanwhile also resolve here. The original value is put back after the write.
-            Environment.CurrentDirectory = Program.MctlRoot + "\\PARMS\\";
-            serializer = new XmlSerializer(typeof(GlobalVars));
-            // StreamWriter overwrites any existing GLOBALSP.SETUP.
-            try
-            {
-                writer = new StreamWriter(path);
-                serializer.Serialize(writer, this.dGlobalVarsP);
-            }
-            finally
-            {
-                if (writer != null) writer.Close();
-                Environment.CurrentDirectory = previousDirectory;
-            }
-        }
-        /// <summary>
-        /// Same as SAVE_GLOBAL_VARIABLESP, but writes dGlobalVarsQ to GLOBALSQ.SETUP.
-        /// </summary>
-        protected void SAVE_GLOBAL_VARIABLESQ()
-        {
-            string previousDirectory;
-            string path = null;
-            XmlSerializer serializer = null;
-            StreamWriter writer = null;
-            path = "GLOBALSQ.SETUP";
-            previousDirectory = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = Program.MctlRoot + "\\PARMS\\";
-            serializer = new XmlSerializer(typeof(GlobalVars));
-            try
-            {
-                writer = new StreamWriter(path);
-                serializer.Serialize(writer, this.dGlobalVarsQ);
-            }
-            finally
-            {
-                if (writer != null) writer.Close();
-                Environment.CurrentDirectory = previousDirectory;
-            }
-        }
-    }
+		// Global variables, statistics
+		public GlobalVars dGlobalVarsP, dGlobalVarsQ;
+		public STATISTICS Stats;
+		public EMAILS MailSettings = new EMAILS();
+
+		// Tool groups, tool life and tool length checks (ToolGroups.setup)
+		public string ToolType1, ToolType2, ToolType3, ToolType4;
+		public double ToolTime1, ToolTime2, ToolTime3, ToolTime4;
+		public int ToolLengthCheckMode, ToolLengthCheckInterval;
+		public double ToolLengthMinDiff, ToolLengthMaxDiff;
+		public bool ToolLengthCheckBeforePut;
+
+		// Reference tool and tool changer sequences (ToolsTable.setup)
+		public bool TL_Use_Reference_Tool;
+		public double TL_Reference_Manual, TL_Reference_Measured, TL_RTCP_Reference_Manual, TL_RTCP_Reference_Measured;
+		public string[] MeasureLengthSequence, HomeToolChangeSequence, Calibration5AxisSequence;
+		public int RTCP_Mode, RTCP_RTCPAxis, RTCP_HorizontalAxis, RTCP_VerticalAxis;
+		public double RTCP_ToolRadius, RTCP_PivotPoint, RTCP_OffsetX;
+
+		// Rotary tool changer (RTC.SETUP)
+		public int RTC_Type, RTC_toolsNo, RTC_InType, RTC_OutType, RTC_CodeType;
+		public int[] RTC_InCodes = new int[7], RTC_InCodesValue = new int[7];
+		public uint[] RTC_Codes = new uint[50];
+		public int RTC_InHome, RTC_InHomeValue, RTC_InPocket, RTC_InPocketValue;
+		public int RTC_OutON, RTC_OutONValue, RTC_OutDirP, RTC_OutDirPValue, RTC_OutDirN, RTC_OutDirNValue;
+		public int RTC_HomeDirCmd, RTC_HomeDir2Cmd, RTC_HomeTO, RTC_PocketTO, RTC_OffDelay;
+
+		// 4-axis calibration (Calibration1.setup)
+		public int Cal4AxisMode, Cal4AxisAxis1, Cal4AxisAxis2, Cal4AxisAxis1Mode, Cal4AxisAxis2Mode;
+		public int Cal4AxisYMeasurements, Cal4AxisZMeasurements;
+		public double Cal4AxisSize1, Cal4AxisSize2;
+		public double Cal4AxisMeasured1_1, Cal4AxisMeasured1_2, Cal4AxisMeasured2_1, Cal4AxisMeasured2_2;
+		public string Cal4AxisText1, Cal4AxisText2, Cal4AxisImgFile;
+		public string Cal4AxisFile1, Cal4AxisFile2, Cal4AxisFile3, Cal4AxisFile4, Cal4AxisFile5, Cal4AxisFile6;
+
+		public frmMain()
+		{
+			rm = new ResourceManager("GALNELIO", Assembly.GetExecutingAssembly());
+			GMainForm = this;
+			InitializeComponent();
+			toolsNo = 100;
+			tools = new TOOLS_INFO[toolsNo];
+			for (int i = 0; i < toolsNo; i++) tools[i] = new TOOLS_INFO();
+			ProgramLimits = new LIMITS_STRUCT();
+			dGlobalVarsP = new GlobalVars();
+			dGlobalVarsQ = new GlobalVars();
+			Stats = new STATISTICS();
+			STATISTICS_READ();
+			CurrentBatch = new BATCH_JOB();
+			BATCH_JOBS_READ();
+			string mail = Program.MctlRoot + @"\PARMS\MAIL.SETUP";
+			if (System.IO.File.Exists(mail))
+				using (System.IO.StreamReader reader = new System.IO.StreamReader(mail))
+					MailSettings = (EMAILS)new System.Xml.Serialization.XmlSerializer(typeof(EMAILS)).Deserialize(reader);
+			LoginForm = new frmLogin();
+			WorkOffsetsPanel = new frmWorkOffsets();
+			SpindleSettings = new frmSpindleSettings();
+			MachineSettings = new frmMachineSetup();
+			MotionControlPanel = new frmMotionControl();
+			MotionControlPanel.rm = rm;
+			MotionControlPanel.MoveAfterHome = new HOME_MOVE();
+			MoveToPositionPanel = new frmMoveToPosition();
+			LOAD_RTC_PARAMS();
+			OFS_CAL_READ_FROM_FILE();
+			TOOL_GROUPS_READ_FROM_FILE();
+			// read the variable file into memory and select its coordinate system
+			int status = Module1.rs274ngc_init();
+			if (status != 0) REPORT_ERROR(status);
+			comboBoxCoordSystem.SelectedIndex = MCTL_CLASS.iCoordSystemNo;
+			TOOL_TABLE_FILL_FROM_FILE(false);
+			// the length check settings, which every update of the tool table takes, shown as the Tools tab shows them
+			textBoxCheckLengthInterval.Text = ToolLengthCheckInterval.ToString();
+			textBoxToolLengthMinDiff.Text = ToolLengthMinDiff.ToString("0.000");
+			textBoxToolLengthMaxDiff.Text = ToolLengthMaxDiff.ToString("0.000");
+			// no one is logged in at start
+			SetAccessLevel_Operator(0);
+			MAIL_SEND("Txt_Rebooted");
+		}
+	}
 }
