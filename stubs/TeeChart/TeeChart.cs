@@ -1,5 +1,5 @@
 // Stand-in for the charting ActiveX (the chart control, its commander toolbar and the series/axis/aspect
-// interfaces of its type library). Written from the calls in 004_GALNELIO/src only: a plain control that keeps
+// interfaces of its type library). Written from the calls in GALNELIO only: a plain control that keeps
 // each series' points (x, y, z, gaps, colour) and draws every series as lines, projected with the aspect's
 // rotation/elevation/zoom/offsets onto the range of the Bottom (x), Left (y) and Depth (z) axes.
 // Colours are OLE colours (0x00BBGGRR), as the callers pass them.
