@@ -17,8 +17,8 @@ namespace GALNELIO
         {
             XmlTextReader RTC_File = null;
             bool stop = false;
-            string myPath;
-            myPath = Environment.CurrentDirectory;
+            string previousDirectory;
+            previousDirectory = Environment.CurrentDirectory;
             // The setup file is opened by a relative name, so it is looked up in this folder. The
             // folder stays as the working directory after this method returns.
             Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
@@ -611,7 +611,7 @@ namespace GALNELIO
         {
             XmlWriter writer = null;
             int a;
-            string myPath = Environment.CurrentDirectory;
+            string previousDirectory = Environment.CurrentDirectory;
             // The same folder as the load is set, so the relative name below lands next to the
             // file that is read.
             Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
@@ -692,7 +692,7 @@ namespace GALNELIO
                 if (writer != null) writer.Close();
             }
             // The earlier working directory is restored only after the writer has been closed.
-            Environment.CurrentDirectory = myPath;
+            Environment.CurrentDirectory = previousDirectory;
         }
         /// <summary>
         /// This disposes the designer-created components when there are any.

@@ -28,7 +28,7 @@ namespace GALNELIO {
             bool tfound;
             pos = 1;
             tfound = false;
-            string exePath = System.Environment.CurrentDirectory;
+            string previousDirectory = System.Environment.CurrentDirectory;
             // Relative file names below resolve against this process-wide directory, so it must be
             // set before the reader opens the file and put back at the end of the method.
             System.Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
@@ -372,7 +372,7 @@ namespace GALNELIO {
                 buttonReplaceTool.Visible = true;
             }
 
-            System.Environment.CurrentDirectory = exePath;
+            System.Environment.CurrentDirectory = previousDirectory;
         }
 
         /// <summary>
@@ -385,10 +385,8 @@ namespace GALNELIO {
             XmlWriter xmlW = null;
             int pos;
             XmlWriterSettings ws = null;
-            double d;
-            int i;
 
-            string exePath = System.Environment.CurrentDirectory;
+            string previousDirectory = System.Environment.CurrentDirectory;
             // Same process-wide directory switch as the reader, restored at the end.
             System.Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
             xmlW = null;
@@ -405,14 +403,10 @@ namespace GALNELIO {
                     xmlW.WriteStartElement("slot");
                     // The stored id is whatever tools[pos].ID holds, which may be -1. The reader
                     // accepts -1 and skips storing that slot's values.
-                    i = tools[pos].ID;
-                    xmlW.WriteElementString("id", i.ToString());
-                    i = tools[pos].GroupID;
-                    xmlW.WriteElementString("Group", i.ToString());
-                    d = tools[pos].Life;
-                    xmlW.WriteElementString("Life", d.ToString(CultureInfo.InvariantCulture));
-                    d = tools[pos].Used;
-                    xmlW.WriteElementString("Used", d.ToString(CultureInfo.InvariantCulture));
+                    xmlW.WriteElementString("id", tools[pos].ID.ToString());
+                    xmlW.WriteElementString("Group", tools[pos].GroupID.ToString());
+                    xmlW.WriteElementString("Life", tools[pos].Life.ToString(CultureInfo.InvariantCulture));
+                    xmlW.WriteElementString("Used", tools[pos].Used.ToString(CultureInfo.InvariantCulture));
 
                     xmlW.WriteEndElement();
                 }
@@ -421,26 +415,18 @@ namespace GALNELIO {
                 xmlW.WriteElementString("tool2", ToolType2);
                 xmlW.WriteElementString("tool3", ToolType3);
                 xmlW.WriteElementString("tool4", ToolType4);
-                d = ToolTime1;
                 // Times are written with one decimal, so 12.34 becomes "12.3" and some precision
                 // is lost on each save and reload.
-                xmlW.WriteElementString("time1", d.ToString("0.0", CultureInfo.InvariantCulture));
-                d = ToolTime2;
-                xmlW.WriteElementString("time2", d.ToString("0.0", CultureInfo.InvariantCulture));
-                d = ToolTime3;
-                xmlW.WriteElementString("time3", d.ToString("0.0", CultureInfo.InvariantCulture));
-                d = ToolTime4;
-                xmlW.WriteElementString("time4", d.ToString("0.0", CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("time1", ToolTime1.ToString("0.0", CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("time2", ToolTime2.ToString("0.0", CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("time3", ToolTime3.ToString("0.0", CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("time4", ToolTime4.ToString("0.0", CultureInfo.InvariantCulture));
 
-                i = ToolLengthCheckInterval;
-                xmlW.WriteElementString("ToolLengthCheckInterval", i.ToString());
-                i = ToolLengthCheckMode;
-                xmlW.WriteElementString("ToolLengthCheckMode", i.ToString());
-                d = ToolLengthMinDiff;
+                xmlW.WriteElementString("ToolLengthCheckInterval", ToolLengthCheckInterval.ToString());
+                xmlW.WriteElementString("ToolLengthCheckMode", ToolLengthCheckMode.ToString());
                 // Length differences keep three decimals, so 0.5 is written as "0.500".
-                xmlW.WriteElementString("ToolLengthMinDiff", d.ToString("0.000", CultureInfo.InvariantCulture));
-                d = ToolLengthMaxDiff;
-                xmlW.WriteElementString("ToolLengthMaxDiff", d.ToString("0.000", CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("ToolLengthMinDiff", ToolLengthMinDiff.ToString("0.000", CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("ToolLengthMaxDiff", ToolLengthMaxDiff.ToString("0.000", CultureInfo.InvariantCulture));
                 if (ToolLengthCheckBeforePut)
                     xmlW.WriteElementString("ToolLengthCheckBeforePut", "1");
                 else
@@ -463,7 +449,7 @@ namespace GALNELIO {
                 }
             }
 
-            System.Environment.CurrentDirectory = exePath;
+            System.Environment.CurrentDirectory = previousDirectory;
         }
 
         /// <summary>
@@ -540,7 +526,7 @@ namespace GALNELIO {
         /// </summary>
         private void TOOL_TABLE_UPDATE_VALUES_FROM_GUI()
         {
-           string exePath = System.Environment.CurrentDirectory;
+           string previousDirectory = System.Environment.CurrentDirectory;
             System.Environment.CurrentDirectory = Program.MctlRoot + @"\PARMS\";
             XmlWriter xmlW = null;
             int pos;
@@ -549,8 +535,6 @@ namespace GALNELIO {
             int entry;
 
             XmlWriterSettings ws = null;
-            double d;
-            int result;
 
             xmlW = null;
             try
@@ -561,10 +545,8 @@ namespace GALNELIO {
                 xmlW = XmlWriter.Create("ToolsTable.setup", ws);
                 xmlW.WriteStartElement("root");
                 xmlW.WriteElementString("tools", toolsNo.ToString());
-                result = ActiveTool;
-                xmlW.WriteElementString("currenttool", result.ToString());
-                result = BaseTool;
-                xmlW.WriteElementString("basetool", result.ToString());
+                xmlW.WriteElementString("currenttool", ActiveTool.ToString());
+                xmlW.WriteElementString("basetool", BaseTool.ToString());
                 if (MeasureLength)
                     xmlW.WriteElementString("measuretoollengthauto", "1");
                 else
@@ -600,18 +582,13 @@ namespace GALNELIO {
                     if (tools[pos].ID == -1)
                         tools[pos].ID = pos;
 
-                    result = tools[pos].ID;
-                    xmlW.WriteElementString("id", result.ToString());
-                    d = tools[pos].LengthManual;
+                    xmlW.WriteElementString("id", tools[pos].ID.ToString());
                     // The element names "lenght" and the other spellings are part of the file
                     // format; whatever reads this file looks them up by these exact names.
-                    xmlW.WriteElementString("lenght", d.ToString(CultureInfo.InvariantCulture));
-                    d = tools[pos].Diameter;
-                    xmlW.WriteElementString("diameter", d.ToString(CultureInfo.InvariantCulture));
-                    d = tools[pos].LenghtSwitchZPosition;
-                    xmlW.WriteElementString("ToolLengthSwitchPosition", d.ToString(CultureInfo.InvariantCulture));
-                    d = tools[pos].FirstLenghtSwitchZPosition;
-                    xmlW.WriteElementString("FirstToolLengthSwitchPosition", d.ToString(CultureInfo.InvariantCulture));
+                    xmlW.WriteElementString("lenght", tools[pos].LengthManual.ToString(CultureInfo.InvariantCulture));
+                    xmlW.WriteElementString("diameter", tools[pos].Diameter.ToString(CultureInfo.InvariantCulture));
+                    xmlW.WriteElementString("ToolLengthSwitchPosition", tools[pos].LenghtSwitchZPosition.ToString(CultureInfo.InvariantCulture));
+                    xmlW.WriteElementString("FirstToolLengthSwitchPosition", tools[pos].FirstLenghtSwitchZPosition.ToString(CultureInfo.InvariantCulture));
                     xmlW.WriteElementString("holder", tools[pos].Colet);
                     xmlW.WriteElementString("description", tools[pos].Description);
 
@@ -666,31 +643,21 @@ namespace GALNELIO {
                 else
                     xmlW.WriteElementString("tool1sequence", "0");
 
-                result = RTCP_Mode;
-                xmlW.WriteElementString("RTCP_Mode", result.ToString());
-                result = RTCP_RTCPAxis;
-                xmlW.WriteElementString("RTCP_Axis", result.ToString());
-                result = RTCP_VerticalAxis;
-                xmlW.WriteElementString("RTCP_VAxis", result.ToString());
-                result = RTCP_HorizontalAxis;
-                xmlW.WriteElementString("RTCP_HAxis", result.ToString());
+                xmlW.WriteElementString("RTCP_Mode", RTCP_Mode.ToString());
+                xmlW.WriteElementString("RTCP_Axis", RTCP_RTCPAxis.ToString());
+                xmlW.WriteElementString("RTCP_VAxis", RTCP_VerticalAxis.ToString());
+                xmlW.WriteElementString("RTCP_HAxis", RTCP_HorizontalAxis.ToString());
 
-                d = TL_Reference_Measured;
-                xmlW.WriteElementString("ToolLength_Reference", d.ToString(CultureInfo.InvariantCulture));
-                d = TL_Reference_Manual;
-                xmlW.WriteElementString("ToolLength_Reference_Manual", d.ToString(CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("ToolLength_Reference", TL_Reference_Measured.ToString(CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("ToolLength_Reference_Manual", TL_Reference_Manual.ToString(CultureInfo.InvariantCulture));
                 if (TL_Use_Reference_Tool)
                     xmlW.WriteElementString("Use_Reference_Tool", "1");
                 else
                     xmlW.WriteElementString("Use_Reference_Tool", "0");
-                d = RTCP_ToolRadius;
-                xmlW.WriteElementString("RTCP_ToolRadius", d.ToString(CultureInfo.InvariantCulture));
-                d = TL_RTCP_Reference_Measured;
-                xmlW.WriteElementString("RTCP_ToolLength_Reference", d.ToString(CultureInfo.InvariantCulture));
-                d = TL_RTCP_Reference_Manual;
-                xmlW.WriteElementString("RTCP_ToolLength_Reference_Manual", d.ToString(CultureInfo.InvariantCulture));
-                d = RTCP_PivotPoint;
-                xmlW.WriteElementString("RTCP_Pivot_Point", d.ToString(CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("RTCP_ToolRadius", RTCP_ToolRadius.ToString(CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("RTCP_ToolLength_Reference", TL_RTCP_Reference_Measured.ToString(CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("RTCP_ToolLength_Reference_Manual", TL_RTCP_Reference_Manual.ToString(CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("RTCP_Pivot_Point", RTCP_PivotPoint.ToString(CultureInfo.InvariantCulture));
                 temp = "";
                 if (Calibration5AxisSequence != null)
                 {
@@ -704,8 +671,7 @@ namespace GALNELIO {
                         temp = temp + Calibration5AxisSequence[Calibration5AxisSequence.Length - 1].ToString();
                 }
                 xmlW.WriteElementString("RTCPCalibration", temp);
-                d = RTCP_OffsetX;
-                xmlW.WriteElementString("RTCP_OffsetX", d.ToString(CultureInfo.InvariantCulture));
+                xmlW.WriteElementString("RTCP_OffsetX", RTCP_OffsetX.ToString(CultureInfo.InvariantCulture));
 
 
                 //---------------------------------
@@ -725,7 +691,7 @@ namespace GALNELIO {
                     xmlW.Close();
                 }
             }
-            System.Environment.CurrentDirectory = exePath;
+            System.Environment.CurrentDirectory = previousDirectory;
         }
 
         private void TOOL_TABLE_PAINT()

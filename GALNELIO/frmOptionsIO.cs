@@ -351,128 +351,112 @@ namespace GALNELIO
             comboBoxLED0.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED0.Items.Add(it.ToString());
+                this.comboBoxLED0.Items.Add(i.ToString());
             }
             comboBoxLED0.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED1.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED1.Items.Add(it.ToString());
+                this.comboBoxLED1.Items.Add(i.ToString());
             }
             comboBoxLED1.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED2.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED2.Items.Add(it.ToString());
+                this.comboBoxLED2.Items.Add(i.ToString());
             }
             comboBoxLED2.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED3.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED3.Items.Add(it.ToString());
+                this.comboBoxLED3.Items.Add(i.ToString());
             }
             comboBoxLED3.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED4.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED4.Items.Add(it.ToString());
+                this.comboBoxLED4.Items.Add(i.ToString());
             }
             comboBoxLED4.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED5.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED5.Items.Add(it.ToString());
+                this.comboBoxLED5.Items.Add(i.ToString());
             }
             comboBoxLED5.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED6.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED6.Items.Add(it.ToString());
+                this.comboBoxLED6.Items.Add(i.ToString());
             }
             comboBoxLED6.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED7.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED7.Items.Add(it.ToString());
+                this.comboBoxLED7.Items.Add(i.ToString());
             }
             comboBoxLED7.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED8.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED8.Items.Add(it.ToString());
+                this.comboBoxLED8.Items.Add(i.ToString());
             }
             comboBoxLED8.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED9.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED9.Items.Add(it.ToString());
+                this.comboBoxLED9.Items.Add(i.ToString());
             }
             comboBoxLED9.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED10.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED10.Items.Add(it.ToString());
+                this.comboBoxLED10.Items.Add(i.ToString());
             }
             comboBoxLED10.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED11.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED11.Items.Add(it.ToString());
+                this.comboBoxLED11.Items.Add(i.ToString());
             }
             comboBoxLED11.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED12.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED12.Items.Add(it.ToString());
+                this.comboBoxLED12.Items.Add(i.ToString());
             }
             comboBoxLED12.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED13.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED13.Items.Add(it.ToString());
+                this.comboBoxLED13.Items.Add(i.ToString());
             }
             comboBoxLED13.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED14.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED14.Items.Add(it.ToString());
+                this.comboBoxLED14.Items.Add(i.ToString());
             }
             comboBoxLED14.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxLED15.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxLED15.Items.Add(it.ToString());
+                this.comboBoxLED15.Items.Add(i.ToString());
             }
             comboBoxLED15.SelectedIndex = 0;
 
@@ -598,128 +582,112 @@ namespace GALNELIO
             // stored values must stay in 0 to 8.
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn0.Items.Add(it.ToString());
+                this.comboBoxBtn0.Items.Add(i.ToString());
             }
             comboBoxBtn0.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn1.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn1.Items.Add(it.ToString());
+                this.comboBoxBtn1.Items.Add(i.ToString());
             }
             comboBoxBtn1.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn2.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn2.Items.Add(it.ToString());
+                this.comboBoxBtn2.Items.Add(i.ToString());
             }
             comboBoxBtn2.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn3.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn3.Items.Add(it.ToString());
+                this.comboBoxBtn3.Items.Add(i.ToString());
             }
             comboBoxBtn3.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn4.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn4.Items.Add(it.ToString());
+                this.comboBoxBtn4.Items.Add(i.ToString());
             }
             comboBoxBtn4.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn5.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn5.Items.Add(it.ToString());
+                this.comboBoxBtn5.Items.Add(i.ToString());
             }
             comboBoxBtn5.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn6.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn6.Items.Add(it.ToString());
+                this.comboBoxBtn6.Items.Add(i.ToString());
             }
             comboBoxBtn6.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn7.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn7.Items.Add(it.ToString());
+                this.comboBoxBtn7.Items.Add(i.ToString());
             }
             comboBoxBtn7.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn8.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn8.Items.Add(it.ToString());
+                this.comboBoxBtn8.Items.Add(i.ToString());
             }
             comboBoxBtn8.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn9.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn9.Items.Add(it.ToString());
+                this.comboBoxBtn9.Items.Add(i.ToString());
             }
             comboBoxBtn9.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn10.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn10.Items.Add(it.ToString());
+                this.comboBoxBtn10.Items.Add(i.ToString());
             }
             comboBoxBtn10.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn11.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn11.Items.Add(it.ToString());
+                this.comboBoxBtn11.Items.Add(i.ToString());
             }
             comboBoxBtn11.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn12.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn12.Items.Add(it.ToString());
+                this.comboBoxBtn12.Items.Add(i.ToString());
             }
             comboBoxBtn12.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn13.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn13.Items.Add(it.ToString());
+                this.comboBoxBtn13.Items.Add(i.ToString());
             }
             comboBoxBtn13.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn14.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn14.Items.Add(it.ToString());
+                this.comboBoxBtn14.Items.Add(i.ToString());
             }
             comboBoxBtn14.SelectedIndex = 0;
             //////////////////////////////////////////////////
             comboBoxBtn15.Items.Clear();
             for (int i = 0; i < 9; i++)
             {
-                Int32 it = i;
-                this.comboBoxBtn15.Items.Add(it.ToString());
+                this.comboBoxBtn15.Items.Add(i.ToString());
             }
             comboBoxBtn15.SelectedIndex = 0;
 
