@@ -109,9 +109,9 @@ namespace GALNELIO
                     // and its slot 0 is not filled here.
                     RTC_InCodes[0] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception e2)
+                catch (Exception e)
                 {
-                    Debug.Write(e2.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_number_of_code_inputs"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodes[0] = 0;
                     stop = true;
@@ -128,9 +128,9 @@ namespace GALNELIO
                     // Int32 range throws here and ends the parse.
                     RTC_InCodes[1] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception eb)
+                catch (Exception e)
                 {
-                    Debug.Write(eb.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_1_address"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodes[1] = 0;
                     stop = true;
@@ -143,9 +143,9 @@ namespace GALNELIO
                 {
                     RTC_InCodesValue[1] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ec)
+                catch (Exception e)
                 {
-                    Debug.Write(ec.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_1_invert"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodesValue[1] = 0;
                     stop = true;
@@ -158,9 +158,9 @@ namespace GALNELIO
                 {
                     RTC_InCodes[2] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ed)
+                catch (Exception e)
                 {
-                    Debug.Write(ed.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_2_address"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodes[2] = 0;
                     stop = true;
@@ -173,9 +173,9 @@ namespace GALNELIO
                 {
                     RTC_InCodesValue[2] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ee)
+                catch (Exception e)
                 {
-                    Debug.Write(ee.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_2_invert"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodesValue[2] = 0;
                     stop = true;
@@ -188,9 +188,9 @@ namespace GALNELIO
                 {
                     RTC_InCodes[3] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception eg)
+                catch (Exception e)
                 {
-                    Debug.Write(eg.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_3_address"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodes[3] = 0;
                     stop = true;
@@ -203,9 +203,9 @@ namespace GALNELIO
                 {
                     RTC_InCodesValue[3] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ef)
+                catch (Exception e)
                 {
-                    Debug.Write(ef.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_3_invert"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodesValue[3] = 0;
                     stop = true;
@@ -218,9 +218,9 @@ namespace GALNELIO
                 {
                     RTC_InCodes[4] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ei)
+                catch (Exception e)
                 {
-                    Debug.Write(ei.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_4_address"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodes[4] = 0;
                     stop = true;
@@ -233,9 +233,9 @@ namespace GALNELIO
                 {
                     RTC_InCodesValue[4] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception eh)
+                catch (Exception e)
                 {
-                    Debug.Write(eh.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_4_invert"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodesValue[4] = 0;
                     stop = true;
@@ -248,9 +248,9 @@ namespace GALNELIO
                 {
                     RTC_InCodes[5] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ek)
+                catch (Exception e)
                 {
-                    Debug.Write(ek.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_5_address"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodes[5] = 0;
                     stop = true;
@@ -263,9 +263,9 @@ namespace GALNELIO
                 {
                     RTC_InCodesValue[5] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception el)
+                catch (Exception e)
                 {
-                    Debug.Write(el.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_5_invert"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodesValue[5] = 0;
                     stop = true;
@@ -278,9 +278,9 @@ namespace GALNELIO
                 {
                     RTC_InCodes[6] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception em)
+                catch (Exception e)
                 {
-                    Debug.Write(em.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_6_address"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodes[6] = 0;
                     stop = true;
@@ -293,9 +293,9 @@ namespace GALNELIO
                 {
                     RTC_InCodesValue[6] = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception en)
+                catch (Exception e)
                 {
-                    Debug.Write(en.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_code_input_6_invert"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InCodesValue[6] = 0;
                     stop = true;
@@ -310,9 +310,9 @@ namespace GALNELIO
                 {
                     RTC_InHome = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ep)
+                catch (Exception e)
                 {
-                    Debug.Write(ep.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_home_input_address"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InHome = 0;
                     stop = true;
@@ -325,9 +325,9 @@ namespace GALNELIO
                 {
                     RTC_InHomeValue = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception er)
+                catch (Exception e)
                 {
-                    Debug.Write(er.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_home_input_invert"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InHomeValue = 0;
                     stop = true;
@@ -340,9 +340,9 @@ namespace GALNELIO
                 {
                     RTC_InPocket = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception et)
+                catch (Exception e)
                 {
-                    Debug.Write(et.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_pocket_input_address"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_InPocket = 0;
                     stop = true;
@@ -355,9 +355,9 @@ namespace GALNELIO
                 {
                     RTC_InPocketValue = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ev)
+                catch (Exception e)
                 {
-                    Debug.Write(ev.Message);
+                    Debug.Write(e.Message);
                     // This entry's message key has no "_invert" suffix, unlike the other invert
                     // entries.
                     MessageBox.Show(rm.GetString("Err_Invalid_pocket_input"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
@@ -374,9 +374,9 @@ namespace GALNELIO
                 {
                     RTC_OutType = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ew)
+                catch (Exception e)
                 {
-                    Debug.Write(ew.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_outputs_type"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_OutType = 0;
                     stop = true;
@@ -389,9 +389,9 @@ namespace GALNELIO
                 {
                     RTC_OutON = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ex)
+                catch (Exception e)
                 {
-                    Debug.Write(ex.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_output_ON_address"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_OutON = 0;
                     stop = true;
@@ -404,9 +404,9 @@ namespace GALNELIO
                 {
                     RTC_OutONValue = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ey)
+                catch (Exception e)
                 {
-                    Debug.Write(ey.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_output_ON_invert"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_OutONValue = 0;
                     stop = true;
@@ -419,9 +419,9 @@ namespace GALNELIO
                 {
                     RTC_OutDirP = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception ez)
+                catch (Exception e)
                 {
-                    Debug.Write(ez.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_output_PDIR_address"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_OutDirP = 0;
                     stop = true;
@@ -434,9 +434,9 @@ namespace GALNELIO
                 {
                     RTC_OutDirPValue = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception e8)
+                catch (Exception e)
                 {
-                    Debug.Write(e8.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_output_PDIR_invert"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_OutDirPValue = 0;
                     stop = true;
@@ -449,9 +449,9 @@ namespace GALNELIO
                 {
                     RTC_OutDirN = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception e9)
+                catch (Exception e)
                 {
-                    Debug.Write(e9.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_output_NDIR_address"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_OutDirN = 0;
                     stop = true;
@@ -464,9 +464,9 @@ namespace GALNELIO
                 {
                     RTC_OutDirNValue = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception e7)
+                catch (Exception e)
                 {
-                    Debug.Write(e7.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_output_NDIR_invert"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_OutDirNValue = 0;
                     stop = true;
@@ -481,9 +481,9 @@ namespace GALNELIO
                 {
                     RTC_HomeDirCmd = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception e6)
+                catch (Exception e)
                 {
-                    Debug.Write(e6.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_homing_direction"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_HomeDirCmd = 0;
                     stop = true;
@@ -496,9 +496,9 @@ namespace GALNELIO
                 {
                     RTC_HomeDir2Cmd = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception e5)
+                catch (Exception e)
                 {
-                    Debug.Write(e5.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_home_first_pocket"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_HomeDir2Cmd = 0;
                     stop = true;
@@ -513,9 +513,9 @@ namespace GALNELIO
                 {
                     RTC_HomeTO = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception e4)
+                catch (Exception e)
                 {
-                    Debug.Write(e4.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_home_input_timeout"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_HomeTO = 0;
                     stop = true;
@@ -528,9 +528,9 @@ namespace GALNELIO
                 {
                     RTC_PocketTO = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception e3)
+                catch (Exception e)
                 {
-                    Debug.Write(e3.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_pocket_timeout"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_PocketTO = 0;
                     stop = true;
@@ -543,9 +543,9 @@ namespace GALNELIO
                 {
                     RTC_OffDelay = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception e2)
+                catch (Exception e)
                 {
-                    Debug.Write(e2.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_off_delay"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_OffDelay = 0;
                     stop = true;
@@ -559,9 +559,9 @@ namespace GALNELIO
                 {
                     RTC_CodeType = RTC_File.ReadElementContentAsInt();
                 }
-                catch (Exception e1)
+                catch (Exception e)
                 {
-                    Debug.Write(e1.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_strict_codes"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     RTC_CodeType = 0;
                     stop = true;
@@ -581,9 +581,9 @@ namespace GALNELIO
                         RTC_Codes[a] = XmlConvert.ToUInt32(RTC_File.ReadElementContentAsString());
                     }
                 }
-                catch (Exception err)
+                catch (Exception e)
                 {
-                    Debug.Write(err.Message);
+                    Debug.Write(e.Message);
                     MessageBox.Show(rm.GetString("Err_Invalid_pocket_code"), rm.GetString("Err_Tool_Changer_File_Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     // A single bad code clears all 50 slots, including those already read. The
                     // table is then never left partly filled.
