@@ -93,9 +93,7 @@ namespace GALNELIO
 
         private void InitializeComponent()
         {
-            ComponentResourceManager resources = null;
-            DataGridViewColumn[] columnArray = null;
-            resources = new ComponentResourceManager(typeof(MailSetup));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(MailSetup));
             dataGridView1 = new DataGridView();
             clmnEvent = new DataGridViewComboBoxColumn();
             clmn2 = new DataGridViewCheckBoxColumn();
@@ -135,14 +133,7 @@ namespace GALNELIO
             dataGridView1.AllowUserToDeleteRows = false;
             dataGridView1.AllowUserToResizeRows = false;
             dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            columnArray = new DataGridViewColumn[6];
-            columnArray[0] = clmnEvent;
-            columnArray[1] = clmn2;
-            columnArray[2] = clmnTo;
-            columnArray[3] = clmnCC;
-            columnArray[4] = clmnSubject;
-            columnArray[5] = clmnBody;
-            dataGridView1.Columns.AddRange(columnArray);
+            dataGridView1.Columns.AddRange(new DataGridViewColumn[] { clmnEvent, clmn2, clmnTo, clmnCC, clmnSubject, clmnBody });
             resources.ApplyResources(dataGridView1, "dataGridView1");
             dataGridView1.Name = "dataGridView1";
             dataGridView1.RowHeadersVisible = false;

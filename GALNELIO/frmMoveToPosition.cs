@@ -114,12 +114,7 @@ namespace GALNELIO
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = null;
-            int[] bits;
-            int[] numArray = null;
-            numArray = null;
-            bits = null;
-            resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMoveToPosition));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMoveToPosition));
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.label6 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
@@ -257,21 +252,9 @@ namespace GALNELIO
             // numericUpDownDestPos
             //
             this.numericUpDownDestPos.DecimalPlaces = 4;
-            numArray = new int[4];
-            numArray[0] = 1;
-            numArray[1] = 0;
-            numArray[2] = 0;
-            numArray[3] = 0x40000;
-            System.Decimal num = new System.Decimal(numArray);
-            this.numericUpDownDestPos.Increment = num;
+            this.numericUpDownDestPos.Increment = new decimal(new int[] {1, 0, 0, 262144});
             resources.ApplyResources(this.numericUpDownDestPos, "numericUpDownDestPos");
-            bits = new int[4];
-            bits[0] = 40;
-            bits[1] = 0;
-            bits[2] = 0;
-            bits[3] = 0;
-            System.Decimal num2 = new System.Decimal(bits);
-            this.numericUpDownDestPos.Maximum = num2;
+            this.numericUpDownDestPos.Maximum = new decimal(new int[] {40, 0, 0, 0});
             this.numericUpDownDestPos.Name = "numericUpDownDestPos";
             //
             // groupBox2

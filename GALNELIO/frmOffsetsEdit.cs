@@ -65,8 +65,7 @@ namespace GALNELIO
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = null;
-            resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOffsetsEdit));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOffsetsEdit));
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.textBoxAxisReadOut = new System.Windows.Forms.TextBox();
