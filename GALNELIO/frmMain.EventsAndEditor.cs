@@ -1089,7 +1089,7 @@ namespace GALNELIO
 			int iRetVal;
 			
 			// Load MCTL_CLASS.MCTL.DLL :
-			iRetVal = MCTL_CLASS.MCTL.DLL_LOAD ("Mctl_Selbetro1.dll");	
+			iRetVal = (int) MCTL_CLASS.MCTL.DLL_LOAD ("Mctl_Selbetro1.dll");	
 
 			// The spindle driver is loaded only after the motion driver succeeds; either failure
 			// disables the motion tab.
